@@ -1,0 +1,573 @@
+namespace DorneLix
+{
+    using ProtoBuf;
+    using ProtoBuf.Meta;
+    using proto;
+    using System;
+    using System.Collections.Generic;
+
+
+    public sealed partial class Serializer : TypeModel
+    {
+        static readonly Dictionary<System.Type, int> knownTypes;
+		
+		static void Write(enum_skill.SkillID value, ProtoWriter dest)
+		{
+			// Enums are written as a varint under field 1, as a wrapped value. The wire numbers
+			// come from the switch and not from the enum's underlying values, so changing a case
+			// changes the wire format for both sides.
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			switch(value)
+			{
+			case enum_skill.SkillID.skill_hand_minor: ProtoWriter.WriteInt32((int)21,  dest); break;
+			case enum_skill.SkillID.skill_hand_normal: ProtoWriter.WriteInt32((int)22,  dest); break;
+			case enum_skill.SkillID.skill_hand_good: ProtoWriter.WriteInt32((int)23,  dest); break;
+			case enum_skill.SkillID.skill_hand_better: ProtoWriter.WriteInt32((int)24,  dest); break;
+			case enum_skill.SkillID.skill_hand_best: ProtoWriter.WriteInt32((int)25,  dest); break;
+			// Any value outside the listed members throws, so a new enum member must get a case
+			// both here and in Read, or it cannot be sent.
+			default: ProtoWriter.ThrowEnumException(dest, value); break;
+			}
+		}
+
+		/// <summary>
+		/// The incoming value parameter is ignored. The result depends only on the number read.
+		/// </summary>
+		static enum_skill.SkillID Read(enum_skill.SkillID value, ProtoReader source)
+		{
+			// The default is never returned for an unknown number, because the default branch
+			// throws. It only satisfies definite assignment.
+			enum_skill.SkillID found = default(enum_skill.SkillID);
+
+			int num = source.ReadInt32();
+			switch(num)
+			{
+			case (int)21: found = enum_skill.SkillID.skill_hand_minor; break;
+			case (int)22: found = enum_skill.SkillID.skill_hand_normal; break;
+			case (int)23: found = enum_skill.SkillID.skill_hand_good; break;
+			case (int)24: found = enum_skill.SkillID.skill_hand_better; break;
+			case (int)25: found = enum_skill.SkillID.skill_hand_best; break;
+			// An unknown wire number throws rather than falling back to a default, so a peer that
+			// sends a newer skill id makes the whole message fail to read.
+			default: source.ThrowEnumException(typeof(enum_skill.SkillID), num); break;
+			}
+			return found;
+		}
+		static void Write(proto.AccountReturnState value, ProtoWriter dest)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			switch(value)
+			{
+			// OK goes out as -1. A negative int32 written as a varint is sign-extended to 64 bits
+			// and takes 10 bytes, and Read must keep the same -1 mapping.
+			case proto.AccountReturnState.AccountReturnState_OK: ProtoWriter.WriteInt32((int)-1,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_OP_INVALID: ProtoWriter.WriteInt32((int)0,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_ACTION_NOT_FOUND: ProtoWriter.WriteInt32((int)1,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_REQ_INVALID: ProtoWriter.WriteInt32((int)2,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_NAME_CONFLICT: ProtoWriter.WriteInt32((int)3,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_NET_ERROR: ProtoWriter.WriteInt32((int)4,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_REQ_TOO_FREQUENCY: ProtoWriter.WriteInt32((int)5,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_NAME_INVALID: ProtoWriter.WriteInt32((int)6,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_NAME_DIRTY: ProtoWriter.WriteInt32((int)7,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_UNCONFIRMED_ADULT: ProtoWriter.WriteInt32((int)8,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_NEW_COMERS_KICKED: ProtoWriter.WriteInt32((int)9,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_HAS_ALREADY_LOGINED: ProtoWriter.WriteInt32((int)10,  dest); break;
+			case proto.AccountReturnState.AccountReturnState_ERROR_UNKNOWN: ProtoWriter.WriteInt32((int)11,  dest); break;
+			default: ProtoWriter.ThrowEnumException(dest, value); break;
+			}
+		}
+
+		static proto.AccountReturnState Read(proto.AccountReturnState value, ProtoReader source)
+		{
+			proto.AccountReturnState found = default(proto.AccountReturnState);
+
+			int num = source.ReadInt32();
+			switch(num)
+			{
+			// This mirrors the Write table. Each number must map back to the member that Write
+			// emits for it, or values will change on a round trip.
+			case (int)-1: found = proto.AccountReturnState.AccountReturnState_OK; break;
+			case (int)0: found = proto.AccountReturnState.AccountReturnState_OP_INVALID; break;
+			case (int)1: found = proto.AccountReturnState.AccountReturnState_ACTION_NOT_FOUND; break;
+			case (int)2: found = proto.AccountReturnState.AccountReturnState_REQ_INVALID; break;
+			case (int)3: found = proto.AccountReturnState.AccountReturnState_NAME_CONFLICT; break;
+			case (int)4: found = proto.AccountReturnState.AccountReturnState_NET_ERROR; break;
+			case (int)5: found = proto.AccountReturnState.AccountReturnState_REQ_TOO_FREQUENCY; break;
+			case (int)6: found = proto.AccountReturnState.AccountReturnState_NAME_INVALID; break;
+			case (int)7: found = proto.AccountReturnState.AccountReturnState_NAME_DIRTY; break;
+			case (int)8: found = proto.AccountReturnState.AccountReturnState_UNCONFIRMED_ADULT; break;
+			case (int)9: found = proto.AccountReturnState.AccountReturnState_NEW_COMERS_KICKED; break;
+			case (int)10: found = proto.AccountReturnState.AccountReturnState_HAS_ALREADY_LOGINED; break;
+			case (int)11: found = proto.AccountReturnState.AccountReturnState_ERROR_UNKNOWN; break;
+			default: source.ThrowEnumException(typeof(proto.AccountReturnState), num); break;
+			}
+			return found;
+		}
+		static void Write(proto.AccountType value, ProtoWriter dest)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			switch(value)
+			{
+			// This table shares the -1 for OK convention with AccountReturnState, and it runs from
+			// -1 to 38 without gaps. The reader rejects anything outside that range.
+			case proto.AccountType.AccountType_OK: ProtoWriter.WriteInt32((int)-1,  dest); break;
+			case proto.AccountType.AccountType_WARRIOR: ProtoWriter.WriteInt32((int)0,  dest); break;
+			case proto.AccountType.AccountType_RANGER: ProtoWriter.WriteInt32((int)1,  dest); break;
+			case proto.AccountType.AccountType_MAGE: ProtoWriter.WriteInt32((int)2,  dest); break;
+			case proto.AccountType.AccountType_CLERIC: ProtoWriter.WriteInt32((int)3,  dest); break;
+			case proto.AccountType.AccountType_ASSASSIN: ProtoWriter.WriteInt32((int)4,  dest); break;
+			case proto.AccountType.AccountType_PET: ProtoWriter.WriteInt32((int)5,  dest); break;
+			case proto.AccountType.AccountType_GA1: ProtoWriter.WriteInt32((int)6,  dest); break;
+			case proto.AccountType.AccountType_VIP: ProtoWriter.WriteInt32((int)7,  dest); break;
+			case proto.AccountType.AccountType_NORMAL: ProtoWriter.WriteInt32((int)8,  dest); break;
+			case proto.AccountType.AccountType_TESTER: ProtoWriter.WriteInt32((int)9,  dest); break;
+			case proto.AccountType.AccountType_99: ProtoWriter.WriteInt32((int)10,  dest); break;
+			case proto.AccountType.AccountType_70: ProtoWriter.WriteInt32((int)11,  dest); break;
+			case proto.AccountType.AccountType_80_WARRIOR: ProtoWriter.WriteInt32((int)12,  dest); break;
+			case proto.AccountType.AccountType_80_RANGER: ProtoWriter.WriteInt32((int)13,  dest); break;
+			case proto.AccountType.AccountType_80_MAGE: ProtoWriter.WriteInt32((int)14,  dest); break;
+			case proto.AccountType.AccountType_80_CLERIC: ProtoWriter.WriteInt32((int)15,  dest); break;
+			case proto.AccountType.AccountType_80_ASSASSIN: ProtoWriter.WriteInt32((int)16,  dest); break;
+			case proto.AccountType.AccountType_99_WARRIOR: ProtoWriter.WriteInt32((int)17,  dest); break;
+			case proto.AccountType.AccountType_99_RANGER: ProtoWriter.WriteInt32((int)18,  dest); break;
+			case proto.AccountType.AccountType_99_MAGE: ProtoWriter.WriteInt32((int)19,  dest); break;
+			case proto.AccountType.AccountType_99_CLERIC: ProtoWriter.WriteInt32((int)20,  dest); break;
+			case proto.AccountType.AccountType_99_ASSASSIN: ProtoWriter.WriteInt32((int)21,  dest); break;
+			case proto.AccountType.AccountType_CLIENT_TURTLE: ProtoWriter.WriteInt32((int)22,  dest); break;
+			case proto.AccountType.AccountType_BONUS: ProtoWriter.WriteInt32((int)23,  dest); break;
+			case proto.AccountType.AccountType_CLIENT_SHOCK: ProtoWriter.WriteInt32((int)24,  dest); break;
+			case proto.AccountType.AccountType_CLIENT_SAVEIT: ProtoWriter.WriteInt32((int)25,  dest); break;
+			case proto.AccountType.AccountType_CASUAL_WARRIOR: ProtoWriter.WriteInt32((int)26,  dest); break;
+			case proto.AccountType.AccountType_CASUAL_RANGER: ProtoWriter.WriteInt32((int)27,  dest); break;
+			case proto.AccountType.AccountType_CASUAL_CLERIC: ProtoWriter.WriteInt32((int)28,  dest); break;
+			case proto.AccountType.AccountType_CASUAL_MAGE: ProtoWriter.WriteInt32((int)29,  dest); break;
+			case proto.AccountType.AccountType_CASUAL_ASSASSIN: ProtoWriter.WriteInt32((int)30,  dest); break;
+			case proto.AccountType.AccountType_90_WARRIOR: ProtoWriter.WriteInt32((int)31,  dest); break;
+			case proto.AccountType.AccountType_90_RANGER: ProtoWriter.WriteInt32((int)32,  dest); break;
+			case proto.AccountType.AccountType_90_CLERIC: ProtoWriter.WriteInt32((int)33,  dest); break;
+			case proto.AccountType.AccountType_90_MAGE: ProtoWriter.WriteInt32((int)34,  dest); break;
+			case proto.AccountType.AccountType_90_ASSASSIN: ProtoWriter.WriteInt32((int)35,  dest); break;
+			case proto.AccountType.AccountType_PROBATION: ProtoWriter.WriteInt32((int)36,  dest); break;
+			case proto.AccountType.AccountType_BETA: ProtoWriter.WriteInt32((int)37,  dest); break;
+			case proto.AccountType.AccountType_BETA_PLUS: ProtoWriter.WriteInt32((int)38,  dest); break;
+			default: ProtoWriter.ThrowEnumException(dest, value); break;
+			}
+		}
+
+		static proto.AccountType Read(proto.AccountType value, ProtoReader source)
+		{
+			proto.AccountType found = default(proto.AccountType);
+
+			int num = source.ReadInt32();
+			switch(num)
+			{
+			// These entries must stay in step with the Write switch above, entry for entry.
+			case (int)-1: found = proto.AccountType.AccountType_OK; break;
+			case (int)0: found = proto.AccountType.AccountType_WARRIOR; break;
+			case (int)1: found = proto.AccountType.AccountType_RANGER; break;
+			case (int)2: found = proto.AccountType.AccountType_MAGE; break;
+			case (int)3: found = proto.AccountType.AccountType_CLERIC; break;
+			case (int)4: found = proto.AccountType.AccountType_ASSASSIN; break;
+			case (int)5: found = proto.AccountType.AccountType_PET; break;
+			case (int)6: found = proto.AccountType.AccountType_GA1; break;
+			case (int)7: found = proto.AccountType.AccountType_VIP; break;
+			case (int)8: found = proto.AccountType.AccountType_NORMAL; break;
+			case (int)9: found = proto.AccountType.AccountType_TESTER; break;
+			case (int)10: found = proto.AccountType.AccountType_99; break;
+			case (int)11: found = proto.AccountType.AccountType_70; break;
+			case (int)12: found = proto.AccountType.AccountType_80_WARRIOR; break;
+			case (int)13: found = proto.AccountType.AccountType_80_RANGER; break;
+			case (int)14: found = proto.AccountType.AccountType_80_MAGE; break;
+			case (int)15: found = proto.AccountType.AccountType_80_CLERIC; break;
+			case (int)16: found = proto.AccountType.AccountType_80_ASSASSIN; break;
+			case (int)17: found = proto.AccountType.AccountType_99_WARRIOR; break;
+			case (int)18: found = proto.AccountType.AccountType_99_RANGER; break;
+			case (int)19: found = proto.AccountType.AccountType_99_MAGE; break;
+			case (int)20: found = proto.AccountType.AccountType_99_CLERIC; break;
+			case (int)21: found = proto.AccountType.AccountType_99_ASSASSIN; break;
+			case (int)22: found = proto.AccountType.AccountType_CLIENT_TURTLE; break;
+			case (int)23: found = proto.AccountType.AccountType_BONUS; break;
+			case (int)24: found = proto.AccountType.AccountType_CLIENT_SHOCK; break;
+			case (int)25: found = proto.AccountType.AccountType_CLIENT_SAVEIT; break;
+			case (int)26: found = proto.AccountType.AccountType_CASUAL_WARRIOR; break;
+			case (int)27: found = proto.AccountType.AccountType_CASUAL_RANGER; break;
+			case (int)28: found = proto.AccountType.AccountType_CASUAL_CLERIC; break;
+			case (int)29: found = proto.AccountType.AccountType_CASUAL_MAGE; break;
+			case (int)30: found = proto.AccountType.AccountType_CASUAL_ASSASSIN; break;
+			case (int)31: found = proto.AccountType.AccountType_90_WARRIOR; break;
+			case (int)32: found = proto.AccountType.AccountType_90_RANGER; break;
+			case (int)33: found = proto.AccountType.AccountType_90_CLERIC; break;
+			case (int)34: found = proto.AccountType.AccountType_90_MAGE; break;
+			case (int)35: found = proto.AccountType.AccountType_90_ASSASSIN; break;
+			case (int)36: found = proto.AccountType.AccountType_PROBATION; break;
+			case (int)37: found = proto.AccountType.AccountType_BETA; break;
+			case (int)38: found = proto.AccountType.AccountType_BETA_PLUS; break;
+			default: source.ThrowEnumException(typeof(proto.AccountType), num); break;
+			}
+			return found;
+		}
+		static void Write(proto.AchieveAwardInfo instance, ProtoWriter dest)
+		{
+			Type type = instance.GetType();
+			// Only the exact type is written. A derived instance throws here, because this model
+			// has no subtype fields to carry its extra data.
+			if (type != typeof(AchieveAwardInfo))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AchieveAwardInfo), type);
+			}
+			// A field is written only when its Specified flag is set, so a field at 0 that is
+			// flagged still goes on the wire, while an unflagged one is omitted even if it is
+			// nonzero.
+			if(instance.idSpecified)
+			{
+				uint tmp = instance.id;
+				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteUInt32(tmp, dest);
+			}
+			if(instance.award_flagsSpecified)
+			{
+				uint tmp = instance.award_flags;
+				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteUInt32(tmp, dest);
+			}
+			if(instance.award_pkg_flagsSpecified)
+			{
+				uint tmp = instance.award_pkg_flags;
+				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteUInt32(tmp, dest);
+			}
+			// This re-emits the unknown fields captured during Read after the known ones, so that
+			// round-tripped messages keep data this model does not recognise.
+			ProtoWriter.AppendExtensionData(instance, dest);
+		}
+		static proto.AchieveAwardInfo Read(proto.AchieveAwardInfo instance, ProtoReader source)
+		{
+			int num;
+			// ReadFieldHeader returns 0 at the end of this message or sub-message, so the loop
+			// stops there. Fields may arrive in any order, and a repeated scalar field simply
+			// overwrites the earlier value.
+			while((num = source.ReadFieldHeader()) > 0)
+			{
+				switch(num)
+				{
+				case 1: {
+					// The instance is created only once a field turns up. NoteObject registers it
+					// with the reader so that reference tracking sees the same object that gets
+					// filled in.
+					if(instance == null) ProtoReader.NoteObject(instance = new AchieveAwardInfo(), source);
+					uint tmp = source.ReadUInt32();
+					instance.id = tmp;
+					instance.idSpecified = true;
+				break; }
+				case 2: {
+					if(instance == null) ProtoReader.NoteObject(instance = new AchieveAwardInfo(), source);
+					uint tmp = source.ReadUInt32();
+					instance.award_flags = tmp;
+					instance.award_flagsSpecified = true;
+				break; }
+				case 3: {
+					if(instance == null) ProtoReader.NoteObject(instance = new AchieveAwardInfo(), source);
+					uint tmp = source.ReadUInt32();
+					instance.award_pkg_flags = tmp;
+					instance.award_pkg_flagsSpecified = true;
+				break; }
+				// Unknown field numbers are kept as extension data rather than dropped.
+				// AppendExtensionData on the writer side emits them again, so fields from a newer
+				// schema survive a read and write round trip.
+				default: {
+					if(instance==null) ProtoReader.NoteObject(instance = new AchieveAwardInfo(), source);
+					source.AppendExtensionData(instance);
+				break; }
+				}
+			}
+			// An empty message has no fields, so the loop never ran and nothing was created yet.
+			// This still returns a fresh object, never null.
+			if(instance == null) ProtoReader.NoteObject(instance = new AchieveAwardInfo(), source);
+			return instance;
+		}
+		static void Write(proto.AchieveInfo instance, ProtoWriter dest)
+		{
+			Type type = instance.GetType();
+			if (type != typeof(AchieveInfo))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(AchieveInfo), type);
+			}
+			if(instance.idSpecified)
+			{
+				uint tmp = instance.id;
+				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteUInt32(tmp, dest);
+			}
+			if(instance.cntSpecified)
+			{
+				uint tmp = instance.cnt;
+				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteUInt32(tmp, dest);
+			}
+			if(instance.cnt_extSpecified)
+			{
+				uint tmp = instance.cnt_ext;
+				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteUInt32(tmp, dest);
+			}
+			if(instance.sub_award_flagsSpecified)
+			{
+				byte[] buffer = instance.sub_award_flags;
+				// A Specified flag set over a null array writes no field 4 at all, so the flag
+				// alone does not guarantee the field appears on the wire.
+				if (buffer != null)
+				{
+				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+				ProtoWriter.WriteBytes(buffer, dest);
+			}
+			}
+			ProtoWriter.AppendExtensionData(instance, dest);
+		}
+		static proto.AchieveInfo Read(proto.AchieveInfo instance, ProtoReader source)
+		{
+			int num;
+			while((num = source.ReadFieldHeader()) > 0)
+			{
+				switch(num)
+				{
+				case 1: {
+					if(instance == null) ProtoReader.NoteObject(instance = new AchieveInfo(), source);
+					uint tmp = source.ReadUInt32();
+					instance.id = tmp;
+					instance.idSpecified = true;
+				break; }
+				case 2: {
+					if(instance == null) ProtoReader.NoteObject(instance = new AchieveInfo(), source);
+					uint tmp = source.ReadUInt32();
+					instance.cnt = tmp;
+					instance.cntSpecified = true;
+				break; }
+				case 3: {
+					if(instance == null) ProtoReader.NoteObject(instance = new AchieveInfo(), source);
+					uint tmp = source.ReadUInt32();
+					instance.cnt_ext = tmp;
+					instance.cnt_extSpecified = true;
+				break; }
+				case 4: {
+					if(instance == null) ProtoReader.NoteObject(instance = new AchieveInfo(), source);
+					// AppendBytes appends to any bytes already held, so if field 4 occurs more
+					// than once the pieces are concatenated and not replaced.
+					var tmp = ProtoReader.AppendBytes(instance.sub_award_flags, source);
+					if(tmp != null)
+					{
+						instance.sub_award_flags = tmp;
+					}
+					// The Specified flag is set even when no bytes were taken, so that an empty
+					// bytes field still reads back as present.
+					instance.sub_award_flagsSpecified = true;
+				break; }
+				default: {
+					if(instance==null) ProtoReader.NoteObject(instance = new AchieveInfo(), source);
+					source.AppendExtensionData(instance);
+				break; }
+				}
+			}
+			if(instance == null) ProtoReader.NoteObject(instance = new AchieveInfo(), source);
+			return instance;
+		}
+		static void Write(proto.ActivityBattleType value, ProtoWriter dest)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			switch(value)
+			{
+			// This enum has a single member, so only 0 is valid on the wire, and any other number
+			// throws in both directions.
+			case proto.ActivityBattleType.ACTIVITY_BATTLE_NONE: ProtoWriter.WriteInt32((int)0,  dest); break;
+			default: ProtoWriter.ThrowEnumException(dest, value); break;
+			}
+		}
+
+		static proto.ActivityBattleType Read(proto.ActivityBattleType value, ProtoReader source)
+		{
+			proto.ActivityBattleType found = default(proto.ActivityBattleType);
+
+			int num = source.ReadInt32();
+			switch(num)
+			{
+			case (int)0: found = proto.ActivityBattleType.ACTIVITY_BATTLE_NONE; break;
+			default: source.ThrowEnumException(typeof(proto.ActivityBattleType), num); break;
+			}
+			return found;
+		}
+		static void Write(proto.ActivityCommand instance, ProtoWriter dest)
+		{
+			Type type = instance.GetType();
+			if (type != typeof(ActivityCommand))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(ActivityCommand), type);
+			}
+			if(instance.cmd_idSpecified)
+			{
+				int tmp = instance.cmd_id;
+				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(tmp, dest);
+			}
+			// A null list and an empty list produce identical output, so after reading the field
+			// back they cannot be told apart.
+			var tmpList = instance.cmd_params;
+			if (tmpList != null)
+			{
+				// Items are written unpacked, one header per value. For example, params 3 and 7
+				// give header, 3, header, 7. A null list writes nothing, and so does an empty
+				// list.
+				foreach(int tmpItem in tmpList)
+				{
+				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(tmpItem, dest);
+				}
+			}
+			ProtoWriter.AppendExtensionData(instance, dest);
+		}
+		static proto.ActivityCommand Read(proto.ActivityCommand instance, ProtoReader source)
+		{
+			int num;
+			while((num = source.ReadFieldHeader()) > 0)
+			{
+				switch(num)
+				{
+				case 1: {
+					if(instance == null) ProtoReader.NoteObject(instance = new ActivityCommand(), source);
+					int tmp = source.ReadInt32();
+					instance.cmd_id = tmp;
+					instance.cmd_idSpecified = true;
+				break; }
+				case 2: {
+					if(instance == null) ProtoReader.NoteObject(instance = new ActivityCommand(), source);
+					// Items from several occurrences of field 2, whether packed or unpacked,
+					// accumulate into one list in the order they arrive.
+					var tmp = instance.cmd_params;
+					if(tmp == null)
+					{
+						tmp = new List<int>();
+					}
+					// The repeated field can arrive in packed form, as one length-delimited block
+					// of varints, or unpacked, as one header per item. Both forms must be
+					// accepted, because a peer may use either.
+					if (source.WireType == WireType.String)
+					{
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						{
+							tmp.Add(source.ReadInt32());
+						}
+						ProtoReader.EndSubItem(token, source);
+					}
+					else
+					{
+						// In the unpacked form the current header has already been consumed.
+						// TryReadFieldHeader keeps taking items only while the next header carries
+						// the same field number, and leaves any other header for the outer loop.
+						num = source.FieldNumber;
+						do
+						{
+							tmp.Add(source.ReadInt32());
+						}
+						while (source.TryReadFieldHeader(num));
+					}
+				break; }
+				default: {
+					if(instance==null) ProtoReader.NoteObject(instance = new ActivityCommand(), source);
+					source.AppendExtensionData(instance);
+				break; }
+				}
+			}
+			if(instance == null) ProtoReader.NoteObject(instance = new ActivityCommand(), source);
+			return instance;
+		}
+		static void Write(proto.ActivityEquipEventInfo instance, ProtoWriter dest)
+		{
+			Type type = instance.GetType();
+			if (type != typeof(ActivityEquipEventInfo))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(ActivityEquipEventInfo), type);
+			}
+			if(instance.idSpecified)
+			{
+				int tmp = instance.id;
+				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(tmp, dest);
+			}
+			if(instance.paytimesSpecified)
+			{
+				int tmp = instance.paytimes;
+				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(tmp, dest);
+			}
+			ProtoWriter.AppendExtensionData(instance, dest);
+		}
+		static proto.ActivityEquipEventInfo Read(proto.ActivityEquipEventInfo instance, ProtoReader source)
+		{
+			int num;
+			while((num = source.ReadFieldHeader()) > 0)
+			{
+				switch(num)
+				{
+				case 1: {
+					if(instance == null) ProtoReader.NoteObject(instance = new ActivityEquipEventInfo(), source);
+					int tmp = source.ReadInt32();
+					instance.id = tmp;
+					instance.idSpecified = true;
+				break; }
+				case 2: {
+					if(instance == null) ProtoReader.NoteObject(instance = new ActivityEquipEventInfo(), source);
+					int tmp = source.ReadInt32();
+					instance.paytimes = tmp;
+					instance.paytimesSpecified = true;
+				break; }
+				default: {
+					if(instance==null) ProtoReader.NoteObject(instance = new ActivityEquipEventInfo(), source);
+					source.AppendExtensionData(instance);
+				break; }
+				}
+			}
+			if(instance == null) ProtoReader.NoteObject(instance = new ActivityEquipEventInfo(), source);
+			return instance;
+		}
+		static void Write(proto.ActivityInfo instance, ProtoWriter dest)
+		{
+			Type type = instance.GetType();
+			if (type != typeof(ActivityInfo))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(ActivityInfo), type);
+			}
+			if(instance.idSpecified)
+			{
+				int tmp = instance.id;
+				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(tmp, dest);
+			}
+			// A bool is written as a varint, 1 for true and 0 for false. It is still written when
+			// false, as long as openSpecified is set.
+			if(instance.openSpecified)
+			{
+				bool tmp = instance.open;
+				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteBoolean(tmp, dest);
+			}
+			if(instance.stateSpecified)
+			{
+				int tmp = instance.state;
+				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(tmp, dest);
+			}
+			if(instance.timesSpecified)
+			{
+				int tmp = instance.times;
+				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(tmp, dest);
+			}
+			if(instance.maxtimesSpecified)
+			{
+				int tmp = instance.maxtimes;
+				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(tmp, dest);
+			}
+			ProtoWriter.AppendExtensionData(instance, dest);
+		}
+    }
+}

@@ -1,0 +1,118 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace proto
+{
+
+	/// <summary>
+	/// <![CDATA[10800~10999:好友社交功能]]>
+	/// 10800:搜索好友
+	/// 10801:好友搜索结果
+	/// 10830:添加好友
+	/// 10831:添加好友返回
+	/// 10832:添加好友应答
+	/// 10833:添加黑名单
+	/// 10834:添加黑名单返回
+	/// 10835:更新好友信息
+	/// 10836:删除好友
+	/// 10837:黑名单列表
+	/// 10838:删除黑名单
+	/// 10839:黑名单列表返回
+	/// 10840:自动推荐好友
+	/// 10841:返回推荐好友
+	/// 10842:一键请求添加推荐好友
+	/// 10843:检测好友是否在线
+	/// 10844:检测好友是否在线返回
+	/// 10845:好友信息操作
+	/// 10846:好友信息操作返回
+	/// 10847:好友信息
+	/// 10870:好友相关信息同步
+	/// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MSG_CS_FriendSearch")]
+	public partial class MSG_CS_FriendSearch : global::ProtoBuf.IExtensible
+	{
+		/// <summary>
+		/// Search request with no fields.
+		/// </summary>
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+    /// <summary>
+	/// <![CDATA[10801:好友搜索结果]]>
+	/// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"FriendSearchInfo")]
+	public partial class FriendSearchInfo : global::ProtoBuf.IExtensible
+	{
+		private ulong _roleId = default(ulong);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"roleId", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+		public ulong roleId
+		{
+			get { return _roleId; }
+			set { _roleId = value; }
+		}
+
+		/// <summary>
+		/// Server id as a 4-byte fixed uint.
+		/// </summary>
+		private uint _serverId = default(uint);
+		/// <summary>
+		/// <![CDATA[区服id]]>
+		/// </summary>
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"serverId", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+		public uint serverId
+		{
+			get { return _serverId; }
+			set { _serverId = value; }
+		}
+
+		private uint _level = default(uint);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+		public uint level
+		{
+			get { return _level; }
+			set { _level = value; }
+		}
+
+		private string _roleName = "";
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"roleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string roleName
+		{
+			get { return _roleName; }
+			set { _roleName = value; }
+		}
+
+		private proto.RoleMenPai _menpaiId = default(proto.RoleMenPai);
+		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"menpaiId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public proto.RoleMenPai menpaiId
+		{
+			get { return _menpaiId; }
+			set { _menpaiId = value; }
+		}
+
+		private proto.FriendRetCode _resultCode = default(proto.FriendRetCode);
+		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"resultCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public proto.FriendRetCode resultCode
+		{
+			get { return _resultCode; }
+			set { _resultCode = value; }
+		}
+
+		/// <summary>
+		/// Despite its name, weaponId is typed as FriendSearchRetType.
+		/// </summary>
+		private proto.FriendSearchRetType _weaponId = default(proto.FriendSearchRetType);
+		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"weaponId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public proto.FriendSearchRetType weaponId
+		{
+			get { return _weaponId; }
+			set { _weaponId = value; }
+		}
+		private global::ProtoBuf.IExtension __pbn__extensionData;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+	}
+
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

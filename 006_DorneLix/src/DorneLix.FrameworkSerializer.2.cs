@@ -1,0 +1,923 @@
+#pragma warning disable 671, 612
+
+namespace DorneLix {
+  
+  public sealed partial class FrameworkSerializer : global::ProtoBuf.Meta.TypeModel {
+    
+    /// <summary>
+    /// Writes one PPosition as protobuf fields 1 to 7 in ascending field order, then any extension
+    /// data held on the object. The output is byte-for-byte the same for equal inputs. objectValue
+    /// must not be null, because the type check calls GetType on it and would throw a
+    /// NullReferenceException. The writer must already be positioned where this message's fields
+    /// belong, either at the top level or inside a sub-item a caller has opened.
+    /// </summary>
+    private static void Write(global::Flux.PPosition objectValue, global::ProtoBuf.ProtoWriter writer)
+    {
+      // Only the exact type PPosition is accepted. A subclass is refused rather than written,
+      // because this method knows only the seven fields below. Writing a subclass would silently
+      // drop anything the derived type adds.
+      var __typeName = objectValue.GetType();
+      if (__typeName != typeof(global::Flux.PPosition))
+      {
+          // This runs before any byte is written, so a refused object leaves the stream untouched.
+          ThrowUnexpectedSubtype(typeof(global::Flux.PPosition), __typeName);
+      }
+      // Each enum field is present only when its Specified flag is set, whatever its value. When
+      // the flag is false nothing is written, not even a header, so a reader can tell an unset
+      // field from an explicit zero such as NONE. If the flag is cleared while a value is still
+      // held, that value does not reach the output.
+      if(objectValue.reference_typeSpecified)
+        {
+            var value = objectValue.reference_type;
+            // The header is written before the value is checked. If the switch below reaches its
+            // default case and throws, the stream already holds a field header with no value after
+            // it. The writer and anything it has produced must then be discarded, not reused.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            // Each member is mapped to its wire number by name, not by casting the enum to int. So
+            // the numbers on the wire are fixed here and do not follow the numeric values of the
+            // C# members. Renumbering or reordering the enum leaves the output unchanged. A newly
+            // added member needs its own case, or it falls into the default case and is rejected.
+            switch((global::Flux.PReferenceType)value)
+            {
+            // NONE goes out as an explicit 0, giving the two bytes 0x08 and 0x00. This happens
+            // only when the flag is set; otherwise field 1 is absent.
+            case global::Flux.PReferenceType.NONE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                break;
+            case global::Flux.PReferenceType.SURFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                break;
+            // Any value with no case is rejected by ThrowEnumException, for example an integer
+            // cast to the enum that matches no member. The break after it only completes the
+            // switch section.
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+                break;
+            }
+        }
+    // Field 2 is a varint with wire numbers 0 to 112. All of them are below 128, so each takes
+    // exactly one byte. For example, BACKTOPBOTTOM_OVERALL is written as header byte 0x10 ((2 <<
+    // 3) | 0) followed by value byte 0x70 (112). A member numbered 128 or higher would need two
+    // value bytes.
+    if(objectValue.relativeSpecified)
+        {
+            var value = objectValue.relative;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            // This mapping must stay identical to the one for field 7 below, since both fields
+            // carry PRelativeBinding. A change made in only one switch would make the same member
+            // encode differently in the two fields.
+            switch((global::Flux.PRelativeBinding)value)
+            {
+            // INHERIT_BINDING is the zero value for this field. With the flag set it still
+            // produces 0x10 then 0x00 rather than being left out.
+            case global::Flux.PRelativeBinding.INHERIT_BINDING:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTTOPCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTTOPCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTTOPLEFTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTTOPRIGHTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTTOPCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTTOPCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPLEFTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPRIGHTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPLEFTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPRIGHTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTTOPEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMRIGHTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMLEFTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTTOPEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTTOPBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTTOPBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTTOPBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTTOPBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTTOPLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTTOPRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTBOTTOMTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTRIGHTFRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTLEFTBACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPLEFTRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMLEFTRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTBACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKFRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTFRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTBACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMFRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMBACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTFRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTBACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
+                break;
+            // The _OVERALL members take the contiguous range 77 to 112, after the plain members at
+            // 0 to 76. New members belong after 112 so that values already stored keep their
+            // meaning.
+            case global::Flux.PRelativeBinding.FRONTLEFTTOPCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTTOPCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTTOPLEFTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTTOPRIGHTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFT_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACK_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHT_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOM_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTTOPCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTTOPCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPLEFTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPRIGHTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPLEFTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPRIGHTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTTOPEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMRIGHTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMLEFTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTTOPEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTTOPBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTTOPBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTTOPBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTTOPBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTTOPLEFT_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTTOPRIGHT_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTBOTTOMTOP_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPBOTTOM_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
+                break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+                break;
+            }
+        }
+    // Field 3 uses its own numbering, separate from fields 2 and 7, even where member names match.
+    // LEFT is written as 1 here but as 75 in field 2, and LEFT_OVERALL is 13 here but 85 there.
+    // Copying a case between these switches would change what a stored value means. Values 0 to 15
+    // each fit in one byte after header byte 0x18.
+    if(objectValue.absoluteSpecified)
+        {
+            var value = objectValue.absolute;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            switch((global::Flux.PAbsoluteBinding)value)
+            {
+            case global::Flux.PAbsoluteBinding.INHERIT_BINDING:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.LEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.RIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.LEFTTOPCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.RIGHTTOPCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.LEFTBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.RIGHTBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.TOPLEFTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.TOPRIGHTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.RIGHTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.LEFTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.TOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.BOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.LEFT_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.RIGHT_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                break;
+            case global::Flux.PAbsoluteBinding.TOP_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+                break;
+            }
+        }
+    // Field 4 has only two values. ABSOLUTEPIXEL is written as 0, so with the flag set it still
+    // produces two bytes, 0x20 then 0x00, rather than being left out.
+    if(objectValue.space_typeSpecified)
+        {
+            var value = objectValue.space_type;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            switch((global::Flux.PSpaceType)value)
+            {
+            case global::Flux.PSpaceType.ABSOLUTEPIXEL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                break;
+            case global::Flux.PSpaceType.RELATIVE_NORMALIZED:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+                break;
+            }
+        }
+    // The offset is a nested message. It is written when the reference is non-null, with no
+    // Specified flag involved. The null check also means the nested Write never receives null from
+    // here.
+    if(objectValue.offset != null)
+        {
+            // Wire type String (2) means length-delimited, and it is used for any nested message,
+            // not only text. The header byte for field 5 is (5 << 3) | 2 = 0x2A.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+            // StartSubItem and EndSubItem must be paired and closed in the reverse order they were
+            // opened. The length prefix is completed by EndSubItem. For example, if the offset
+            // encodes to 9 bytes, the stream gets 0x2A, then 0x09, then those 9 bytes. A payload
+            // of 128 bytes or more needs a two-byte length.
+            global::ProtoBuf.SubItemToken token_offset = global::ProtoBuf.ProtoWriter.StartSubItem(objectValue.offset, writer);
+            // Calls the Write overload for the offset's own type, which writes the nested fields
+            // between the two sub-item calls.
+            Write(objectValue.offset, writer);
+        // If the nested Write throws, this call never runs and the sub-item stays open, so the
+        // writer cannot be used for further output.
+        global::ProtoBuf.ProtoWriter.EndSubItem(token_offset, writer);
+      }
+    // Field 6 numbers WIDTH as 0 and NONE as 6, so the zero value on the wire is WIDTH, not NONE.
+    // An unset field and an explicit NONE produce different bytes: nothing at all for the first,
+    // and 0x30 then 0x06 for the second.
+    if(objectValue.offset_normalize_typeSpecified)
+        {
+            var value = objectValue.offset_normalize_type;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            switch((global::Flux.POffsetNormalizeType)value)
+            {
+            case global::Flux.POffsetNormalizeType.WIDTH:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                break;
+            case global::Flux.POffsetNormalizeType.HEIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                break;
+            case global::Flux.POffsetNormalizeType.DEPTH:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                break;
+            case global::Flux.POffsetNormalizeType.MIN:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                break;
+            case global::Flux.POffsetNormalizeType.MAX:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                break;
+            case global::Flux.POffsetNormalizeType.SIZEOFFONTPIXELS:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                break;
+            case global::Flux.POffsetNormalizeType.NONE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+                break;
+            }
+        }
+    // Field 7 carries the same enum as field 2 with the same 0 to 112 mapping. It has its own
+    // Specified flag, so either field can be present without the other. Its header byte is (7 <<
+    // 3) | 0 = 0x38.
+    if(objectValue.other_relativeSpecified)
+        {
+            var value = objectValue.other_relative;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            switch((global::Flux.PRelativeBinding)value)
+            {
+            case global::Flux.PRelativeBinding.INHERIT_BINDING:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTTOPCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTTOPCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTTOPLEFTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTTOPRIGHTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMFACE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTTOPCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTTOPCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPLEFTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPRIGHTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPLEFTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPRIGHTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTTOPEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMRIGHTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMLEFTEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTBOTTOMEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTTOPEDGE:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTTOPBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTTOPBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTTOPBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTTOPBOTTOMCORNER:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTTOPLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTTOPRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTBOTTOMTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTRIGHTFRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTLEFTBACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPLEFTRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMLEFTRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTBACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKFRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTFRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTBACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMFRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMBACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMLEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMRIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTFRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTBACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTTOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTBOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOM:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHT:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTTOPCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTTOPCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTTOPLEFTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTTOPRIGHTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFT_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACK_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHT_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOM_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTTOPCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTTOPCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPLEFTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPRIGHTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPLEFTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
+                break;
+            case global::Flux.PRelativeBinding.TOPRIGHTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTTOPEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMRIGHTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
+                break;
+            case global::Flux.PRelativeBinding.BOTTOMLEFTEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTBOTTOMEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTTOPEDGE_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTLEFTTOPBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTRIGHTTOPBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKLEFTTOPBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKRIGHTTOPBOTTOMCORNER_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
+                break;
+            case global::Flux.PRelativeBinding.RIGHTTOPLEFT_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
+                break;
+            case global::Flux.PRelativeBinding.LEFTTOPRIGHT_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
+                break;
+            case global::Flux.PRelativeBinding.FRONTBOTTOMTOP_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
+                break;
+            case global::Flux.PRelativeBinding.BACKTOPBOTTOM_OVERALL:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
+                break;
+            // A value rejected here is rejected after fields 1 to 6 have already been written. The
+            // stream then holds a partly written message and a dangling field 7 header.
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+                break;
+            }
+        }
+      // Re-emits fields that were read into this object earlier but are not among fields 1 to 7,
+      // so a read followed by a write keeps them. The call requires PPosition to implement
+      // IExtensible. Because it runs last, those extra fields always follow the known fields in
+      // the output.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(objectValue, writer);
+    }
+  
+  }
+  
+}
+
+#pragma warning restore 649, 169

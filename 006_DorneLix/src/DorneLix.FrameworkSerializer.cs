@@ -1,0 +1,132 @@
+namespace DorneLix {
+    #pragma warning disable 1591, 0612
+      using System;
+
+    public sealed partial class FrameworkSerializer : ProtoBuf.Meta.TypeModel {
+          #region PGameObjectSetParentEvent
+      /// <summary>
+      /// Writes the set-parent event as fields 1 to 6 in ascending number order, then any retained
+      /// extension data. A field that is absent or unspecified is left out entirely.
+      /// </summary>
+      private static void Write(global::Flux.PGameObjectSetParentEvent obj, global::ProtoBuf.ProtoWriter writer) {
+        // Only the exact type is accepted. A subclass would carry fields this method does not
+        // write, so it is rejected instead of being sent as a partial message.
+        if (((object)obj).GetType() != typeof(global::Flux.PGameObjectSetParentEvent)) {
+          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Flux.PGameObjectSetParentEvent), ((object) obj).GetType());
+        }
+        // Whether the field is written depends on the Specified flag, not on the value. UpperLeft,
+        // which is 0, is still sent when specified, and a nonzero value is dropped when not
+        // specified.
+        global::Flux.PRelativeBinding tmp1 = obj.binding_set_parent_relative; if (obj.binding_set_parent_relativeSpecified) {
+          // The header goes out before the value is checked, so an unknown value throws after the
+          // header and the whole write fails.
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          switch (tmp1) {
+            case global::Flux.PRelativeBinding.UpperLeft: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+            case global::Flux.PRelativeBinding.UpperCenter: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            case global::Flux.PRelativeBinding.UpperRight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case global::Flux.PRelativeBinding.MiddleLeft: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+            case global::Flux.PRelativeBinding.MiddleCenter: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
+            case global::Flux.PRelativeBinding.MiddleRight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
+            case global::Flux.PRelativeBinding.BottomLeft: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
+            case global::Flux.PRelativeBinding.BottomCenter: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
+            case global::Flux.PRelativeBinding.BottomRight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
+            case global::Flux.PRelativeBinding.NoneLeft: global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer); break;
+            case global::Flux.PRelativeBinding.NoneCenter: global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer); break;
+            case global::Flux.PRelativeBinding.NoneRight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer); break;
+            case global::Flux.PRelativeBinding.LeftUpper: global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer); break;
+            case global::Flux.PRelativeBinding.LeftMiddle: global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer); break;
+            case global::Flux.PRelativeBinding.LeftBottom: global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer); break;
+            case global::Flux.PRelativeBinding.CenterUpper: global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer); break;
+            case global::Flux.PRelativeBinding.CenterMiddle: global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, writer); break;
+            case global::Flux.PRelativeBinding.CenterBottom: global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, writer); break;
+            case global::Flux.PRelativeBinding.RightUpper: global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer); break;
+            case global::Flux.PRelativeBinding.RightMiddle: global::ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer); break;
+            case global::Flux.PRelativeBinding.RightBottom: global::ProtoBuf.ProtoWriter.WriteInt32((int) 20, writer); break;
+            case global::Flux.PRelativeBinding.NoneUpper: global::ProtoBuf.ProtoWriter.WriteInt32((int) 21, writer); break;
+            case global::Flux.PRelativeBinding.NoneMiddle: global::ProtoBuf.ProtoWriter.WriteInt32((int) 22, writer); break;
+            case global::Flux.PRelativeBinding.NoneBottom: global::ProtoBuf.ProtoWriter.WriteInt32((int) 23, writer); break;
+            case global::Flux.PRelativeBinding.UpperNone: global::ProtoBuf.ProtoWriter.WriteInt32((int) 24, writer); break;
+            case global::Flux.PRelativeBinding.MiddleNone: global::ProtoBuf.ProtoWriter.WriteInt32((int) 25, writer); break;
+            case global::Flux.PRelativeBinding.BottomNone: global::ProtoBuf.ProtoWriter.WriteInt32((int) 26, writer); break;
+            default:
+                  // Values outside the named members are accepted only in the range 27 to 112 and
+                  // are written as their raw number. For example, (PRelativeBinding)40 writes 40,
+                  // while 113 or -1 throws.
+                  if ((int) tmp1 >= 27 && (int) tmp1 <= 112) {
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) tmp1, writer);
+                  } else {
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp1);
+                  }
+                  break;
+          }
+        }
+        
+        // The offsets have no Specified flag, so a null offset is the only way to leave out fields
+        // 2 and 3.
+        global::Flux.PPoint3 tmp4 = obj.binding_in_parent_position_offset; if (tmp4 != null) {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+          // Nested messages are length-prefixed, which is why the header uses WireType.String. The
+          // token must go back to the matching EndSubItem so the length can be filled in.
+          global::ProtoBuf.SubItemToken tmp3 = ProtoBuf.ProtoWriter.StartSubItem(tmp4, writer);
+          Write(tmp4, writer);
+          ProtoBuf.ProtoWriter.EndSubItem(tmp3, writer);
+        };
+        global::Flux.PPoint3 tmp5 = obj.binding_in_parent_rotation_offset; if (tmp5 != null) {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken tmp3 = ProtoBuf.ProtoWriter.StartSubItem(tmp5, writer);
+          Write(tmp5, writer);
+          ProtoBuf.ProtoWriter.EndSubItem(tmp3, writer);
+        };
+        // The path needs both the Specified flag and a non-null value. If either is missing,
+        // nothing is written for field 4.
+        string tmp6 = obj.binding_in_parent_path; if (obj.binding_in_parent_pathSpecified) {
+          if (tmp6 != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(tmp6, writer);
+          }
+        }
+        global::Flux.PReferenceType tmp7 = obj.reference_type; if (obj.reference_typeSpecified) {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+          switch (tmp7) {
+            case global::Flux.PReferenceType.RelativeReferncetype: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+            case global::Flux.PReferenceType.AbsoluteReferenceType: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            // Only the relative and absolute reference types exist, and any other value throws.
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp7); break;
+          }
+        }
+        
+        global::Flux.PAbsoluteBinding tmp8 = obj.binding_set_parent_absolute; if (obj.binding_set_parent_absoluteSpecified) {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+          switch (tmp8) {
+            case global::Flux.PAbsoluteBinding.UpperLeft: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
+            case global::Flux.PAbsoluteBinding.UpperCenter: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            case global::Flux.PAbsoluteBinding.UpperRight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
+            case global::Flux.PAbsoluteBinding.MiddleLeft: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
+            case global::Flux.PAbsoluteBinding.MiddleCenter: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
+            case global::Flux.PAbsoluteBinding.MiddleRight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
+            case global::Flux.PAbsoluteBinding.BottomLeft: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
+            case global::Flux.PAbsoluteBinding.BottomCenter: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
+            case global::Flux.PAbsoluteBinding.BottomRight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
+            case global::Flux.PAbsoluteBinding.NoneLeft: global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer); break;
+            case global::Flux.PAbsoluteBinding.NoneCenter: global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer); break;
+            case global::Flux.PAbsoluteBinding.NoneRight: global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer); break;
+            case global::Flux.PAbsoluteBinding.LeftUpper: global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer); break;
+            case global::Flux.PAbsoluteBinding.LeftMiddle: global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer); break;
+            case global::Flux.PAbsoluteBinding.LeftBottom: global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer); break;
+            case global::Flux.PAbsoluteBinding.CenterUpper: global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer); break;
+            // The absolute binding has no numeric pass-through. Only the sixteen named members, 0
+            // to 15, can be written, and any other value throws.
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp8); break;
+          }
+        }
+        // Extension data is appended after the known fields, so unknown fields kept from an
+        // earlier read are written back out.
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+      }
+          
+          #endregion
+    }
+
+  #pragma warning restore 1591, 0612
+}

@@ -1,0 +1,440 @@
+namespace DorneLix {
+  public sealed partial class FrameworkSerializer : global::ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// Reads a PGameObjectSetParentEvent and merges it into instance when one is passed; otherwise
+    /// it creates one. A field that appears again overwrites the earlier value, except fields 2 and
+    /// 3, which merge into the existing nested point. Any enum value outside the cases listed below
+    /// throws instead of being stored.
+    /// </summary>
+    private static global::Flux.PGameObjectSetParentEvent Read(global::Flux.PGameObjectSetParentEvent instance, global::ProtoBuf.ProtoReader source) {
+      // The enum locals are declared outside the loop so C# sees them as definitely assigned.
+      // Every listed case sets them, and the default case throws, so the default(...) value is
+      // never stored by itself.
+      global::Flux.PRelativeBinding binding_set_parent_relative = default(global::Flux.PRelativeBinding);
+      global::Flux.PReferenceType reference_type = default(global::Flux.PReferenceType);
+      global::Flux.PAbsoluteBinding binding_set_parent_absolute = default(global::Flux.PAbsoluteBinding);
+      int fieldNumber;
+      // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop. A
+      // message with no fields never enters it.
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        int t;
+        switch (fieldNumber) {
+          case 1:
+            // The instance is created when the first field arrives and is registered with the
+            // reader through NoteObject before any of its fields are filled in.
+            if (instance==null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGameObjectSetParentEvent(), source);
+            t = source.ReadInt32();
+            // Each wire integer is checked against the listed values instead of being cast
+            // directly. Only 0 to 112 are accepted, so a negative value or 113 goes to
+            // ThrowEnumException.
+            switch(t) {
+              case 0: binding_set_parent_relative = (global::Flux.PRelativeBinding)0; break;
+              case 1: binding_set_parent_relative = (global::Flux.PRelativeBinding)1; break;
+              case 2: binding_set_parent_relative = (global::Flux.PRelativeBinding)2; break;
+              case 3: binding_set_parent_relative = (global::Flux.PRelativeBinding)3; break;
+              case 4: binding_set_parent_relative = (global::Flux.PRelativeBinding)4; break;
+              case 5: binding_set_parent_relative = (global::Flux.PRelativeBinding)5; break;
+              case 6: binding_set_parent_relative = (global::Flux.PRelativeBinding)6; break;
+              case 7: binding_set_parent_relative = (global::Flux.PRelativeBinding)7; break;
+              case 8: binding_set_parent_relative = (global::Flux.PRelativeBinding)8; break;
+              case 9: binding_set_parent_relative = (global::Flux.PRelativeBinding)9; break;
+              case 10: binding_set_parent_relative = (global::Flux.PRelativeBinding)10; break;
+              case 11: binding_set_parent_relative = (global::Flux.PRelativeBinding)11; break;
+              case 12: binding_set_parent_relative = (global::Flux.PRelativeBinding)12; break;
+              case 13: binding_set_parent_relative = (global::Flux.PRelativeBinding)13; break;
+              case 14: binding_set_parent_relative = (global::Flux.PRelativeBinding)14; break;
+              case 15: binding_set_parent_relative = (global::Flux.PRelativeBinding)15; break;
+              case 16: binding_set_parent_relative = (global::Flux.PRelativeBinding)16; break;
+              case 17: binding_set_parent_relative = (global::Flux.PRelativeBinding)17; break;
+              case 18: binding_set_parent_relative = (global::Flux.PRelativeBinding)18; break;
+              case 19: binding_set_parent_relative = (global::Flux.PRelativeBinding)19; break;
+              case 20: binding_set_parent_relative = (global::Flux.PRelativeBinding)20; break;
+              case 21: binding_set_parent_relative = (global::Flux.PRelativeBinding)21; break;
+              case 22: binding_set_parent_relative = (global::Flux.PRelativeBinding)22; break;
+              case 23: binding_set_parent_relative = (global::Flux.PRelativeBinding)23; break;
+              case 24: binding_set_parent_relative = (global::Flux.PRelativeBinding)24; break;
+              case 25: binding_set_parent_relative = (global::Flux.PRelativeBinding)25; break;
+              case 26: binding_set_parent_relative = (global::Flux.PRelativeBinding)26; break;
+              case 27: binding_set_parent_relative = (global::Flux.PRelativeBinding)27; break;
+              case 28: binding_set_parent_relative = (global::Flux.PRelativeBinding)28; break;
+              case 29: binding_set_parent_relative = (global::Flux.PRelativeBinding)29; break;
+              case 30: binding_set_parent_relative = (global::Flux.PRelativeBinding)30; break;
+              case 31: binding_set_parent_relative = (global::Flux.PRelativeBinding)31; break;
+              case 32: binding_set_parent_relative = (global::Flux.PRelativeBinding)32; break;
+              case 33: binding_set_parent_relative = (global::Flux.PRelativeBinding)33; break;
+              case 34: binding_set_parent_relative = (global::Flux.PRelativeBinding)34; break;
+              case 35: binding_set_parent_relative = (global::Flux.PRelativeBinding)35; break;
+              case 36: binding_set_parent_relative = (global::Flux.PRelativeBinding)36; break;
+              case 37: binding_set_parent_relative = (global::Flux.PRelativeBinding)37; break;
+              case 38: binding_set_parent_relative = (global::Flux.PRelativeBinding)38; break;
+              case 39: binding_set_parent_relative = (global::Flux.PRelativeBinding)39; break;
+              case 40: binding_set_parent_relative = (global::Flux.PRelativeBinding)40; break;
+              case 41: binding_set_parent_relative = (global::Flux.PRelativeBinding)41; break;
+              case 42: binding_set_parent_relative = (global::Flux.PRelativeBinding)42; break;
+              case 43: binding_set_parent_relative = (global::Flux.PRelativeBinding)43; break;
+              case 44: binding_set_parent_relative = (global::Flux.PRelativeBinding)44; break;
+              case 45: binding_set_parent_relative = (global::Flux.PRelativeBinding)45; break;
+              case 46: binding_set_parent_relative = (global::Flux.PRelativeBinding)46; break;
+              case 47: binding_set_parent_relative = (global::Flux.PRelativeBinding)47; break;
+              case 48: binding_set_parent_relative = (global::Flux.PRelativeBinding)48; break;
+              case 49: binding_set_parent_relative = (global::Flux.PRelativeBinding)49; break;
+              case 50: binding_set_parent_relative = (global::Flux.PRelativeBinding)50; break;
+              case 51: binding_set_parent_relative = (global::Flux.PRelativeBinding)51; break;
+              case 52: binding_set_parent_relative = (global::Flux.PRelativeBinding)52; break;
+              case 53: binding_set_parent_relative = (global::Flux.PRelativeBinding)53; break;
+              case 54: binding_set_parent_relative = (global::Flux.PRelativeBinding)54; break;
+              case 55: binding_set_parent_relative = (global::Flux.PRelativeBinding)55; break;
+              case 56: binding_set_parent_relative = (global::Flux.PRelativeBinding)56; break;
+              case 57: binding_set_parent_relative = (global::Flux.PRelativeBinding)57; break;
+              case 58: binding_set_parent_relative = (global::Flux.PRelativeBinding)58; break;
+              case 59: binding_set_parent_relative = (global::Flux.PRelativeBinding)59; break;
+              case 60: binding_set_parent_relative = (global::Flux.PRelativeBinding)60; break;
+              case 61: binding_set_parent_relative = (global::Flux.PRelativeBinding)61; break;
+              case 62: binding_set_parent_relative = (global::Flux.PRelativeBinding)62; break;
+              case 63: binding_set_parent_relative = (global::Flux.PRelativeBinding)63; break;
+              case 64: binding_set_parent_relative = (global::Flux.PRelativeBinding)64; break;
+              case 65: binding_set_parent_relative = (global::Flux.PRelativeBinding)65; break;
+              case 66: binding_set_parent_relative = (global::Flux.PRelativeBinding)66; break;
+              case 67: binding_set_parent_relative = (global::Flux.PRelativeBinding)67; break;
+              case 68: binding_set_parent_relative = (global::Flux.PRelativeBinding)68; break;
+              case 69: binding_set_parent_relative = (global::Flux.PRelativeBinding)69; break;
+              case 70: binding_set_parent_relative = (global::Flux.PRelativeBinding)70; break;
+              case 71: binding_set_parent_relative = (global::Flux.PRelativeBinding)71; break;
+              case 72: binding_set_parent_relative = (global::Flux.PRelativeBinding)72; break;
+              case 73: binding_set_parent_relative = (global::Flux.PRelativeBinding)73; break;
+              case 74: binding_set_parent_relative = (global::Flux.PRelativeBinding)74; break;
+              case 75: binding_set_parent_relative = (global::Flux.PRelativeBinding)75; break;
+              case 76: binding_set_parent_relative = (global::Flux.PRelativeBinding)76; break;
+              case 77: binding_set_parent_relative = (global::Flux.PRelativeBinding)77; break;
+              case 78: binding_set_parent_relative = (global::Flux.PRelativeBinding)78; break;
+              case 79: binding_set_parent_relative = (global::Flux.PRelativeBinding)79; break;
+              case 80: binding_set_parent_relative = (global::Flux.PRelativeBinding)80; break;
+              case 81: binding_set_parent_relative = (global::Flux.PRelativeBinding)81; break;
+              case 82: binding_set_parent_relative = (global::Flux.PRelativeBinding)82; break;
+              case 83: binding_set_parent_relative = (global::Flux.PRelativeBinding)83; break;
+              case 84: binding_set_parent_relative = (global::Flux.PRelativeBinding)84; break;
+              case 85: binding_set_parent_relative = (global::Flux.PRelativeBinding)85; break;
+              case 86: binding_set_parent_relative = (global::Flux.PRelativeBinding)86; break;
+              case 87: binding_set_parent_relative = (global::Flux.PRelativeBinding)87; break;
+              case 88: binding_set_parent_relative = (global::Flux.PRelativeBinding)88; break;
+              case 89: binding_set_parent_relative = (global::Flux.PRelativeBinding)89; break;
+              case 90: binding_set_parent_relative = (global::Flux.PRelativeBinding)90; break;
+              case 91: binding_set_parent_relative = (global::Flux.PRelativeBinding)91; break;
+              case 92: binding_set_parent_relative = (global::Flux.PRelativeBinding)92; break;
+              case 93: binding_set_parent_relative = (global::Flux.PRelativeBinding)93; break;
+              case 94: binding_set_parent_relative = (global::Flux.PRelativeBinding)94; break;
+              case 95: binding_set_parent_relative = (global::Flux.PRelativeBinding)95; break;
+              case 96: binding_set_parent_relative = (global::Flux.PRelativeBinding)96; break;
+              case 97: binding_set_parent_relative = (global::Flux.PRelativeBinding)97; break;
+              case 98: binding_set_parent_relative = (global::Flux.PRelativeBinding)98; break;
+              case 99: binding_set_parent_relative = (global::Flux.PRelativeBinding)99; break;
+              case 100: binding_set_parent_relative = (global::Flux.PRelativeBinding)100; break;
+              case 101: binding_set_parent_relative = (global::Flux.PRelativeBinding)101; break;
+              case 102: binding_set_parent_relative = (global::Flux.PRelativeBinding)102; break;
+              case 103: binding_set_parent_relative = (global::Flux.PRelativeBinding)103; break;
+              case 104: binding_set_parent_relative = (global::Flux.PRelativeBinding)104; break;
+              case 105: binding_set_parent_relative = (global::Flux.PRelativeBinding)105; break;
+              case 106: binding_set_parent_relative = (global::Flux.PRelativeBinding)106; break;
+              case 107: binding_set_parent_relative = (global::Flux.PRelativeBinding)107; break;
+              case 108: binding_set_parent_relative = (global::Flux.PRelativeBinding)108; break;
+              case 109: binding_set_parent_relative = (global::Flux.PRelativeBinding)109; break;
+              case 110: binding_set_parent_relative = (global::Flux.PRelativeBinding)110; break;
+              case 111: binding_set_parent_relative = (global::Flux.PRelativeBinding)111; break;
+              case 112: binding_set_parent_relative = (global::Flux.PRelativeBinding)112; break;
+              default: source.ThrowEnumException(typeof(global::Flux.PRelativeBinding), t); break;
+            }
+            instance.binding_set_parent_relative = binding_set_parent_relative;
+            // The Specified flag records that the field was present, so a value of 0 read from the
+            // wire is kept apart from an absent field.
+            instance.binding_set_parent_relativeSpecified = true;
+            continue;
+          case 2:
+            if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGameObjectSetParentEvent(), source);
+            // The current point, possibly null, is passed to the nested Read so that a repeated
+            // field 2 merges into the same object instead of replacing it.
+            global::Flux.PPoint3 vector = instance.binding_in_parent_position_offset;
+            // StartSubItem and EndSubItem must bracket the nested Read. They limit reading to the
+            // length-prefixed bytes of the sub-message and return the reader to the outer message
+            // afterwards.
+            global::ProtoBuf.SubItemToken binding_in_parent_position_offsetSubItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            global::Flux.PPoint3 binding_in_parent_position_offset = global::DorneLix.FrameworkSerializer.Read(vector, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(binding_in_parent_position_offsetSubItemToken, source);
+            // The field is replaced only when the nested read returned an object, so a null result
+            // leaves the earlier point in place.
+            if (binding_in_parent_position_offset != null) instance.binding_in_parent_position_offset = binding_in_parent_position_offset;
+            continue;
+          case 3:
+            if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGameObjectSetParentEvent(), source);
+            global::Flux.PPoint3 vector2 = instance.binding_in_parent_rotation_offset;
+            global::ProtoBuf.SubItemToken binding_in_parent_rotation_offsetSubItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            global::Flux.PPoint3 binding_in_parent_rotation_offset = global::DorneLix.FrameworkSerializer.Read(vector2, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(binding_in_parent_rotation_offsetSubItemToken, source);
+            if (binding_in_parent_rotation_offset != null) instance.binding_in_parent_rotation_offset = binding_in_parent_rotation_offset;
+            continue;
+          case 4:
+            if(instance==null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGameObjectSetParentEvent(), source);
+            string binding_in_parent_path = source.ReadString();
+            // A null string leaves the previous path in place, but the path is still flagged as
+            // specified.
+            if (binding_in_parent_path != null) instance.binding_in_parent_path = binding_in_parent_path;
+            instance.binding_in_parent_pathSpecified = true;
+            continue;
+          case 5:
+            if (instance==null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGameObjectSetParentEvent(), source);
+            t = source.ReadInt32();
+            // PReferenceType accepts only 0 and 1. Any other value throws.
+            switch(t) {
+              case 0: reference_type = (global::Flux.PReferenceType)0; break;
+              case 1: reference_type = (global::Flux.PReferenceType)1; break;
+              default: source.ThrowEnumException(typeof(global::Flux.PReferenceType), t); break;
+            }
+            instance.reference_type = reference_type;
+            instance.reference_typeSpecified = true;
+            continue;
+          case 6:
+            if (instance==null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGameObjectSetParentEvent(), source);
+            t = source.ReadInt32();
+            // PAbsoluteBinding accepts 0 to 15. Its range is separate from the relative binding's
+            // 0 to 112.
+            switch(t) {
+              case 0: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)0; break;
+              case 1: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)1; break;
+              case 2: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)2; break;
+              case 3: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)3; break;
+              case 4: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)4; break;
+              case 5: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)5; break;
+              case 6: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)6; break;
+              case 7: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)7; break;
+              case 8: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)8; break;
+              case 9: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)9; break;
+              case 10: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)10; break;
+              case 11: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)11; break;
+              case 12: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)12; break;
+              case 13: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)13; break;
+              case 14: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)14; break;
+              case 15: binding_set_parent_absolute = (global::Flux.PAbsoluteBinding)15; break;
+              default: source.ThrowEnumException(typeof(global::Flux.PAbsoluteBinding), t); break;
+            }
+            instance.binding_set_parent_absolute = binding_set_parent_absolute;
+            instance.binding_set_parent_absoluteSpecified = true;
+            continue;
+          // An unknown field number is stored as extension data instead of being skipped, so Write
+          // can emit it again. The break leaves the switch, and the loop then reads the next
+          // header.
+          default:
+            if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGameObjectSetParentEvent(), source);
+            source.AppendExtensionData(instance);
+            break;
+        }
+      }
+      // An empty message still produces a new, registered instance, so this method never returns
+      // null.
+      if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGameObjectSetParentEvent(), source);
+      return instance;
+    }
+    /// <summary>
+    /// Writes fields 1 to 3 of a PGhostEvent and then any unknown fields kept from reading. The
+    /// instance must be non-null, because GetType is called on it first.
+    /// </summary>
+    private static void Write(global::Flux.PGhostEvent instance, global::ProtoBuf.ProtoWriter dest) {
+      // This is an exact type check. A subclass is rejected through ThrowUnexpectedSubtype because
+      // this writer emits no subtype data.
+      if(object.ReferenceEquals(instance.GetType(), typeof(global::Flux.PGhostEvent))) {}
+      else global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Flux.PGhostEvent), instance.GetType());
+      // An unspecified field is left out of the output entirely, even when its value is non-zero.
+      if(instance.intensitySpecified) {
+        float value = instance.intensity;
+        // A float is written as Fixed32, four bytes with no varint, so the reader must use
+        // ReadSingle for field 1.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
+        global::ProtoBuf.ProtoWriter.WriteSingle(value, dest);
+      }
+      global::Flux.PColour colour = instance.colour;
+      // A null colour writes nothing for field 2. When a colour is present it is written as a
+      // length-delimited sub-message, which is why the wire type is String.
+      if (colour != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+        // StartSubItem and EndSubItem wrap the nested Write so the sub-message goes out with its
+        // byte length. The token must be passed back to EndSubItem.
+        global::ProtoBuf.SubItemToken colourToken = global::ProtoBuf.ProtoWriter.StartSubItem(colour, dest);
+        global::DorneLix.FrameworkSerializer.Write(colour, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(colourToken, dest);
+      }
+      if(instance.auto_disappearSpecified) {
+        bool value = instance.auto_disappear;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
+      }
+      // Unknown fields kept by Read are appended after the known fields.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Reads a PGhostEvent and merges it into instance when one is passed. It follows the same
+    /// creation, extension-data and empty-message rules as the set-parent reader.
+    /// </summary>
+    private static global::Flux.PGhostEvent Read(global::Flux.PGhostEvent instance, global::ProtoBuf.ProtoReader source) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
+          case 1:
+            if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGhostEvent(), source);
+            float intensity = source.ReadSingle();
+            instance.intensity = intensity;
+            instance.intensitySpecified = true;
+            continue;
+          case 2:
+            if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGhostEvent(), source);
+            // The current colour is passed in so that a repeated field 2 merges into it.
+            global::Flux.PColour vector = instance.colour;
+            global::ProtoBuf.SubItemToken colourSubItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            global::Flux.PColour colour = global::DorneLix.FrameworkSerializer.Read(vector, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(colourSubItemToken, source);
+            if (colour != null) instance.colour = colour;
+            continue;
+          case 3:
+            if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGhostEvent(), source);
+            // The flag is set even when the value read is false, so false is written back out.
+            bool auto_disappear = source.ReadBoolean();
+            instance.auto_disappear = auto_disappear;
+            instance.auto_disappearSpecified = true;
+            continue;
+          default:
+            if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGhostEvent(), source);
+            source.AppendExtensionData(instance);
+            break;
+        }
+      }
+      if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGhostEvent(), source);
+      return instance;
+    }
+    /// <summary>
+    /// Writes a PHitEvent. Weight and dmg are unsigned varints. For example, dmg = 300 is written
+    /// as header byte 0x10 (field 2, varint) followed by 0xAC 0x02.
+    /// </summary>
+    private static void Write(global::Flux.PHitEvent instance, global::ProtoBuf.ProtoWriter dest) {
+      // This is an exact type check, as in the ghost writer. A subclass throws instead of being
+      // written as its base type.
+      if(object.ReferenceEquals(instance.GetType(), typeof(global::Flux.PHitEvent))) {}
+      else global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Flux.PHitEvent), instance.GetType());
+      if(instance.weightSpecified) {
+        uint value = instance.weight;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
+      }
+      if(instance.dmgSpecified) {
+        uint value = instance.dmg;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Reads a PHitEvent and merges it into instance when one is passed. Unknown fields are kept as
+    /// extension data, and an empty message returns a new instance.
+    /// </summary>
+    private static global::Flux.PHitEvent Read(global::Flux.PHitEvent instance, global::ProtoBuf.ProtoReader source) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
+          case 1:
+            if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PHitEvent(), source);
+            // ReadUInt32 matches the WriteUInt32 used for field 1. The Specified flag is set even
+            // for 0.
+            uint weight = source.ReadUInt32();
+            instance.weight = weight;
+            instance.weightSpecified = true;
+            continue;
+          case 2:
+            if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PHitEvent(), source);
+            uint dmg = source.ReadUInt32();
+            instance.dmg = dmg;
+            instance.dmgSpecified = true;
+            continue;
+          default:
+            if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PHitEvent(), source);
+            source.AppendExtensionData(instance);
+            break;
+        }
+      }
+      if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PHitEvent(), source);
+      return instance;
+    }
+    /// <summary>
+    /// Writes the enum as field 1 varint. The field header is written before the value is checked,
+    /// so the default case throws after the header is already in dest.
+    /// </summary>
+    private static void Write(global::Flux.POffsetNormalizeType instance, global::ProtoBuf.ProtoWriter dest) {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      // Each wire number comes from this switch, not from the enum's own numeric value. Changing a
+      // case here changes the encoding, and Read must be changed to match.
+      switch(instance) {
+        case global::Flux.POffsetNormalizeType.NormalizeOffsetToNone:
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+        break;
+        case global::Flux.POffsetNormalizeType.NormalizeOffsetToTrueUp:
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+        break;
+        case global::Flux.POffsetNormalizeType.NormalizeOffsetToTrueDown:
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+        break;
+        case global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocity:
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+        break;
+        case global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocityPlane:
+        global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+        break;
+        case global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocityPlaneIndirect:
+        global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+        break;
+        case global::Flux.POffsetNormalizeType.NormalizeOffsetToMaxOffsetQFactor:
+        global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+        break;
+        // A value that is not one of the seven named members throws instead of being written as a
+        // raw integer.
+        default:
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
+        break;
+      }
+    }
+    /// <summary>
+    /// The result depends only on the wire integer. The instance parameter is never read.
+    /// </summary>
+    private static global::Flux.POffsetNormalizeType Read(global::Flux.POffsetNormalizeType instance, global::ProtoBuf.ProtoReader source) {
+      global::Flux.POffsetNormalizeType result;
+      int value = source.ReadInt32();
+      // Accepts 0 to 6 and maps each number to the member that Write uses for it, so a value
+      // written and then read comes back as the same member.
+      switch(value) {
+        case 0:
+        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToNone;
+        break;
+        case 1:
+        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToTrueUp;
+        break;
+        case 2:
+        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToTrueDown;
+        break;
+        case 3:
+        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocity;
+        break;
+        case 4:
+        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocityPlane;
+        break;
+        case 5:
+        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocityPlaneIndirect;
+        break;
+        case 6:
+        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToMaxOffsetQFactor;
+        break;
+        default:
+        source.ThrowEnumException(typeof(global::Flux.POffsetNormalizeType), value);
+        // ThrowEnumException throws, so this assignment exists only because C# requires result to
+        // be assigned on every path.
+        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToNone;
+        break;
+      }
+      return result;
+    }
+  }
+
+}

@@ -1,0 +1,458 @@
+using System;
+using Flux;
+using ProtoBuf.Meta;
+namespace DorneLix
+{
+	public sealed partial class FrameworkSerializer : TypeModel
+	{
+		
+		/// <summary>
+		/// Writes one PTrack as fields 1 to 7 in ascending order. Field 1 is always written. Fields
+		/// 2 to 6 depend on their Specified flags. Field 7 repeats once per event.
+		/// </summary>
+		private static void Write(PTrack ob, global::ProtoBuf.ProtoWriter dest)
+		{
+			// Only an exact PTrack is accepted. A subtype throws here instead of being written
+			// through this method, because this method knows only PTrack's own fields and would
+			// drop anything a subtype adds.
+			if (((object)ob).GetType() != typeof(global::Flux.PTrack)) { ThrowUnexpectedSubtype(typeof(global::Flux.PTrack), ((object)ob).GetType()); }
+			// Field 1 has no Specified flag and is always written. A zero index still costs two
+			// bytes, the header 0x08 followed by 0x00.
+			uint num = ob.index;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
+			// A string field is written only when its Specified flag is set and the value is
+			// non-null. A Specified but null string produces no bytes, so a reader sees the field
+			// as absent, the same as when it is unspecified.
+			if (ob.nameSpecified)
+			{
+			global::System.String t = ob.name;
+			if(t != null) {
+				// The field 2 header is the single byte 0x12, made from field number 2 with wire
+				// type 2. The UTF-8 length and bytes of the string follow it.
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(t, dest);
+			}
+			}
+			if (ob.track_typeSpecified)
+			{
+			global::System.String track_type = ob.track_type;
+			if(track_type != null) {
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(track_type, dest);
+			}
+			}
+			if (ob.event_typeSpecified)
+			{
+			global::System.String event_type = ob.event_type;
+			if(event_type != null) {
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(event_type, dest);
+			}
+			}
+			if (ob.relative_bindingSpecified)
+			{
+				PRelativeBinding value = ob.relative_binding;
+				// Field 5 is encoded as a varint holding the wire number chosen below, not the
+				// enum's underlying value.
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+				// Each wire number is written out explicitly rather than cast from the enum, so
+				// reordering or renumbering PRelativeBinding in C# does not change the output. For
+				// example, Position always writes 12 and AnimTime always writes 112. Both fit in a
+				// single varint byte, such as 0x0C for 12. A new enum member needs its own case
+				// with a fresh number. Without one, it falls to the default branch.
+				switch(value)
+				{
+				case PRelativeBinding.None:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
+					break;
+				case PRelativeBinding.Rotate:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
+					break;
+				case PRelativeBinding.Rotate_EulerAngles:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
+					break;
+				case PRelativeBinding.Rotate_X:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
+					break;
+				case PRelativeBinding.Rotate_Y:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 4, dest);
+					break;
+				case PRelativeBinding.Rotate_Z:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 5, dest);
+					break;
+				case PRelativeBinding.Rotate_W:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 6, dest);
+					break;
+				case PRelativeBinding.Rotate_EulerAngles_X:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 7, dest);
+					break;
+				case PRelativeBinding.Rotate_EulerAngles_Y:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 8, dest);
+					break;
+				case PRelativeBinding.Rotate_EulerAngles_Z:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 9, dest);
+					break;
+				case PRelativeBinding.Pose:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 10, dest);
+					break;
+				case PRelativeBinding.Transform:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 11, dest);
+					break;
+				case PRelativeBinding.Position:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 12, dest);
+					break;
+				case PRelativeBinding.Position_X:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 13, dest);
+					break;
+				case PRelativeBinding.Position_Y:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 14, dest);
+					break;
+				case PRelativeBinding.Position_Z:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 15, dest);
+					break;
+				case PRelativeBinding.LocalRotation:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 16, dest);
+					break;
+				case PRelativeBinding.LocalRotation_EulerAngles:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 17, dest);
+					break;
+				case PRelativeBinding.LocalRotation_X:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 18, dest);
+					break;
+				case PRelativeBinding.LocalRotation_Y:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 19, dest);
+					break;
+				case PRelativeBinding.LocalRotation_Z:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 20, dest);
+					break;
+				case PRelativeBinding.LocalRotation_W:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 21, dest);
+					break;
+				case PRelativeBinding.LocalRotation_EulerAngles_X:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 22, dest);
+					break;
+				case PRelativeBinding.LocalRotation_EulerAngles_Y:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 23, dest);
+					break;
+				case PRelativeBinding.LocalRotation_EulerAngles_Z:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 24, dest);
+					break;
+				case PRelativeBinding.LocalPose:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 25, dest);
+					break;
+				case PRelativeBinding.LocalTransform:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 26, dest);
+					break;
+				case PRelativeBinding.LocalPosition:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 27, dest);
+					break;
+				case PRelativeBinding.LocalPosition_X:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 28, dest);
+					break;
+				case PRelativeBinding.LocalPosition_Y:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 29, dest);
+					break;
+				case PRelativeBinding.LocalPosition_Z:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 30, dest);
+					break;
+				case PRelativeBinding.LocalScale:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 31, dest);
+					break;
+				case PRelativeBinding.LocalScale_X:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 32, dest);
+					break;
+				case PRelativeBinding.LocalScale_Y:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 33, dest);
+					break;
+				case PRelativeBinding.LocalScale_Z:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 34, dest);
+					break;
+				case PRelativeBinding.Layer:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 35, dest);
+					break;
+				case PRelativeBinding.Opacity:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 36, dest);
+					break;
+				case PRelativeBinding.Brightness:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 37, dest);
+					break;
+				case PRelativeBinding.Color:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 38, dest);
+					break;
+				case PRelativeBinding.Color_A:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 39, dest);
+					break;
+				case PRelativeBinding.Color_R:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 40, dest);
+					break;
+				case PRelativeBinding.Color_G:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 41, dest);
+					break;
+				case PRelativeBinding.Color_B:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 42, dest);
+					break;
+				case PRelativeBinding.TintColor:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 43, dest);
+					break;
+				case PRelativeBinding.TintColor_A:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 44, dest);
+					break;
+				case PRelativeBinding.TintColor_R:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 45, dest);
+					break;
+				case PRelativeBinding.TintColor_G:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 46, dest);
+					break;
+				case PRelativeBinding.TintColor_B:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 47, dest);
+					break;
+				case PRelativeBinding.EmissionColor:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 48, dest);
+					break;
+				case PRelativeBinding.EmissionColor_A:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 49, dest);
+					break;
+				case PRelativeBinding.EmissionColor_R:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 50, dest);
+					break;
+				case PRelativeBinding.EmissionColor_G:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 51, dest);
+					break;
+				case PRelativeBinding.EmissionColor_B:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 52, dest);
+					break;
+				case PRelativeBinding.RimColor:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 53, dest);
+					break;
+				case PRelativeBinding.RimColor_A:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 54, dest);
+					break;
+				case PRelativeBinding.RimColor_R:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 55, dest);
+					break;
+				case PRelativeBinding.RimColor_G:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 56, dest);
+					break;
+				case PRelativeBinding.RimColor_B:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 57, dest);
+					break;
+				case PRelativeBinding.OutlineColor:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 58, dest);
+					break;
+				case PRelativeBinding.OutlineColor_A:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 59, dest);
+					break;
+				case PRelativeBinding.OutlineColor_R:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 60, dest);
+					break;
+				case PRelativeBinding.OutlineColor_G:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 61, dest);
+					break;
+				case PRelativeBinding.OutlineColor_B:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 62, dest);
+					break;
+				case PRelativeBinding.LightColor:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 63, dest);
+					break;
+				case PRelativeBinding.LightColor_A:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 64, dest);
+					break;
+				case PRelativeBinding.LightColor_R:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 65, dest);
+					break;
+				case PRelativeBinding.LightColor_G:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 66, dest);
+					break;
+				case PRelativeBinding.LightColor_B:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 67, dest);
+					break;
+				case PRelativeBinding.TextColor:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 68, dest);
+					break;
+				case PRelativeBinding.TextColor_A:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 69, dest);
+					break;
+				case PRelativeBinding.TextColor_R:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 70, dest);
+					break;
+				case PRelativeBinding.TextColor_G:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 71, dest);
+					break;
+				case PRelativeBinding.TextColor_B:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 72, dest);
+					break;
+				case PRelativeBinding.Size:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 73, dest);
+					break;
+				case PRelativeBinding.Size_X:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 74, dest);
+					break;
+				case PRelativeBinding.Size_Y:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 75, dest);
+					break;
+				case PRelativeBinding.Size_Z:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 76, dest);
+					break;
+				case PRelativeBinding.Size_W:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 77, dest);
+					break;
+				case PRelativeBinding.Scale:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 78, dest);
+					break;
+				case PRelativeBinding.Scale_X:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 79, dest);
+					break;
+				case PRelativeBinding.Scale_Y:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 80, dest);
+					break;
+				case PRelativeBinding.Scale_Z:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 81, dest);
+					break;
+				case PRelativeBinding.Offset:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 82, dest);
+					break;
+				case PRelativeBinding.Offset_X:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 83, dest);
+					break;
+				case PRelativeBinding.Offset_Y:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 84, dest);
+					break;
+				case PRelativeBinding.Offset_Z:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 85, dest);
+					break;
+				case PRelativeBinding.Offset_W:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 86, dest);
+					break;
+				case PRelativeBinding.Gravity:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 87, dest);
+					break;
+				case PRelativeBinding.Gravity_X:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 88, dest);
+					break;
+				case PRelativeBinding.Gravity_Y:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 89, dest);
+					break;
+				case PRelativeBinding.Gravity_Z:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 90, dest);
+					break;
+				case PRelativeBinding.Intensity:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 91, dest);
+					break;
+				case PRelativeBinding.Shininess:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 92, dest);
+					break;
+				case PRelativeBinding.Emission:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 93, dest);
+					break;
+				case PRelativeBinding.RimPower:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 94, dest);
+					break;
+				case PRelativeBinding.LightIntensity:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 95, dest);
+					break;
+				case PRelativeBinding.RangeInside:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 96, dest);
+					break;
+				case PRelativeBinding.RangeOutside:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 97, dest);
+					break;
+				case PRelativeBinding.SpotAngle:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 98, dest);
+					break;
+				case PRelativeBinding.Volume:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 99, dest);
+					break;
+				case PRelativeBinding.Amplitude:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 100, dest);
+					break;
+				case PRelativeBinding.Resolution:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 101, dest);
+					break;
+				case PRelativeBinding.Distance:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 102, dest);
+					break;
+				case PRelativeBinding.Tightness:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 103, dest);
+					break;
+				case PRelativeBinding.Angle:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 104, dest);
+					break;
+				case PRelativeBinding.Frequency:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 105, dest);
+					break;
+				case PRelativeBinding.MaterialIndex:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 106, dest);
+					break;
+				case PRelativeBinding.MaterialValue:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 107, dest);
+					break;
+				case PRelativeBinding.MaterialFloat:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 108, dest);
+					break;
+				case PRelativeBinding.MaterialColor:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 109, dest);
+					break;
+				case PRelativeBinding.Relay:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 110, dest);
+					break;
+				case PRelativeBinding.AnimFrame:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 111, dest);
+					break;
+				case PRelativeBinding.AnimTime:
+					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 112, dest);
+					break;
+				// Any value not listed above, including a number cast into the enum, ends in
+				// ThrowEnumException. The field 5 header has already been written at that point,
+				// so the stream is not left at a field boundary.
+				default:
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+					break;
+				}
+			}
+			// When enableSpecified is set, false is still written as field 6 with the value 0.
+			// Only an unspecified flag leaves the field out.
+			if (ob.enableSpecified)
+			{
+				global::System.Boolean num2 = ob.enable;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(num2, dest);
+			}
+			// A null list and an empty list both produce no field 7 entries, so a reader cannot
+			// tell them apart.
+			global::System.Collections.Generic.List<global::Flux.PEvent> events = ob.events;
+			if (events != null)
+			{
+				// This is a List enumerator. If the list is changed while the events are being
+				// written, MoveNext throws and serialization stops part way through.
+				global::System.Collections.Generic.List<PEvent>.Enumerator enumerator = events.GetEnumerator();
+				try
+				{
+					while (enumerator.MoveNext())
+					{
+						PEvent current = enumerator.Current;
+						// Each event is a separate, length-delimited field 7 entry, written in
+						// list order. The list is never emitted as one packed block.
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+						// The nested write must sit between StartSubItem and EndSubItem so that
+						// the event's length prefix covers exactly the bytes written for that
+						// event. Every StartSubItem needs its matching EndSubItem with the same
+						// token.
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+						// Overload resolution on the PEvent argument sends this call to the PEvent
+						// writer, not back into this method.
+						Write(current, dest);
+						global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+					}
+				}
+				finally
+				{
+					((global::System.IDisposable)enumerator).Dispose();
+				}
+			}
+			// Extension data is appended after all mapped fields 1 to 7. Those fields therefore
+			// keep their ascending order ahead of any extension bytes.
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(ob, dest);
+		}
+	}
+}

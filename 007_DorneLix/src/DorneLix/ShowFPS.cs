@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace DorneLix
+{
+    public class ShowFPS : MonoBehaviour
+    {
+    }
+}
