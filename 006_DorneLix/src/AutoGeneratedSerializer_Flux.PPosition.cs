@@ -47,12 +47,12 @@ namespace DorneLix
 					{
 					case 0:
 					{
-						reference_type = global::Flux.PReferenceType.Absolute;
+						reference_type = global::Flux.PReferenceType.RELATIVE;
 						break;
 					}
 					case 1:
 					{
-						reference_type = global::Flux.PReferenceType.Relative;
+						reference_type = global::Flux.PReferenceType.ABSOLUTE;
 						break;
 					}
 					default:
@@ -68,7 +68,7 @@ namespace DorneLix
 					// therefore never leaves a half-updated field behind.
 					instance.reference_type = reference_type;
 					// The Specified flag records that the field was present in the stream. Without
-					// it, a sent value of 0 (Absolute) could not be told apart from a field that
+					// it, a sent value of 0 (RELATIVE) could not be told apart from a field that
 					// was never sent, because both leave the default.
 					instance.reference_typeSpecified = true;
 					continue;
@@ -83,7 +83,7 @@ namespace DorneLix
 						};
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					// Field 2 accepts wire values 0 to 112, and 112 maps to RELATIVE_BINDING_NONE.
+					// Field 2 accepts wire values 0 to 112, and 112 maps to HOOK_99.
 					// Any value outside that range, including a negative one, reaches the default
 					// branch and throws.
 					global::Flux.PRelativeBinding relative = default(global::Flux.PRelativeBinding);
@@ -92,567 +92,567 @@ namespace DorneLix
 					{
 					case 0:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFT;
+						relative = global::Flux.PRelativeBinding.SOURCE;
 						break;
 					}
 					case 1:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UP;
+						relative = global::Flux.PRelativeBinding.TARGET;
 						break;
 					}
 					case 2:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWAED;
+						relative = global::Flux.PRelativeBinding.WORLD;
 						break;
 					}
 					case 3:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHT;
+						relative = global::Flux.PRelativeBinding.CAMERA;
 						break;
 					}
 					case 4:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWN;
+						relative = global::Flux.PRelativeBinding.HOOK;
 						break;
 					}
 					case 5:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_1;
 						break;
 					}
 					case 6:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUP;
+						relative = global::Flux.PRelativeBinding.HOOK_2;
 						break;
 					}
 					case 7:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTFORWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_3;
 						break;
 					}
 					case 8:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUP;
+						relative = global::Flux.PRelativeBinding.HOOK_4;
 						break;
 					}
 					case 9:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTFORWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_5;
 						break;
 					}
 					case 10:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_6;
 						break;
 					}
 					case 11:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_7;
 						break;
 					}
 					case 12:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_8;
 						break;
 					}
 					case 13:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_9;
 						break;
 					}
 					case 14:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDUP;
+						relative = global::Flux.PRelativeBinding.TARGET_1;
 						break;
 					}
 					case 15:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDDOWN;
+						relative = global::Flux.PRelativeBinding.TARGET_2;
 						break;
 					}
 					case 16:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDUP;
+						relative = global::Flux.PRelativeBinding.TARGET_3;
 						break;
 					}
 					case 17:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDDOWN;
+						relative = global::Flux.PRelativeBinding.TARGET_4;
 						break;
 					}
 					case 18:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUPFORWARD;
+						relative = global::Flux.PRelativeBinding.TARGET_5;
 						break;
 					}
 					case 19:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUPBACKWARD;
+						relative = global::Flux.PRelativeBinding.TARGET_6;
 						break;
 					}
 					case 20:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUPFORWARD;
+						relative = global::Flux.PRelativeBinding.TARGET_7;
 						break;
 					}
 					case 21:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUPBACKWARD;
+						relative = global::Flux.PRelativeBinding.TARGET_8;
 						break;
 					}
 					case 22:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTDOWNFORWARD;
+						relative = global::Flux.PRelativeBinding.TARGET_9;
 						break;
 					}
 					case 23:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTDOWNBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_10;
 						break;
 					}
 					case 24:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTDOWNFORWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_11;
 						break;
 					}
 					case 25:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTDOWNBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_12;
 						break;
 					}
 					case 26:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTFORWARDUP;
+						relative = global::Flux.PRelativeBinding.HOOK_13;
 						break;
 					}
 					case 27:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTFORWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_14;
 						break;
 					}
 					case 28:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTFORWARDUP;
+						relative = global::Flux.PRelativeBinding.HOOK_15;
 						break;
 					}
 					case 29:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTFORWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_16;
 						break;
 					}
 					case 30:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTBACKWARDUP;
+						relative = global::Flux.PRelativeBinding.HOOK_17;
 						break;
 					}
 					case 31:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTBACKWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_18;
 						break;
 					}
 					case 32:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTBACKWARDUP;
+						relative = global::Flux.PRelativeBinding.HOOK_19;
 						break;
 					}
 					case 33:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTBACKWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_20;
 						break;
 					}
 					case 34:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTFORWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_21;
 						break;
 					}
 					case 35:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_22;
 						break;
 					}
 					case 36:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTFORWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_23;
 						break;
 					}
 					case 37:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_24;
 						break;
 					}
 					case 38:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNLEFTFORWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_25;
 						break;
 					}
 					case 39:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNLEFTBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_26;
 						break;
 					}
 					case 40:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNRIGHTFORWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_27;
 						break;
 					}
 					case 41:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNRIGHTBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_28;
 						break;
 					}
 					case 42:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPFORWARDLEFT;
+						relative = global::Flux.PRelativeBinding.HOOK_29;
 						break;
 					}
 					case 43:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPFORWARDRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_30;
 						break;
 					}
 					case 44:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPBACKWARDLEFT;
+						relative = global::Flux.PRelativeBinding.HOOK_31;
 						break;
 					}
 					case 45:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPBACKWARDRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_32;
 						break;
 					}
 					case 46:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNFORWARDLEFT;
+						relative = global::Flux.PRelativeBinding.HOOK_33;
 						break;
 					}
 					case 47:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNFORWARDRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_34;
 						break;
 					}
 					case 48:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNBACKWARDLEFT;
+						relative = global::Flux.PRelativeBinding.HOOK_35;
 						break;
 					}
 					case 49:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNBACKWARDRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_36;
 						break;
 					}
 					case 50:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDLEFTUP;
+						relative = global::Flux.PRelativeBinding.HOOK_37;
 						break;
 					}
 					case 51:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDLEFTDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_38;
 						break;
 					}
 					case 52:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDRIGHTUP;
+						relative = global::Flux.PRelativeBinding.HOOK_39;
 						break;
 					}
 					case 53:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDRIGHTDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_40;
 						break;
 					}
 					case 54:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDLEFTUP;
+						relative = global::Flux.PRelativeBinding.HOOK_41;
 						break;
 					}
 					case 55:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDLEFTDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_42;
 						break;
 					}
 					case 56:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDRIGHTUP;
+						relative = global::Flux.PRelativeBinding.HOOK_43;
 						break;
 					}
 					case 57:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDRIGHTDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_44;
 						break;
 					}
 					case 58:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUPFORWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_45;
 						break;
 					}
 					case 59:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUPBACKWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_46;
 						break;
 					}
 					case 60:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUPFORWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_47;
 						break;
 					}
 					case 61:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUPBACKWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_48;
 						break;
 					}
 					case 62:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTFORWARDUPDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_49;
 						break;
 					}
 					case 63:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTFORWARDUPDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_50;
 						break;
 					}
 					case 64:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTBACKWARDUPDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_51;
 						break;
 					}
 					case 65:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTBACKWARDUPDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_52;
 						break;
 					}
 					case 66:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTFORWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_53;
 						break;
 					}
 					case 67:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTBACKWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_54;
 						break;
 					}
 					case 68:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTFORWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_55;
 						break;
 					}
 					case 69:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTBACKWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_56;
 						break;
 					}
 					case 70:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPFORWARDLEFTRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_57;
 						break;
 					}
 					case 71:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNFORWARDLEFTRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_58;
 						break;
 					}
 					case 72:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPBACKWARDLEFTRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_59;
 						break;
 					}
 					case 73:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNBACKWARDLEFTRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_60;
 						break;
 					}
 					case 74:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNLEFTFORWARDBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_61;
 						break;
 					}
 					case 75:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNRIGHTFORWARDBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_62;
 						break;
 					}
 					case 76:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTFORWARDBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_63;
 						break;
 					}
 					case 77:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTFORWARDBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_64;
 						break;
 					}
 					case 78:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDLEFTUPDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_65;
 						break;
 					}
 					case 79:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDRIGHTUPDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_66;
 						break;
 					}
 					case 80:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDLEFTUPDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_67;
 						break;
 					}
 					case 81:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDRIGHTUPDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_68;
 						break;
 					}
 					case 82:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDLEFTRIGHTUP;
+						relative = global::Flux.PRelativeBinding.HOOK_69;
 						break;
 					}
 					case 83:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDLEFTRIGHTDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_70;
 						break;
 					}
 					case 84:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDLEFTRIGHTUP;
+						relative = global::Flux.PRelativeBinding.HOOK_71;
 						break;
 					}
 					case 85:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDLEFTRIGHTDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_72;
 						break;
 					}
 					case 86:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDLEFTUP;
+						relative = global::Flux.PRelativeBinding.HOOK_73;
 						break;
 					}
 					case 87:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDLEFTDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_74;
 						break;
 					}
 					case 88:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDRIGHTUP;
+						relative = global::Flux.PRelativeBinding.HOOK_75;
 						break;
 					}
 					case 89:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDRIGHTDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_76;
 						break;
 					}
 					case 90:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDUPDOWNLEFT;
+						relative = global::Flux.PRelativeBinding.HOOK_77;
 						break;
 					}
 					case 91:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDUPDOWNRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_78;
 						break;
 					}
 					case 92:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDLEFTRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_79;
 						break;
 					}
 					case 93:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDLEFTARROW;
+						relative = global::Flux.PRelativeBinding.HOOK_80;
 						break;
 					}
 					case 94:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTFORWARDBACKWARDDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_81;
 						break;
 					}
 					case 95:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNLEFTFORWARDBACKWARDUP;
+						relative = global::Flux.PRelativeBinding.HOOK_82;
 						break;
 					}
 					case 96:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTFORWARDDOWNBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_83;
 						break;
 					}
 					case 97:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTFORWARDDOWNBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_84;
 						break;
 					}
 					case 98:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNLEFTFORWARDUPBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_85;
 						break;
 					}
 					case 99:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNRIGHTFORWARDUPBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_86;
 						break;
 					}
 					case 100:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUPDOWNFORWARDBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_87;
 						break;
 					}
 					case 101:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUPDOWNFORWARDBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_88;
 						break;
 					}
 					case 102:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDUPDOWNLEFTRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_89;
 						break;
 					}
 					case 103:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDUPDOWNLEFTRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_90;
 						break;
 					}
 					case 104:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPFORWARDBACKWARDLEFTRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_91;
 						break;
 					}
 					case 105:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNFORWARDBACKWARDLEFTRIGHT;
+						relative = global::Flux.PRelativeBinding.HOOK_92;
 						break;
 					}
 					case 106:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTFORWARDBACKWARDUPDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_93;
 						break;
 					}
 					case 107:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTFORWARDBACKWARDUPDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_94;
 						break;
 					}
 					case 108:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTRIGHTUPDOWNFORWARDBACKWARD;
+						relative = global::Flux.PRelativeBinding.HOOK_95;
 						break;
 					}
 					case 109:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDLEFTRIGHTUPDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_96;
 						break;
 					}
 					case 110:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPFORWARDBACKWARDLEFTRIGHTDOWN;
+						relative = global::Flux.PRelativeBinding.HOOK_97;
 						break;
 					}
 					case 111:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNFORWARDBACKWARDLEFTRIGHTUP;
+						relative = global::Flux.PRelativeBinding.HOOK_98;
 						break;
 					}
 					case 112:
 					{
-						relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_NONE;
+						relative = global::Flux.PRelativeBinding.HOOK_99;
 						break;
 					}
 					default:
@@ -663,7 +663,7 @@ namespace DorneLix
 					}
 					instance.relative = relative;
 					// relativeSpecified becomes true even when the stored value is 0
-					// (RELATIVE_BINDING_LEFT). This is what lets that binding be told apart from
+					// (SOURCE). This is what lets that binding be told apart from
 					// an absent field.
 					instance.relativeSpecified = true;
 					continue;
@@ -679,89 +679,89 @@ namespace DorneLix
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					global::Flux.PAbsoluteBinding absolute = default(global::Flux.PAbsoluteBinding);
-					// Field 3 accepts wire values 0 to 15, and 15 maps to ABSOLUTE_BINDING_NONE.
+					// Field 3 accepts wire values 0 to 15, and 15 maps to POINT_ABSOLUTE.
 					// Any other number throws before absolute or absoluteSpecified is touched.
 					int num = source.ReadInt32();
 					switch (num)
 					{
 					case 0:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_NORTH;
+						absolute = global::Flux.PAbsoluteBinding.SOURCE_ABSOLUTE;
 						break;
 					}
 					case 1:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_TOP;
+						absolute = global::Flux.PAbsoluteBinding.TARGET_ABSOLUTE;
 						break;
 					}
 					case 2:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_SOUTH;
+						absolute = global::Flux.PAbsoluteBinding.WORLD_ABSOLUTE;
 						break;
 					}
 					case 3:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_WEST;
+						absolute = global::Flux.PAbsoluteBinding.CAMERA_ABSOLUTE;
 						break;
 					}
 					case 4:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_BOTTOM;
+						absolute = global::Flux.PAbsoluteBinding.SOURCE_GROUP_CENTER_ABSOLUTE;
 						break;
 					}
 					case 5:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_EAST;
+						absolute = global::Flux.PAbsoluteBinding.TARGET_GROUP_CENTER_ABSOLUTE;
 						break;
 					}
 					case 6:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_NORTHTOP;
+						absolute = global::Flux.PAbsoluteBinding.TARGET_1_ABSOLUTE;
 						break;
 					}
 					case 7:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_NORTHBOTTOM;
+						absolute = global::Flux.PAbsoluteBinding.TARGET_2_ABSOLUTE;
 						break;
 					}
 					case 8:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_SOUTHTOP;
+						absolute = global::Flux.PAbsoluteBinding.TARGET_3_ABSOLUTE;
 						break;
 					}
 					case 9:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_SOUTHBOTTOM;
+						absolute = global::Flux.PAbsoluteBinding.TARGET_4_ABSOLUTE;
 						break;
 					}
 					case 10:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_WESTTOP;
+						absolute = global::Flux.PAbsoluteBinding.TARGET_5_ABSOLUTE;
 						break;
 					}
 					case 11:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_WESTBOTTOM;
+						absolute = global::Flux.PAbsoluteBinding.TARGET_6_ABSOLUTE;
 						break;
 					}
 					case 12:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_EASTTOP;
+						absolute = global::Flux.PAbsoluteBinding.TARGET_7_ABSOLUTE;
 						break;
 					}
 					case 13:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_EASTBOTTOM;
+						absolute = global::Flux.PAbsoluteBinding.TARGET_8_ABSOLUTE;
 						break;
 					}
 					case 14:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_TOPBOTTOM;
+						absolute = global::Flux.PAbsoluteBinding.TARGET_9_ABSOLUTE;
 						break;
 					}
 					case 15:
 					{
-						absolute = global::Flux.PAbsoluteBinding.ABSOLUTE_BINDING_NONE;
+						absolute = global::Flux.PAbsoluteBinding.POINT_ABSOLUTE;
 						break;
 					}
 					default:
@@ -771,7 +771,7 @@ namespace DorneLix
 					}
 					}
 					instance.absolute = absolute;
-					// absoluteSpecified marks presence even for 0 (ABSOLUTE_BINDING_NORTH), which
+					// absoluteSpecified marks presence even for 0 (SOURCE_ABSOLUTE), which
 					// is also the type's default value.
 					instance.absoluteSpecified = true;
 					continue;
@@ -787,18 +787,18 @@ namespace DorneLix
 						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					global::Flux.PSpaceType space_type = default(global::Flux.PSpaceType);
-					// Field 4 accepts only 0 (World) and 1 (Map). Any other value throws.
+					// Field 4 accepts only 0 (LOCAL_SPACE) and 1 (WORLD_SPACE). Any other value throws.
 					int num = source.ReadInt32();
 					switch (num)
 					{
 					case 0:
 					{
-						space_type = global::Flux.PSpaceType.World;
+						space_type = global::Flux.PSpaceType.LOCAL_SPACE;
 						break;
 					}
 					case 1:
 					{
-						space_type = global::Flux.PSpaceType.Map;
+						space_type = global::Flux.PSpaceType.WORLD_SPACE;
 						break;
 					}
 					default:
@@ -808,7 +808,7 @@ namespace DorneLix
 					}
 					}
 					instance.space_type = space_type;
-					// space_typeSpecified distinguishes a sent World, which is 0, from no space
+					// space_typeSpecified distinguishes a sent LOCAL_SPACE, which is 0, from no space
 					// type being stored.
 					instance.space_typeSpecified = true;
 					continue;
@@ -868,17 +868,17 @@ namespace DorneLix
 					{
 					case 0:
 					{
-						offset_normalize_type = global::Flux.POffsetNormalizeType.OFFSET_NORMALIZE_TYPE_NORMALIZE;
+						offset_normalize_type = global::Flux.POffsetNormalizeType.FORWARD;
 						break;
 					}
 					case 1:
 					{
-						offset_normalize_type = global::Flux.POffsetNormalizeType.OFFSET_NORMALIZE_TYPE_NORMALIZE_X;
+						offset_normalize_type = global::Flux.POffsetNormalizeType.FIXED;
 						break;
 					}
 					case 2:
 					{
-						offset_normalize_type = global::Flux.POffsetNormalizeType.OFFSET_NORMALIZE_TYPE_NORMALIZE_Y;
+						offset_normalize_type = global::Flux.POffsetNormalizeType.USE_SOURCE_RELATIVE;
 						break;
 					}
 					// Wire value 3 selects the Z variant. Note that numbering here does not follow
@@ -886,22 +886,22 @@ namespace DorneLix
 					// YZ and XZ (4 to 6).
 					case 3:
 					{
-						offset_normalize_type = global::Flux.POffsetNormalizeType.OFFSET_NORMALIZE_TYPE_NORMALIZE_Z;
+						offset_normalize_type = global::Flux.POffsetNormalizeType.USE_SOURCE_ABSOLUTE;
 						break;
 					}
 					case 4:
 					{
-						offset_normalize_type = global::Flux.POffsetNormalizeType.OFFSET_NORMALIZE_TYPE_NORMALIZE_XY;
+						offset_normalize_type = global::Flux.POffsetNormalizeType.USE_TARGET_RELATIVE;
 						break;
 					}
 					case 5:
 					{
-						offset_normalize_type = global::Flux.POffsetNormalizeType.OFFSET_NORMALIZE_TYPE_NORMALIZE_YZ;
+						offset_normalize_type = global::Flux.POffsetNormalizeType.USE_TARGET_ABSOLUTE;
 						break;
 					}
 					case 6:
 					{
-						offset_normalize_type = global::Flux.POffsetNormalizeType.OFFSET_NORMALIZE_TYPE_NORMALIZE_XZ;
+						offset_normalize_type = global::Flux.POffsetNormalizeType.USE_POINT_ABSOLUTE;
 						break;
 					}
 					default:
@@ -912,7 +912,7 @@ namespace DorneLix
 					}
 					instance.offset_normalize_type = offset_normalize_type;
 					// offset_normalize_typeSpecified distinguishes a sent
-					// OFFSET_NORMALIZE_TYPE_NORMALIZE, which is 0, from an absent field. Callers
+					// FORWARD, which is 0, from an absent field. Callers
 					// that apply normalization should check this flag first.
 					instance.offset_normalize_typeSpecified = true;
 					continue;
@@ -936,567 +936,567 @@ namespace DorneLix
 					{
 					case 0:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFT;
+						other_relative = global::Flux.PRelativeBinding.SOURCE;
 						break;
 					}
 					case 1:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UP;
+						other_relative = global::Flux.PRelativeBinding.TARGET;
 						break;
 					}
 					case 2:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWAED;
+						other_relative = global::Flux.PRelativeBinding.WORLD;
 						break;
 					}
 					case 3:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHT;
+						other_relative = global::Flux.PRelativeBinding.CAMERA;
 						break;
 					}
 					case 4:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK;
 						break;
 					}
 					case 5:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_1;
 						break;
 					}
 					case 6:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_2;
 						break;
 					}
 					case 7:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTFORWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_3;
 						break;
 					}
 					case 8:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_4;
 						break;
 					}
 					case 9:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTFORWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_5;
 						break;
 					}
 					case 10:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_6;
 						break;
 					}
 					case 11:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_7;
 						break;
 					}
 					case 12:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_8;
 						break;
 					}
 					case 13:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_9;
 						break;
 					}
 					case 14:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDUP;
+						other_relative = global::Flux.PRelativeBinding.TARGET_1;
 						break;
 					}
 					case 15:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.TARGET_2;
 						break;
 					}
 					case 16:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDUP;
+						other_relative = global::Flux.PRelativeBinding.TARGET_3;
 						break;
 					}
 					case 17:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.TARGET_4;
 						break;
 					}
 					case 18:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUPFORWARD;
+						other_relative = global::Flux.PRelativeBinding.TARGET_5;
 						break;
 					}
 					case 19:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUPBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.TARGET_6;
 						break;
 					}
 					case 20:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUPFORWARD;
+						other_relative = global::Flux.PRelativeBinding.TARGET_7;
 						break;
 					}
 					case 21:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUPBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.TARGET_8;
 						break;
 					}
 					case 22:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTDOWNFORWARD;
+						other_relative = global::Flux.PRelativeBinding.TARGET_9;
 						break;
 					}
 					case 23:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTDOWNBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_10;
 						break;
 					}
 					case 24:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTDOWNFORWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_11;
 						break;
 					}
 					case 25:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTDOWNBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_12;
 						break;
 					}
 					case 26:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTFORWARDUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_13;
 						break;
 					}
 					case 27:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTFORWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_14;
 						break;
 					}
 					case 28:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTFORWARDUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_15;
 						break;
 					}
 					case 29:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTFORWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_16;
 						break;
 					}
 					case 30:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTBACKWARDUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_17;
 						break;
 					}
 					case 31:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTBACKWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_18;
 						break;
 					}
 					case 32:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTBACKWARDUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_19;
 						break;
 					}
 					case 33:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTBACKWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_20;
 						break;
 					}
 					case 34:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTFORWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_21;
 						break;
 					}
 					case 35:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_22;
 						break;
 					}
 					case 36:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTFORWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_23;
 						break;
 					}
 					case 37:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_24;
 						break;
 					}
 					case 38:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNLEFTFORWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_25;
 						break;
 					}
 					case 39:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNLEFTBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_26;
 						break;
 					}
 					case 40:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNRIGHTFORWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_27;
 						break;
 					}
 					case 41:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNRIGHTBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_28;
 						break;
 					}
 					case 42:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPFORWARDLEFT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_29;
 						break;
 					}
 					case 43:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPFORWARDRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_30;
 						break;
 					}
 					case 44:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPBACKWARDLEFT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_31;
 						break;
 					}
 					case 45:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPBACKWARDRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_32;
 						break;
 					}
 					case 46:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNFORWARDLEFT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_33;
 						break;
 					}
 					case 47:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNFORWARDRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_34;
 						break;
 					}
 					case 48:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNBACKWARDLEFT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_35;
 						break;
 					}
 					case 49:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNBACKWARDRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_36;
 						break;
 					}
 					case 50:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDLEFTUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_37;
 						break;
 					}
 					case 51:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDLEFTDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_38;
 						break;
 					}
 					case 52:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDRIGHTUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_39;
 						break;
 					}
 					case 53:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDRIGHTDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_40;
 						break;
 					}
 					case 54:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDLEFTUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_41;
 						break;
 					}
 					case 55:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDLEFTDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_42;
 						break;
 					}
 					case 56:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDRIGHTUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_43;
 						break;
 					}
 					case 57:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDRIGHTDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_44;
 						break;
 					}
 					case 58:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUPFORWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_45;
 						break;
 					}
 					case 59:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUPBACKWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_46;
 						break;
 					}
 					case 60:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUPFORWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_47;
 						break;
 					}
 					case 61:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUPBACKWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_48;
 						break;
 					}
 					case 62:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTFORWARDUPDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_49;
 						break;
 					}
 					case 63:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTFORWARDUPDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_50;
 						break;
 					}
 					case 64:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTBACKWARDUPDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_51;
 						break;
 					}
 					case 65:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTBACKWARDUPDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_52;
 						break;
 					}
 					case 66:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTFORWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_53;
 						break;
 					}
 					case 67:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTBACKWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_54;
 						break;
 					}
 					case 68:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTFORWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_55;
 						break;
 					}
 					case 69:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTBACKWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_56;
 						break;
 					}
 					case 70:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPFORWARDLEFTRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_57;
 						break;
 					}
 					case 71:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNFORWARDLEFTRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_58;
 						break;
 					}
 					case 72:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPBACKWARDLEFTRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_59;
 						break;
 					}
 					case 73:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNBACKWARDLEFTRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_60;
 						break;
 					}
 					case 74:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNLEFTFORWARDBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_61;
 						break;
 					}
 					case 75:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNRIGHTFORWARDBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_62;
 						break;
 					}
 					case 76:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTFORWARDBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_63;
 						break;
 					}
 					case 77:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTFORWARDBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_64;
 						break;
 					}
 					case 78:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDLEFTUPDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_65;
 						break;
 					}
 					case 79:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDRIGHTUPDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_66;
 						break;
 					}
 					case 80:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDLEFTUPDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_67;
 						break;
 					}
 					case 81:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDRIGHTUPDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_68;
 						break;
 					}
 					case 82:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDLEFTRIGHTUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_69;
 						break;
 					}
 					case 83:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDLEFTRIGHTDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_70;
 						break;
 					}
 					case 84:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDLEFTRIGHTUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_71;
 						break;
 					}
 					case 85:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDLEFTRIGHTDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_72;
 						break;
 					}
 					case 86:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDLEFTUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_73;
 						break;
 					}
 					case 87:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDLEFTDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_74;
 						break;
 					}
 					case 88:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDRIGHTUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_75;
 						break;
 					}
 					case 89:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDRIGHTDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_76;
 						break;
 					}
 					case 90:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDUPDOWNLEFT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_77;
 						break;
 					}
 					case 91:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDUPDOWNRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_78;
 						break;
 					}
 					case 92:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDLEFTRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_79;
 						break;
 					}
 					case 93:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDLEFTARROW;
+						other_relative = global::Flux.PRelativeBinding.HOOK_80;
 						break;
 					}
 					case 94:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTFORWARDBACKWARDDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_81;
 						break;
 					}
 					case 95:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNLEFTFORWARDBACKWARDUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_82;
 						break;
 					}
 					case 96:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPLEFTFORWARDDOWNBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_83;
 						break;
 					}
 					case 97:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPRIGHTFORWARDDOWNBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_84;
 						break;
 					}
 					case 98:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNLEFTFORWARDUPBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_85;
 						break;
 					}
 					case 99:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNRIGHTFORWARDUPBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_86;
 						break;
 					}
 					case 100:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTUPDOWNFORWARDBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_87;
 						break;
 					}
 					case 101:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTUPDOWNFORWARDBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_88;
 						break;
 					}
 					case 102:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDUPDOWNLEFTRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_89;
 						break;
 					}
 					case 103:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_BACKWARDUPDOWNLEFTRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_90;
 						break;
 					}
 					case 104:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPFORWARDBACKWARDLEFTRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_91;
 						break;
 					}
 					case 105:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNFORWARDBACKWARDLEFTRIGHT;
+						other_relative = global::Flux.PRelativeBinding.HOOK_92;
 						break;
 					}
 					case 106:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTFORWARDBACKWARDUPDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_93;
 						break;
 					}
 					case 107:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_RIGHTFORWARDBACKWARDUPDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_94;
 						break;
 					}
 					case 108:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_LEFTRIGHTUPDOWNFORWARDBACKWARD;
+						other_relative = global::Flux.PRelativeBinding.HOOK_95;
 						break;
 					}
 					case 109:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_FORWARDBACKWARDLEFTRIGHTUPDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_96;
 						break;
 					}
 					case 110:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_UPFORWARDBACKWARDLEFTRIGHTDOWN;
+						other_relative = global::Flux.PRelativeBinding.HOOK_97;
 						break;
 					}
 					case 111:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_DOWNFORWARDBACKWARDLEFTRIGHTUP;
+						other_relative = global::Flux.PRelativeBinding.HOOK_98;
 						break;
 					}
 					case 112:
 					{
-						other_relative = global::Flux.PRelativeBinding.RELATIVE_BINDING_NONE;
+						other_relative = global::Flux.PRelativeBinding.HOOK_99;
 						break;
 					}
 					default:

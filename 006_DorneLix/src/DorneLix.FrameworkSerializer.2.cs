@@ -24,7 +24,7 @@ namespace DorneLix {
       }
       // Each enum field is present only when its Specified flag is set, whatever its value. When
       // the flag is false nothing is written, not even a header, so a reader can tell an unset
-      // field from an explicit zero such as NONE. If the flag is cleared while a value is still
+      // field from an explicit zero such as RELATIVE. If the flag is cleared while a value is still
       // held, that value does not reach the output.
       if(objectValue.reference_typeSpecified)
         {
@@ -32,19 +32,19 @@ namespace DorneLix {
             // The header is written before the value is checked. If the switch below reaches its
             // default case and throws, the stream already holds a field header with no value after
             // it. The writer and anything it has produced must then be discarded, not reused.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Each member is mapped to its wire number by name, not by casting the enum to int. So
             // the numbers on the wire are fixed here and do not follow the numeric values of the
             // C# members. Renumbering or reordering the enum leaves the output unchanged. A newly
             // added member needs its own case, or it falls into the default case and is rejected.
             switch((global::Flux.PReferenceType)value)
             {
-            // NONE goes out as an explicit 0, giving the two bytes 0x08 and 0x00. This happens
+            // RELATIVE goes out as an explicit 0, giving the two bytes 0x08 and 0x00. This happens
             // only when the flag is set; otherwise field 1 is absent.
-            case global::Flux.PReferenceType.NONE:
+            case global::Flux.PReferenceType.RELATIVE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case global::Flux.PReferenceType.SURFACE:
+            case global::Flux.PReferenceType.ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
             // Any value with no case is rejected by ThrowEnumException, for example an integer
@@ -56,360 +56,360 @@ namespace DorneLix {
             }
         }
     // Field 2 is a varint with wire numbers 0 to 112. All of them are below 128, so each takes
-    // exactly one byte. For example, BACKTOPBOTTOM_OVERALL is written as header byte 0x10 ((2 <<
+    // exactly one byte. For example, HOOK_99 is written as header byte 0x10 ((2 <<
     // 3) | 0) followed by value byte 0x70 (112). A member numbered 128 or higher would need two
     // value bytes.
     if(objectValue.relativeSpecified)
         {
             var value = objectValue.relative;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // This mapping must stay identical to the one for field 7 below, since both fields
             // carry PRelativeBinding. A change made in only one switch would make the same member
             // encode differently in the two fields.
             switch((global::Flux.PRelativeBinding)value)
             {
-            // INHERIT_BINDING is the zero value for this field. With the flag set it still
+            // SOURCE is the zero value for this field. With the flag set it still
             // produces 0x10 then 0x00 rather than being left out.
-            case global::Flux.PRelativeBinding.INHERIT_BINDING:
+            case global::Flux.PRelativeBinding.SOURCE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTFACE:
+            case global::Flux.PRelativeBinding.TARGET:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPFACE:
+            case global::Flux.PRelativeBinding.WORLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTTOPCORNER:
+            case global::Flux.PRelativeBinding.CAMERA:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTTOPCORNER:
+            case global::Flux.PRelativeBinding.HOOK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTTOPLEFTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTTOPRIGHTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_4:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.HOOK_5:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.HOOK_6:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTFACE:
+            case global::Flux.PRelativeBinding.HOOK_7:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKFACE:
+            case global::Flux.PRelativeBinding.HOOK_8:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTFACE:
+            case global::Flux.PRelativeBinding.HOOK_9:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMFACE:
+            case global::Flux.PRelativeBinding.TARGET_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTTOPCORNER:
+            case global::Flux.PRelativeBinding.TARGET_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTTOPCORNER:
+            case global::Flux.PRelativeBinding.TARGET_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.TARGET_4:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.TARGET_5:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPLEFTEDGE:
+            case global::Flux.PRelativeBinding.TARGET_6:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPRIGHTEDGE:
+            case global::Flux.PRelativeBinding.TARGET_7:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.TARGET_8:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.TARGET_9:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPLEFTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_10:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPRIGHTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_11:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTTOPEDGE:
+            case global::Flux.PRelativeBinding.HOOK_12:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.HOOK_13:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMRIGHTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_14:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMLEFTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_15:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.HOOK_16:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTTOPEDGE:
+            case global::Flux.PRelativeBinding.HOOK_17:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTTOPBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_18:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTTOPBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_19:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTTOPBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_20:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTTOPBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_21:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTTOPLEFT:
+            case global::Flux.PRelativeBinding.HOOK_22:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTTOPRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_23:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTBOTTOMTOP:
+            case global::Flux.PRelativeBinding.HOOK_24:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_25:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTRIGHTFRONT:
+            case global::Flux.PRelativeBinding.HOOK_26:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTLEFTBACK:
+            case global::Flux.PRelativeBinding.HOOK_27:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPLEFTRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_28:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMLEFTRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_29:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTBACK:
+            case global::Flux.PRelativeBinding.HOOK_30:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKFRONT:
+            case global::Flux.PRelativeBinding.HOOK_31:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_32:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTLEFT:
+            case global::Flux.PRelativeBinding.HOOK_33:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_34:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMTOP:
+            case global::Flux.PRelativeBinding.HOOK_35:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFT:
+            case global::Flux.PRelativeBinding.HOOK_36:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_37:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTTOP:
+            case global::Flux.PRelativeBinding.HOOK_38:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_39:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFT:
+            case global::Flux.PRelativeBinding.HOOK_40:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_41:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOP:
+            case global::Flux.PRelativeBinding.HOOK_42:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_43:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPLEFT:
+            case global::Flux.PRelativeBinding.HOOK_44:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_45:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTFRONT:
+            case global::Flux.PRelativeBinding.HOOK_46:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTBACK:
+            case global::Flux.PRelativeBinding.HOOK_47:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTTOP:
+            case global::Flux.PRelativeBinding.HOOK_48:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_49:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMFRONT:
+            case global::Flux.PRelativeBinding.HOOK_50:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMBACK:
+            case global::Flux.PRelativeBinding.HOOK_51:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMLEFT:
+            case global::Flux.PRelativeBinding.HOOK_52:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_53:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTFRONT:
+            case global::Flux.PRelativeBinding.HOOK_54:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTBACK:
+            case global::Flux.PRelativeBinding.HOOK_55:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTTOP:
+            case global::Flux.PRelativeBinding.HOOK_56:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_57:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONT:
+            case global::Flux.PRelativeBinding.HOOK_58:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACK:
+            case global::Flux.PRelativeBinding.HOOK_59:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOP:
+            case global::Flux.PRelativeBinding.HOOK_60:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_61:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFT:
+            case global::Flux.PRelativeBinding.HOOK_62:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHT:
+            case global::Flux.PRelativeBinding.HOOK_63:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
                 break;
             // The _OVERALL members take the contiguous range 77 to 112, after the plain members at
             // 0 to 76. New members belong after 112 so that values already stored keep their
             // meaning.
-            case global::Flux.PRelativeBinding.FRONTLEFTTOPCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_64:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTTOPCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_65:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_66:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_67:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTTOPLEFTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_68:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTTOPRIGHTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_69:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_70:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_71:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFT_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_72:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACK_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_73:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHT_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_74:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOM_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_75:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTTOPCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_76:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTTOPCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_77:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_78:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_79:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPLEFTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_80:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPRIGHTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_81:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_82:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_83:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPLEFTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_84:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPRIGHTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_85:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTTOPEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_86:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_87:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMRIGHTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_88:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMLEFTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_89:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_90:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTTOPEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_91:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTTOPBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_92:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTTOPBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_93:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTTOPBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_94:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTTOPBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_95:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTTOPLEFT_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_96:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTTOPRIGHT_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_97:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTBOTTOMTOP_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_98:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPBOTTOM_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_99:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
                 break;
             default:
@@ -417,62 +417,62 @@ namespace DorneLix {
                 break;
             }
         }
-    // Field 3 uses its own numbering, separate from fields 2 and 7, even where member names match.
-    // LEFT is written as 1 here but as 75 in field 2, and LEFT_OVERALL is 13 here but 85 there.
+    // Field 3 uses its own numbering, separate from fields 2 and 7.
+    // TARGET_ABSOLUTE is written as 1 here, and TARGET_8_ABSOLUTE as 13.
     // Copying a case between these switches would change what a stored value means. Values 0 to 15
     // each fit in one byte after header byte 0x18.
     if(objectValue.absoluteSpecified)
         {
             var value = objectValue.absolute;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             switch((global::Flux.PAbsoluteBinding)value)
             {
-            case global::Flux.PAbsoluteBinding.INHERIT_BINDING:
+            case global::Flux.PAbsoluteBinding.SOURCE_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.LEFT:
+            case global::Flux.PAbsoluteBinding.TARGET_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.RIGHT:
+            case global::Flux.PAbsoluteBinding.WORLD_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.LEFTTOPCORNER:
+            case global::Flux.PAbsoluteBinding.CAMERA_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.RIGHTTOPCORNER:
+            case global::Flux.PAbsoluteBinding.SOURCE_GROUP_CENTER_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.LEFTBOTTOMCORNER:
+            case global::Flux.PAbsoluteBinding.TARGET_GROUP_CENTER_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.RIGHTBOTTOMCORNER:
+            case global::Flux.PAbsoluteBinding.TARGET_1_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.TOPLEFTEDGE:
+            case global::Flux.PAbsoluteBinding.TARGET_2_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.TOPRIGHTEDGE:
+            case global::Flux.PAbsoluteBinding.TARGET_3_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.RIGHTBOTTOMEDGE:
+            case global::Flux.PAbsoluteBinding.TARGET_4_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.LEFTBOTTOMEDGE:
+            case global::Flux.PAbsoluteBinding.TARGET_5_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.TOP:
+            case global::Flux.PAbsoluteBinding.TARGET_6_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.BOTTOM:
+            case global::Flux.PAbsoluteBinding.TARGET_7_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.LEFT_OVERALL:
+            case global::Flux.PAbsoluteBinding.TARGET_8_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.RIGHT_OVERALL:
+            case global::Flux.PAbsoluteBinding.TARGET_9_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                 break;
-            case global::Flux.PAbsoluteBinding.TOP_OVERALL:
+            case global::Flux.PAbsoluteBinding.POINT_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                 break;
             default:
@@ -480,18 +480,18 @@ namespace DorneLix {
                 break;
             }
         }
-    // Field 4 has only two values. ABSOLUTEPIXEL is written as 0, so with the flag set it still
+    // Field 4 has only two values. LOCAL_SPACE is written as 0, so with the flag set it still
     // produces two bytes, 0x20 then 0x00, rather than being left out.
     if(objectValue.space_typeSpecified)
         {
             var value = objectValue.space_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             switch((global::Flux.PSpaceType)value)
             {
-            case global::Flux.PSpaceType.ABSOLUTEPIXEL:
+            case global::Flux.PSpaceType.LOCAL_SPACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case global::Flux.PSpaceType.RELATIVE_NORMALIZED:
+            case global::Flux.PSpaceType.WORLD_SPACE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
             default:
@@ -519,34 +519,34 @@ namespace DorneLix {
         // writer cannot be used for further output.
         global::ProtoBuf.ProtoWriter.EndSubItem(token_offset, writer);
       }
-    // Field 6 numbers WIDTH as 0 and NONE as 6, so the zero value on the wire is WIDTH, not NONE.
-    // An unset field and an explicit NONE produce different bytes: nothing at all for the first,
+    // Field 6 numbers FORWARD as 0 and USE_POINT_ABSOLUTE as 6, so the zero value on the wire is FORWARD.
+    // An unset field and an explicit USE_POINT_ABSOLUTE produce different bytes: nothing at all for the first,
     // and 0x30 then 0x06 for the second.
     if(objectValue.offset_normalize_typeSpecified)
         {
             var value = objectValue.offset_normalize_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             switch((global::Flux.POffsetNormalizeType)value)
             {
-            case global::Flux.POffsetNormalizeType.WIDTH:
+            case global::Flux.POffsetNormalizeType.FORWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case global::Flux.POffsetNormalizeType.HEIGHT:
+            case global::Flux.POffsetNormalizeType.FIXED:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case global::Flux.POffsetNormalizeType.DEPTH:
+            case global::Flux.POffsetNormalizeType.USE_SOURCE_RELATIVE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case global::Flux.POffsetNormalizeType.MIN:
+            case global::Flux.POffsetNormalizeType.USE_SOURCE_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case global::Flux.POffsetNormalizeType.MAX:
+            case global::Flux.POffsetNormalizeType.USE_TARGET_RELATIVE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case global::Flux.POffsetNormalizeType.SIZEOFFONTPIXELS:
+            case global::Flux.POffsetNormalizeType.USE_TARGET_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            case global::Flux.POffsetNormalizeType.NONE:
+            case global::Flux.POffsetNormalizeType.USE_POINT_ABSOLUTE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                 break;
             default:
@@ -560,346 +560,346 @@ namespace DorneLix {
     if(objectValue.other_relativeSpecified)
         {
             var value = objectValue.other_relative;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             switch((global::Flux.PRelativeBinding)value)
             {
-            case global::Flux.PRelativeBinding.INHERIT_BINDING:
+            case global::Flux.PRelativeBinding.SOURCE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTFACE:
+            case global::Flux.PRelativeBinding.TARGET:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPFACE:
+            case global::Flux.PRelativeBinding.WORLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTTOPCORNER:
+            case global::Flux.PRelativeBinding.CAMERA:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTTOPCORNER:
+            case global::Flux.PRelativeBinding.HOOK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTTOPLEFTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTTOPRIGHTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_4:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.HOOK_5:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.HOOK_6:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTFACE:
+            case global::Flux.PRelativeBinding.HOOK_7:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKFACE:
+            case global::Flux.PRelativeBinding.HOOK_8:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTFACE:
+            case global::Flux.PRelativeBinding.HOOK_9:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMFACE:
+            case global::Flux.PRelativeBinding.TARGET_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTTOPCORNER:
+            case global::Flux.PRelativeBinding.TARGET_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTTOPCORNER:
+            case global::Flux.PRelativeBinding.TARGET_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.TARGET_4:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.TARGET_5:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPLEFTEDGE:
+            case global::Flux.PRelativeBinding.TARGET_6:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPRIGHTEDGE:
+            case global::Flux.PRelativeBinding.TARGET_7:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.TARGET_8:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.TARGET_9:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPLEFTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_10:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPRIGHTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_11:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTTOPEDGE:
+            case global::Flux.PRelativeBinding.HOOK_12:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.HOOK_13:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMRIGHTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_14:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMLEFTEDGE:
+            case global::Flux.PRelativeBinding.HOOK_15:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTBOTTOMEDGE:
+            case global::Flux.PRelativeBinding.HOOK_16:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTTOPEDGE:
+            case global::Flux.PRelativeBinding.HOOK_17:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTTOPBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_18:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTTOPBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_19:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTTOPBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_20:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTTOPBOTTOMCORNER:
+            case global::Flux.PRelativeBinding.HOOK_21:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTTOPLEFT:
+            case global::Flux.PRelativeBinding.HOOK_22:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTTOPRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_23:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTBOTTOMTOP:
+            case global::Flux.PRelativeBinding.HOOK_24:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_25:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTRIGHTFRONT:
+            case global::Flux.PRelativeBinding.HOOK_26:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTLEFTBACK:
+            case global::Flux.PRelativeBinding.HOOK_27:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPLEFTRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_28:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMLEFTRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_29:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTBACK:
+            case global::Flux.PRelativeBinding.HOOK_30:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKFRONT:
+            case global::Flux.PRelativeBinding.HOOK_31:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_32:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTLEFT:
+            case global::Flux.PRelativeBinding.HOOK_33:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_34:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMTOP:
+            case global::Flux.PRelativeBinding.HOOK_35:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFT:
+            case global::Flux.PRelativeBinding.HOOK_36:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_37:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTTOP:
+            case global::Flux.PRelativeBinding.HOOK_38:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_39:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFT:
+            case global::Flux.PRelativeBinding.HOOK_40:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_41:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOP:
+            case global::Flux.PRelativeBinding.HOOK_42:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_43:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPLEFT:
+            case global::Flux.PRelativeBinding.HOOK_44:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_45:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTFRONT:
+            case global::Flux.PRelativeBinding.HOOK_46:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTBACK:
+            case global::Flux.PRelativeBinding.HOOK_47:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTTOP:
+            case global::Flux.PRelativeBinding.HOOK_48:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_49:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMFRONT:
+            case global::Flux.PRelativeBinding.HOOK_50:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMBACK:
+            case global::Flux.PRelativeBinding.HOOK_51:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMLEFT:
+            case global::Flux.PRelativeBinding.HOOK_52:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMRIGHT:
+            case global::Flux.PRelativeBinding.HOOK_53:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTFRONT:
+            case global::Flux.PRelativeBinding.HOOK_54:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTBACK:
+            case global::Flux.PRelativeBinding.HOOK_55:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTTOP:
+            case global::Flux.PRelativeBinding.HOOK_56:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTBOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_57:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONT:
+            case global::Flux.PRelativeBinding.HOOK_58:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACK:
+            case global::Flux.PRelativeBinding.HOOK_59:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOP:
+            case global::Flux.PRelativeBinding.HOOK_60:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOM:
+            case global::Flux.PRelativeBinding.HOOK_61:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFT:
+            case global::Flux.PRelativeBinding.HOOK_62:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHT:
+            case global::Flux.PRelativeBinding.HOOK_63:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTTOPCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_64:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTTOPCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_65:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_66:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_67:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTTOPLEFTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_68:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTTOPRIGHTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_69:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_70:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_71:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFT_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_72:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACK_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_73:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHT_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_74:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOM_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_75:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTTOPCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_76:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTTOPCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_77:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_78:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_79:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPLEFTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_80:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPRIGHTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_81:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_82:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_83:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPLEFTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_84:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
                 break;
-            case global::Flux.PRelativeBinding.TOPRIGHTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_85:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTTOPEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_86:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_87:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMRIGHTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_88:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
                 break;
-            case global::Flux.PRelativeBinding.BOTTOMLEFTEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_89:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTBOTTOMEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_90:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTTOPEDGE_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_91:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTLEFTTOPBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_92:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTRIGHTTOPBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_93:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKLEFTTOPBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_94:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKRIGHTTOPBOTTOMCORNER_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_95:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
                 break;
-            case global::Flux.PRelativeBinding.RIGHTTOPLEFT_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_96:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
                 break;
-            case global::Flux.PRelativeBinding.LEFTTOPRIGHT_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_97:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
                 break;
-            case global::Flux.PRelativeBinding.FRONTBOTTOMTOP_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_98:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
                 break;
-            case global::Flux.PRelativeBinding.BACKTOPBOTTOM_OVERALL:
+            case global::Flux.PRelativeBinding.HOOK_99:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
                 break;
             // A value rejected here is rejected after fields 1 to 6 have already been written. The

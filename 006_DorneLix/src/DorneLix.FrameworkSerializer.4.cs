@@ -74,9 +74,9 @@ namespace DorneLix
 				Flux.PRepeatType repeatType = repeatTypeValue;
 				// Enum values are mapped explicitly to 0 and 1 on the wire. Any other value throws
 				// instead of writing a number that the reader would reject.
-				if (repeatType == Flux.PRepeatType.PRT_ONCE)
+				if (repeatType == Flux.PRepeatType.NO_REPEAT)
 					ProtoWriter.WriteInt32(0, writer);
-				else if (repeatType == Flux.PRepeatType.PRT_RULE)
+				else if (repeatType == Flux.PRepeatType.REPEAT_FROM_OFFSET)
 					ProtoWriter.WriteInt32(1, writer);
 				else
 					ProtoWriter.ThrowEnumException(writer, repeatType);
@@ -105,9 +105,9 @@ namespace DorneLix
 				Flux.PRepeatRule repeatRuleValue = instance.repeat_rule;
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 				Flux.PRepeatRule repeatRule = repeatRuleValue;
-				if (repeatRule == Flux.PRepeatRule.PRR_DAY)
+				if (repeatRule == Flux.PRepeatRule.REPEAT_TARGET)
 					ProtoWriter.WriteInt32(0, writer);
-				else if (repeatRule == Flux.PRepeatRule.PRR_SECOND)
+				else if (repeatRule == Flux.PRepeatRule.REPEAT_TARGET1_TO_TARGET9)
 					ProtoWriter.WriteInt32(1, writer);
 				else
 					ProtoWriter.ThrowEnumException(writer, repeatRule);
@@ -249,9 +249,9 @@ namespace DorneLix
 					// throwing branch.
 					Flux.PRepeatType repeatType = default(Flux.PRepeatType);
 					if (rawRepeatType == 0)
-						repeatType = Flux.PRepeatType.PRT_ONCE;
+						repeatType = Flux.PRepeatType.NO_REPEAT;
 					else if (rawRepeatType == 1)
-						repeatType = Flux.PRepeatType.PRT_RULE;
+						repeatType = Flux.PRepeatType.REPEAT_FROM_OFFSET;
 					else
 						reader.ThrowEnumException(typeof(Flux.PRepeatType), rawRepeatType);
 					instance.repeat_type = repeatType;
@@ -306,9 +306,9 @@ namespace DorneLix
 					int rawRepeatRule = reader.ReadInt32();
 					Flux.PRepeatRule repeatRule = default(Flux.PRepeatRule);
 					if (rawRepeatRule == 0)
-						repeatRule = Flux.PRepeatRule.PRR_DAY;
+						repeatRule = Flux.PRepeatRule.REPEAT_TARGET;
 					else if (rawRepeatRule == 1)
-						repeatRule = Flux.PRepeatRule.PRR_SECOND;
+						repeatRule = Flux.PRepeatRule.REPEAT_TARGET1_TO_TARGET9;
 					else
 						reader.ThrowEnumException(typeof(Flux.PRepeatRule), rawRepeatRule);
 					instance.repeat_rule = repeatRule;

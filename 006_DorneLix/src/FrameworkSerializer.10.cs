@@ -62,7 +62,7 @@ namespace DorneLix {
         /// object of any other type throws InvalidCastException. A key outside 0 to 37 matches no
         /// case and returns without writing anything or raising an error.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoWriter dest) {
+        protected override void Serialize(int key, object value, ProtoWriter dest) {
             switch (key) {
                 case 0: Write((Flux.PAbsoluteBinding) value, dest); return;
                 case 1: Write((Flux.PAnimationEvent) value, dest); return;
@@ -108,7 +108,7 @@ namespace DorneLix {
         /// value is passed on to Read as the starting instance and may be null. A key outside 0 to
         /// 37 returns null rather than throwing.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoReader source) {
+        protected override object Deserialize(int key, object value, ProtoReader source) {
             switch (key) {
                 // Keys routed through a ReadX helper instead of a direct cast are the ones whose
                 // helper swaps a null value for default(...) before calling Read.

@@ -368,25 +368,25 @@ namespace DorneLix {
       // Each wire number comes from this switch, not from the enum's own numeric value. Changing a
       // case here changes the encoding, and Read must be changed to match.
       switch(instance) {
-        case global::Flux.POffsetNormalizeType.NormalizeOffsetToNone:
+        case global::Flux.POffsetNormalizeType.FORWARD:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-        case global::Flux.POffsetNormalizeType.NormalizeOffsetToTrueUp:
+        case global::Flux.POffsetNormalizeType.FIXED:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-        case global::Flux.POffsetNormalizeType.NormalizeOffsetToTrueDown:
+        case global::Flux.POffsetNormalizeType.USE_SOURCE_RELATIVE:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-        case global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocity:
+        case global::Flux.POffsetNormalizeType.USE_SOURCE_ABSOLUTE:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-        case global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocityPlane:
+        case global::Flux.POffsetNormalizeType.USE_TARGET_RELATIVE:
         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-        case global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocityPlaneIndirect:
+        case global::Flux.POffsetNormalizeType.USE_TARGET_ABSOLUTE:
         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
-        case global::Flux.POffsetNormalizeType.NormalizeOffsetToMaxOffsetQFactor:
+        case global::Flux.POffsetNormalizeType.USE_POINT_ABSOLUTE:
         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
         break;
         // A value that is not one of the seven named members throws instead of being written as a
@@ -406,31 +406,31 @@ namespace DorneLix {
       // written and then read comes back as the same member.
       switch(value) {
         case 0:
-        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToNone;
+        result = global::Flux.POffsetNormalizeType.FORWARD;
         break;
         case 1:
-        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToTrueUp;
+        result = global::Flux.POffsetNormalizeType.FIXED;
         break;
         case 2:
-        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToTrueDown;
+        result = global::Flux.POffsetNormalizeType.USE_SOURCE_RELATIVE;
         break;
         case 3:
-        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocity;
+        result = global::Flux.POffsetNormalizeType.USE_SOURCE_ABSOLUTE;
         break;
         case 4:
-        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocityPlane;
+        result = global::Flux.POffsetNormalizeType.USE_TARGET_RELATIVE;
         break;
         case 5:
-        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToLevelWithVelocityPlaneIndirect;
+        result = global::Flux.POffsetNormalizeType.USE_TARGET_ABSOLUTE;
         break;
         case 6:
-        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToMaxOffsetQFactor;
+        result = global::Flux.POffsetNormalizeType.USE_POINT_ABSOLUTE;
         break;
         default:
         source.ThrowEnumException(typeof(global::Flux.POffsetNormalizeType), value);
         // ThrowEnumException throws, so this assignment exists only because C# requires result to
         // be assigned on every path.
-        result = global::Flux.POffsetNormalizeType.NormalizeOffsetToNone;
+        result = global::Flux.POffsetNormalizeType.FORWARD;
         break;
       }
       return result;

@@ -25,25 +25,25 @@ namespace DorneLix
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (rangeType)
                 {
-                    case Flux.PPhysicsRangeType.ONE_POINT:
+                    case Flux.PPhysicsRangeType.SELF_ALIVE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case Flux.PPhysicsRangeType.LINE_SEGMENT:
+                    case Flux.PPhysicsRangeType.TARGET_ALIVE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case Flux.PPhysicsRangeType.CIRCLE:
+                    case Flux.PPhysicsRangeType.ALL_FRIEND_ALIVE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case Flux.PPhysicsRangeType.FAN:
+                    case Flux.PPhysicsRangeType.ALL_FRIEND_ALIVE_EXCEPT_SELF:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case Flux.PPhysicsRangeType.RECTANGLE:
+                    case Flux.PPhysicsRangeType.ALL_FRIEND_DEATH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case Flux.PPhysicsRangeType.CONVEX:
+                    case Flux.PPhysicsRangeType.ALL_ENEMY_ALIVE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case Flux.PPhysicsRangeType.FIXED_RECTANGLE:
+                    case Flux.PPhysicsRangeType.ALL_ALIVE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
                     default:
@@ -72,13 +72,13 @@ namespace DorneLix
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 switch (movementType)
                 {
-                    case Flux.PPhysicsMovementType.NONE:
+                    case Flux.PPhysicsMovementType.STATIC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case Flux.PPhysicsMovementType.PROJECTILE:
+                    case Flux.PPhysicsMovementType.ATTACH_SOURCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case Flux.PPhysicsMovementType.HOLD_CONNECTION:
+                    case Flux.PPhysicsMovementType.ATTACH_EFFECT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -144,10 +144,10 @@ namespace DorneLix
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 switch (graphType)
                 {
-                    case Flux.PPhysicsGraphType.CIRCLE:
+                    case Flux.PPhysicsGraphType.NONE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case Flux.PPhysicsGraphType.FAN:
+                    case Flux.PPhysicsGraphType.CIRCLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     case Flux.PPhysicsGraphType.RECTANGLE:
@@ -306,25 +306,25 @@ namespace DorneLix
                         switch (raw)
                         {
                             case 0:
-                                rangeType = Flux.PPhysicsRangeType.ONE_POINT;
+                                rangeType = Flux.PPhysicsRangeType.SELF_ALIVE;
                                 break;
                             case 1:
-                                rangeType = Flux.PPhysicsRangeType.LINE_SEGMENT;
+                                rangeType = Flux.PPhysicsRangeType.TARGET_ALIVE;
                                 break;
                             case 2:
-                                rangeType = Flux.PPhysicsRangeType.CIRCLE;
+                                rangeType = Flux.PPhysicsRangeType.ALL_FRIEND_ALIVE;
                                 break;
                             case 3:
-                                rangeType = Flux.PPhysicsRangeType.FAN;
+                                rangeType = Flux.PPhysicsRangeType.ALL_FRIEND_ALIVE_EXCEPT_SELF;
                                 break;
                             case 4:
-                                rangeType = Flux.PPhysicsRangeType.RECTANGLE;
+                                rangeType = Flux.PPhysicsRangeType.ALL_FRIEND_DEATH;
                                 break;
                             case 5:
-                                rangeType = Flux.PPhysicsRangeType.CONVEX;
+                                rangeType = Flux.PPhysicsRangeType.ALL_ENEMY_ALIVE;
                                 break;
                             case 6:
-                                rangeType = Flux.PPhysicsRangeType.FIXED_RECTANGLE;
+                                rangeType = Flux.PPhysicsRangeType.ALL_ALIVE;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(Flux.PPhysicsRangeType), raw);
@@ -350,13 +350,13 @@ namespace DorneLix
                         switch (raw)
                         {
                             case 0:
-                                movementType = Flux.PPhysicsMovementType.NONE;
+                                movementType = Flux.PPhysicsMovementType.STATIC;
                                 break;
                             case 1:
-                                movementType = Flux.PPhysicsMovementType.PROJECTILE;
+                                movementType = Flux.PPhysicsMovementType.ATTACH_SOURCE;
                                 break;
                             case 2:
-                                movementType = Flux.PPhysicsMovementType.HOLD_CONNECTION;
+                                movementType = Flux.PPhysicsMovementType.ATTACH_EFFECT;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(Flux.PPhysicsMovementType), raw);
@@ -437,10 +437,10 @@ namespace DorneLix
                         switch (raw)
                         {
                             case 0:
-                                graphType = Flux.PPhysicsGraphType.CIRCLE;
+                                graphType = Flux.PPhysicsGraphType.NONE;
                                 break;
                             case 1:
-                                graphType = Flux.PPhysicsGraphType.FAN;
+                                graphType = Flux.PPhysicsGraphType.CIRCLE;
                                 break;
                             case 2:
                                 graphType = Flux.PPhysicsGraphType.RECTANGLE;
@@ -591,23 +591,23 @@ namespace DorneLix
 
         /// <summary>
         /// Writes a bare PPhysicsDistanceType as a message with one field, number 1, holding the
-        /// wire number. Members outside NON to OVERLAP throw.
+        /// wire number. Members outside ABSOLUTE_SOURCE_TO_TARGET to ABSOLUTE_POINT_TO_SOURCE throw.
         /// </summary>
         static void Write(Flux.PPhysicsDistanceType value, global::ProtoBuf.ProtoWriter writer)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case Flux.PPhysicsDistanceType.NON:
+                case Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_TARGET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Flux.PPhysicsDistanceType.LINE:
+                case Flux.PPhysicsDistanceType.ABSOLUTE_TARGET_TO_SOURCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Flux.PPhysicsDistanceType.MINIMUM:
+                case Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_POINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Flux.PPhysicsDistanceType.OVERLAP:
+                case Flux.PPhysicsDistanceType.ABSOLUTE_POINT_TO_SOURCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -627,16 +627,16 @@ namespace DorneLix
             switch (raw)
             {
                 case 0:
-                    result = Flux.PPhysicsDistanceType.NON;
+                    result = Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_TARGET;
                     break;
                 case 1:
-                    result = Flux.PPhysicsDistanceType.LINE;
+                    result = Flux.PPhysicsDistanceType.ABSOLUTE_TARGET_TO_SOURCE;
                     break;
                 case 2:
-                    result = Flux.PPhysicsDistanceType.MINIMUM;
+                    result = Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_POINT;
                     break;
                 case 3:
-                    result = Flux.PPhysicsDistanceType.OVERLAP;
+                    result = Flux.PPhysicsDistanceType.ABSOLUTE_POINT_TO_SOURCE;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(Flux.PPhysicsDistanceType), raw);
@@ -654,10 +654,10 @@ namespace DorneLix
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case Flux.PPhysicsGraphType.CIRCLE:
+                case Flux.PPhysicsGraphType.NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Flux.PPhysicsGraphType.FAN:
+                case Flux.PPhysicsGraphType.CIRCLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case Flux.PPhysicsGraphType.RECTANGLE:
@@ -680,10 +680,10 @@ namespace DorneLix
             switch (raw)
             {
                 case 0:
-                    result = Flux.PPhysicsGraphType.CIRCLE;
+                    result = Flux.PPhysicsGraphType.NONE;
                     break;
                 case 1:
-                    result = Flux.PPhysicsGraphType.FAN;
+                    result = Flux.PPhysicsGraphType.CIRCLE;
                     break;
                 case 2:
                     result = Flux.PPhysicsGraphType.RECTANGLE;
@@ -704,13 +704,13 @@ namespace DorneLix
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case Flux.PPhysicsMovementType.NONE:
+                case Flux.PPhysicsMovementType.STATIC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Flux.PPhysicsMovementType.PROJECTILE:
+                case Flux.PPhysicsMovementType.ATTACH_SOURCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Flux.PPhysicsMovementType.HOLD_CONNECTION:
+                case Flux.PPhysicsMovementType.ATTACH_EFFECT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -730,13 +730,13 @@ namespace DorneLix
             switch (raw)
             {
                 case 0:
-                    result = Flux.PPhysicsMovementType.NONE;
+                    result = Flux.PPhysicsMovementType.STATIC;
                     break;
                 case 1:
-                    result = Flux.PPhysicsMovementType.PROJECTILE;
+                    result = Flux.PPhysicsMovementType.ATTACH_SOURCE;
                     break;
                 case 2:
-                    result = Flux.PPhysicsMovementType.HOLD_CONNECTION;
+                    result = Flux.PPhysicsMovementType.ATTACH_EFFECT;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(Flux.PPhysicsMovementType), raw);

@@ -17,15 +17,15 @@ namespace DorneLix
 			if(a.physics_distance_typeSpecified)
 			{
 				Flux.PPhysicsDistanceType value = a.physics_distance_type;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-				// Wire numbers are fixed per member, for example INFINITY_LONG_B is always sent as
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+				// Wire numbers are fixed per member, for example ABSOLUTE_SOURCE_TO_POINT is always sent as
 				// 2; renumbering here without changing Read breaks existing data.
 				switch(value)
 				{
-					case Flux.PPhysicsDistanceType.INFINITY_SHORT_T : ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-					case Flux.PPhysicsDistanceType.INFINITY_LONG_T : ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-					case Flux.PPhysicsDistanceType.INFINITY_LONG_B : ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-					case Flux.PPhysicsDistanceType.INFINITY_SHORT_B : ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+					case Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_TARGET : ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+					case Flux.PPhysicsDistanceType.ABSOLUTE_TARGET_TO_SOURCE : ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+					case Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_POINT : ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+					case Flux.PPhysicsDistanceType.ABSOLUTE_POINT_TO_SOURCE : ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
 					// Any enum value outside the four known members throws rather than writing an
 					// undefined number.
 					default : ProtoBuf.ProtoWriter.ThrowEnumException(b, value); break;
@@ -77,10 +77,10 @@ namespace DorneLix
 						// 4 throws instead of storing a default.
 						switch(num)
 						{
-							case 0 : val = Flux.PPhysicsDistanceType.INFINITY_SHORT_T; break;
-							case 1 : val = Flux.PPhysicsDistanceType.INFINITY_LONG_T; break;
-							case 2 : val = Flux.PPhysicsDistanceType.INFINITY_LONG_B; break;
-							case 3 : val = Flux.PPhysicsDistanceType.INFINITY_SHORT_B; break;
+							case 0 : val = Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_TARGET; break;
+							case 1 : val = Flux.PPhysicsDistanceType.ABSOLUTE_TARGET_TO_SOURCE; break;
+							case 2 : val = Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_POINT; break;
+							case 3 : val = Flux.PPhysicsDistanceType.ABSOLUTE_POINT_TO_SOURCE; break;
 							default : b.ThrowEnumException(typeof(Flux.PPhysicsDistanceType), num); break;
 						}
 						a.physics_distance_type = val;
@@ -144,16 +144,16 @@ namespace DorneLix
 		/// </summary>
 		private static void Write(Flux.PPhysicsRangeType a, ProtoBuf.ProtoWriter b)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch(a)
 			{
-				case Flux.PPhysicsRangeType.BIG_WALL : ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
-				case Flux.PPhysicsRangeType.ONGROUND_WALL : ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-				case Flux.PPhysicsRangeType.FLOATING_WALL : ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
-				case Flux.PPhysicsRangeType.ONGROUND_FOLLOW : ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-				case Flux.PPhysicsRangeType.FLOATING_FOLLOW : ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-				case Flux.PPhysicsRangeType.FLOATING_MAP : ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
-				case Flux.PPhysicsRangeType.AIRWALL : ProtoBuf.ProtoWriter.WriteInt32(6, b); break;
+				case Flux.PPhysicsRangeType.SELF_ALIVE : ProtoBuf.ProtoWriter.WriteInt32(0, b); break;
+				case Flux.PPhysicsRangeType.TARGET_ALIVE : ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+				case Flux.PPhysicsRangeType.ALL_FRIEND_ALIVE : ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+				case Flux.PPhysicsRangeType.ALL_FRIEND_ALIVE_EXCEPT_SELF : ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
+				case Flux.PPhysicsRangeType.ALL_FRIEND_DEATH : ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+				case Flux.PPhysicsRangeType.ALL_ENEMY_ALIVE : ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
+				case Flux.PPhysicsRangeType.ALL_ALIVE : ProtoBuf.ProtoWriter.WriteInt32(6, b); break;
 				default : ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
 			}
 		}
@@ -167,13 +167,13 @@ namespace DorneLix
 			int num = b.ReadInt32();
 			switch(num)
 			{
-				case 0 : result = Flux.PPhysicsRangeType.BIG_WALL; break;
-				case 1 : result = Flux.PPhysicsRangeType.ONGROUND_WALL; break;
-				case 2 : result = Flux.PPhysicsRangeType.FLOATING_WALL; break;
-				case 3 : result = Flux.PPhysicsRangeType.ONGROUND_FOLLOW; break;
-				case 4 : result = Flux.PPhysicsRangeType.FLOATING_FOLLOW; break;
-				case 5 : result = Flux.PPhysicsRangeType.FLOATING_MAP; break;
-				case 6 : result = Flux.PPhysicsRangeType.AIRWALL; break;
+				case 0 : result = Flux.PPhysicsRangeType.SELF_ALIVE; break;
+				case 1 : result = Flux.PPhysicsRangeType.TARGET_ALIVE; break;
+				case 2 : result = Flux.PPhysicsRangeType.ALL_FRIEND_ALIVE; break;
+				case 3 : result = Flux.PPhysicsRangeType.ALL_FRIEND_ALIVE_EXCEPT_SELF; break;
+				case 4 : result = Flux.PPhysicsRangeType.ALL_FRIEND_DEATH; break;
+				case 5 : result = Flux.PPhysicsRangeType.ALL_ENEMY_ALIVE; break;
+				case 6 : result = Flux.PPhysicsRangeType.ALL_ALIVE; break;
 				default : b.ThrowEnumException(typeof(Flux.PPhysicsRangeType), num); break;
 			}
 			return result;
@@ -209,7 +209,7 @@ namespace DorneLix
 			if(a.loopSpecified)
 			{
 				bool value = a.loop;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteBoolean(value, b);
 			}
 			if(a.random_triggerSpecified)

@@ -58,348 +58,348 @@ namespace DorneLix
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				// Each wire number is written out explicitly rather than cast from the enum, so
 				// reordering or renumbering PRelativeBinding in C# does not change the output. For
-				// example, Position always writes 12 and AnimTime always writes 112. Both fit in a
+				// example, HOOK_8 always writes 12 and HOOK_99 always writes 112. Both fit in a
 				// single varint byte, such as 0x0C for 12. A new enum member needs its own case
 				// with a fresh number. Without one, it falls to the default branch.
 				switch(value)
 				{
-				case PRelativeBinding.None:
+				case PRelativeBinding.SOURCE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
 					break;
-				case PRelativeBinding.Rotate:
+				case PRelativeBinding.TARGET:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
 					break;
-				case PRelativeBinding.Rotate_EulerAngles:
+				case PRelativeBinding.WORLD:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
 					break;
-				case PRelativeBinding.Rotate_X:
+				case PRelativeBinding.CAMERA:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
 					break;
-				case PRelativeBinding.Rotate_Y:
+				case PRelativeBinding.HOOK:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 4, dest);
 					break;
-				case PRelativeBinding.Rotate_Z:
+				case PRelativeBinding.HOOK_1:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 5, dest);
 					break;
-				case PRelativeBinding.Rotate_W:
+				case PRelativeBinding.HOOK_2:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 6, dest);
 					break;
-				case PRelativeBinding.Rotate_EulerAngles_X:
+				case PRelativeBinding.HOOK_3:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 7, dest);
 					break;
-				case PRelativeBinding.Rotate_EulerAngles_Y:
+				case PRelativeBinding.HOOK_4:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 8, dest);
 					break;
-				case PRelativeBinding.Rotate_EulerAngles_Z:
+				case PRelativeBinding.HOOK_5:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 9, dest);
 					break;
-				case PRelativeBinding.Pose:
+				case PRelativeBinding.HOOK_6:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 10, dest);
 					break;
-				case PRelativeBinding.Transform:
+				case PRelativeBinding.HOOK_7:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 11, dest);
 					break;
-				case PRelativeBinding.Position:
+				case PRelativeBinding.HOOK_8:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 12, dest);
 					break;
-				case PRelativeBinding.Position_X:
+				case PRelativeBinding.HOOK_9:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 13, dest);
 					break;
-				case PRelativeBinding.Position_Y:
+				case PRelativeBinding.TARGET_1:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 14, dest);
 					break;
-				case PRelativeBinding.Position_Z:
+				case PRelativeBinding.TARGET_2:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 15, dest);
 					break;
-				case PRelativeBinding.LocalRotation:
+				case PRelativeBinding.TARGET_3:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 16, dest);
 					break;
-				case PRelativeBinding.LocalRotation_EulerAngles:
+				case PRelativeBinding.TARGET_4:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 17, dest);
 					break;
-				case PRelativeBinding.LocalRotation_X:
+				case PRelativeBinding.TARGET_5:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 18, dest);
 					break;
-				case PRelativeBinding.LocalRotation_Y:
+				case PRelativeBinding.TARGET_6:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 19, dest);
 					break;
-				case PRelativeBinding.LocalRotation_Z:
+				case PRelativeBinding.TARGET_7:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 20, dest);
 					break;
-				case PRelativeBinding.LocalRotation_W:
+				case PRelativeBinding.TARGET_8:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 21, dest);
 					break;
-				case PRelativeBinding.LocalRotation_EulerAngles_X:
+				case PRelativeBinding.TARGET_9:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 22, dest);
 					break;
-				case PRelativeBinding.LocalRotation_EulerAngles_Y:
+				case PRelativeBinding.HOOK_10:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 23, dest);
 					break;
-				case PRelativeBinding.LocalRotation_EulerAngles_Z:
+				case PRelativeBinding.HOOK_11:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 24, dest);
 					break;
-				case PRelativeBinding.LocalPose:
+				case PRelativeBinding.HOOK_12:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 25, dest);
 					break;
-				case PRelativeBinding.LocalTransform:
+				case PRelativeBinding.HOOK_13:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 26, dest);
 					break;
-				case PRelativeBinding.LocalPosition:
+				case PRelativeBinding.HOOK_14:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 27, dest);
 					break;
-				case PRelativeBinding.LocalPosition_X:
+				case PRelativeBinding.HOOK_15:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 28, dest);
 					break;
-				case PRelativeBinding.LocalPosition_Y:
+				case PRelativeBinding.HOOK_16:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 29, dest);
 					break;
-				case PRelativeBinding.LocalPosition_Z:
+				case PRelativeBinding.HOOK_17:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 30, dest);
 					break;
-				case PRelativeBinding.LocalScale:
+				case PRelativeBinding.HOOK_18:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 31, dest);
 					break;
-				case PRelativeBinding.LocalScale_X:
+				case PRelativeBinding.HOOK_19:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 32, dest);
 					break;
-				case PRelativeBinding.LocalScale_Y:
+				case PRelativeBinding.HOOK_20:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 33, dest);
 					break;
-				case PRelativeBinding.LocalScale_Z:
+				case PRelativeBinding.HOOK_21:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 34, dest);
 					break;
-				case PRelativeBinding.Layer:
+				case PRelativeBinding.HOOK_22:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 35, dest);
 					break;
-				case PRelativeBinding.Opacity:
+				case PRelativeBinding.HOOK_23:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 36, dest);
 					break;
-				case PRelativeBinding.Brightness:
+				case PRelativeBinding.HOOK_24:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 37, dest);
 					break;
-				case PRelativeBinding.Color:
+				case PRelativeBinding.HOOK_25:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 38, dest);
 					break;
-				case PRelativeBinding.Color_A:
+				case PRelativeBinding.HOOK_26:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 39, dest);
 					break;
-				case PRelativeBinding.Color_R:
+				case PRelativeBinding.HOOK_27:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 40, dest);
 					break;
-				case PRelativeBinding.Color_G:
+				case PRelativeBinding.HOOK_28:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 41, dest);
 					break;
-				case PRelativeBinding.Color_B:
+				case PRelativeBinding.HOOK_29:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 42, dest);
 					break;
-				case PRelativeBinding.TintColor:
+				case PRelativeBinding.HOOK_30:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 43, dest);
 					break;
-				case PRelativeBinding.TintColor_A:
+				case PRelativeBinding.HOOK_31:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 44, dest);
 					break;
-				case PRelativeBinding.TintColor_R:
+				case PRelativeBinding.HOOK_32:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 45, dest);
 					break;
-				case PRelativeBinding.TintColor_G:
+				case PRelativeBinding.HOOK_33:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 46, dest);
 					break;
-				case PRelativeBinding.TintColor_B:
+				case PRelativeBinding.HOOK_34:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 47, dest);
 					break;
-				case PRelativeBinding.EmissionColor:
+				case PRelativeBinding.HOOK_35:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 48, dest);
 					break;
-				case PRelativeBinding.EmissionColor_A:
+				case PRelativeBinding.HOOK_36:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 49, dest);
 					break;
-				case PRelativeBinding.EmissionColor_R:
+				case PRelativeBinding.HOOK_37:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 50, dest);
 					break;
-				case PRelativeBinding.EmissionColor_G:
+				case PRelativeBinding.HOOK_38:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 51, dest);
 					break;
-				case PRelativeBinding.EmissionColor_B:
+				case PRelativeBinding.HOOK_39:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 52, dest);
 					break;
-				case PRelativeBinding.RimColor:
+				case PRelativeBinding.HOOK_40:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 53, dest);
 					break;
-				case PRelativeBinding.RimColor_A:
+				case PRelativeBinding.HOOK_41:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 54, dest);
 					break;
-				case PRelativeBinding.RimColor_R:
+				case PRelativeBinding.HOOK_42:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 55, dest);
 					break;
-				case PRelativeBinding.RimColor_G:
+				case PRelativeBinding.HOOK_43:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 56, dest);
 					break;
-				case PRelativeBinding.RimColor_B:
+				case PRelativeBinding.HOOK_44:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 57, dest);
 					break;
-				case PRelativeBinding.OutlineColor:
+				case PRelativeBinding.HOOK_45:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 58, dest);
 					break;
-				case PRelativeBinding.OutlineColor_A:
+				case PRelativeBinding.HOOK_46:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 59, dest);
 					break;
-				case PRelativeBinding.OutlineColor_R:
+				case PRelativeBinding.HOOK_47:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 60, dest);
 					break;
-				case PRelativeBinding.OutlineColor_G:
+				case PRelativeBinding.HOOK_48:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 61, dest);
 					break;
-				case PRelativeBinding.OutlineColor_B:
+				case PRelativeBinding.HOOK_49:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 62, dest);
 					break;
-				case PRelativeBinding.LightColor:
+				case PRelativeBinding.HOOK_50:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 63, dest);
 					break;
-				case PRelativeBinding.LightColor_A:
+				case PRelativeBinding.HOOK_51:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 64, dest);
 					break;
-				case PRelativeBinding.LightColor_R:
+				case PRelativeBinding.HOOK_52:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 65, dest);
 					break;
-				case PRelativeBinding.LightColor_G:
+				case PRelativeBinding.HOOK_53:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 66, dest);
 					break;
-				case PRelativeBinding.LightColor_B:
+				case PRelativeBinding.HOOK_54:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 67, dest);
 					break;
-				case PRelativeBinding.TextColor:
+				case PRelativeBinding.HOOK_55:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 68, dest);
 					break;
-				case PRelativeBinding.TextColor_A:
+				case PRelativeBinding.HOOK_56:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 69, dest);
 					break;
-				case PRelativeBinding.TextColor_R:
+				case PRelativeBinding.HOOK_57:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 70, dest);
 					break;
-				case PRelativeBinding.TextColor_G:
+				case PRelativeBinding.HOOK_58:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 71, dest);
 					break;
-				case PRelativeBinding.TextColor_B:
+				case PRelativeBinding.HOOK_59:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 72, dest);
 					break;
-				case PRelativeBinding.Size:
+				case PRelativeBinding.HOOK_60:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 73, dest);
 					break;
-				case PRelativeBinding.Size_X:
+				case PRelativeBinding.HOOK_61:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 74, dest);
 					break;
-				case PRelativeBinding.Size_Y:
+				case PRelativeBinding.HOOK_62:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 75, dest);
 					break;
-				case PRelativeBinding.Size_Z:
+				case PRelativeBinding.HOOK_63:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 76, dest);
 					break;
-				case PRelativeBinding.Size_W:
+				case PRelativeBinding.HOOK_64:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 77, dest);
 					break;
-				case PRelativeBinding.Scale:
+				case PRelativeBinding.HOOK_65:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 78, dest);
 					break;
-				case PRelativeBinding.Scale_X:
+				case PRelativeBinding.HOOK_66:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 79, dest);
 					break;
-				case PRelativeBinding.Scale_Y:
+				case PRelativeBinding.HOOK_67:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 80, dest);
 					break;
-				case PRelativeBinding.Scale_Z:
+				case PRelativeBinding.HOOK_68:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 81, dest);
 					break;
-				case PRelativeBinding.Offset:
+				case PRelativeBinding.HOOK_69:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 82, dest);
 					break;
-				case PRelativeBinding.Offset_X:
+				case PRelativeBinding.HOOK_70:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 83, dest);
 					break;
-				case PRelativeBinding.Offset_Y:
+				case PRelativeBinding.HOOK_71:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 84, dest);
 					break;
-				case PRelativeBinding.Offset_Z:
+				case PRelativeBinding.HOOK_72:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 85, dest);
 					break;
-				case PRelativeBinding.Offset_W:
+				case PRelativeBinding.HOOK_73:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 86, dest);
 					break;
-				case PRelativeBinding.Gravity:
+				case PRelativeBinding.HOOK_74:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 87, dest);
 					break;
-				case PRelativeBinding.Gravity_X:
+				case PRelativeBinding.HOOK_75:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 88, dest);
 					break;
-				case PRelativeBinding.Gravity_Y:
+				case PRelativeBinding.HOOK_76:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 89, dest);
 					break;
-				case PRelativeBinding.Gravity_Z:
+				case PRelativeBinding.HOOK_77:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 90, dest);
 					break;
-				case PRelativeBinding.Intensity:
+				case PRelativeBinding.HOOK_78:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 91, dest);
 					break;
-				case PRelativeBinding.Shininess:
+				case PRelativeBinding.HOOK_79:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 92, dest);
 					break;
-				case PRelativeBinding.Emission:
+				case PRelativeBinding.HOOK_80:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 93, dest);
 					break;
-				case PRelativeBinding.RimPower:
+				case PRelativeBinding.HOOK_81:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 94, dest);
 					break;
-				case PRelativeBinding.LightIntensity:
+				case PRelativeBinding.HOOK_82:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 95, dest);
 					break;
-				case PRelativeBinding.RangeInside:
+				case PRelativeBinding.HOOK_83:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 96, dest);
 					break;
-				case PRelativeBinding.RangeOutside:
+				case PRelativeBinding.HOOK_84:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 97, dest);
 					break;
-				case PRelativeBinding.SpotAngle:
+				case PRelativeBinding.HOOK_85:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 98, dest);
 					break;
-				case PRelativeBinding.Volume:
+				case PRelativeBinding.HOOK_86:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 99, dest);
 					break;
-				case PRelativeBinding.Amplitude:
+				case PRelativeBinding.HOOK_87:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 100, dest);
 					break;
-				case PRelativeBinding.Resolution:
+				case PRelativeBinding.HOOK_88:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 101, dest);
 					break;
-				case PRelativeBinding.Distance:
+				case PRelativeBinding.HOOK_89:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 102, dest);
 					break;
-				case PRelativeBinding.Tightness:
+				case PRelativeBinding.HOOK_90:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 103, dest);
 					break;
-				case PRelativeBinding.Angle:
+				case PRelativeBinding.HOOK_91:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 104, dest);
 					break;
-				case PRelativeBinding.Frequency:
+				case PRelativeBinding.HOOK_92:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 105, dest);
 					break;
-				case PRelativeBinding.MaterialIndex:
+				case PRelativeBinding.HOOK_93:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 106, dest);
 					break;
-				case PRelativeBinding.MaterialValue:
+				case PRelativeBinding.HOOK_94:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 107, dest);
 					break;
-				case PRelativeBinding.MaterialFloat:
+				case PRelativeBinding.HOOK_95:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 108, dest);
 					break;
-				case PRelativeBinding.MaterialColor:
+				case PRelativeBinding.HOOK_96:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 109, dest);
 					break;
-				case PRelativeBinding.Relay:
+				case PRelativeBinding.HOOK_97:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 110, dest);
 					break;
-				case PRelativeBinding.AnimFrame:
+				case PRelativeBinding.HOOK_98:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 111, dest);
 					break;
-				case PRelativeBinding.AnimTime:
+				case PRelativeBinding.HOOK_99:
 					global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 112, dest);
 					break;
 				// Any value not listed above, including a number cast into the enum, ends in

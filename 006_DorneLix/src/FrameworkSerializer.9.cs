@@ -87,7 +87,7 @@ namespace DorneLix
             // was never set stays absent from the output.
             if (obj.easing_typeSpecified) {
                 uint easingType = obj.easing_type;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(easingType, writer);
             }
             PPosition toLook = obj.to_look;
@@ -163,7 +163,7 @@ namespace DorneLix
                 TypeModel.ThrowUnexpectedSubtype(typeof(PTransformPositionEvent), (((object)(obj))).GetType());
             if (obj.easing_typeSpecified) {
                 uint easingType = obj.easing_type;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(easingType, writer);
             }
             PPosition fromPoint = obj.from_point;
@@ -253,7 +253,7 @@ namespace DorneLix
                 TypeModel.ThrowUnexpectedSubtype(typeof(PTransformRotationEvent), (((object)(obj))).GetType());
             if (obj.easing_typeSpecified) {
                 uint easingType = obj.easing_type;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(easingType, writer);
             }
             PPoint3 fromEuler = obj.from_euler;
@@ -343,7 +343,7 @@ namespace DorneLix
                 TypeModel.ThrowUnexpectedSubtype(typeof(PTransformScaleEvent), (((object)(obj))).GetType());
             if (obj.easing_typeSpecified) {
                 uint easingType = obj.easing_type;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(easingType, writer);
             }
             PPoint3 fromScale = obj.from_scale;

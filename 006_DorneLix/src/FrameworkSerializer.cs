@@ -13,54 +13,54 @@ namespace DorneLix {
     private static void Write(global::Flux.PAbsoluteBinding binding, global::ProtoBuf.ProtoWriter writer) {
       // The field header is written before the value is checked. An unknown value therefore throws
       // after the header is already in the stream, and that output should not be used.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-      if((binding == global::Flux.PAbsoluteBinding.Interpolate)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.Interpolate)), writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      if((binding == global::Flux.PAbsoluteBinding.SOURCE_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.SOURCE_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.Step)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.Step)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.TARGET_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.TARGET_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.StepBefore)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.StepBefore)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.WORLD_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.WORLD_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.StepAfter)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.StepAfter)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.CAMERA_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.CAMERA_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.BackEaseIn)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.BackEaseIn)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.SOURCE_GROUP_CENTER_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.SOURCE_GROUP_CENTER_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.BackEaseOut)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.BackEaseOut)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.TARGET_GROUP_CENTER_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.TARGET_GROUP_CENTER_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.BackEaseInOut)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.BackEaseInOut)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.TARGET_1_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.TARGET_1_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.BounceOut)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.BounceOut)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.TARGET_2_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.TARGET_2_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.Linear)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.Linear)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.TARGET_3_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.TARGET_3_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.CircInOut)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.CircInOut)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.TARGET_4_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.TARGET_4_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.CubicIn)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.CubicIn)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.TARGET_5_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.TARGET_5_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.CubicOut)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.CubicOut)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.TARGET_6_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.TARGET_6_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.CubicInOut)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.CubicInOut)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.TARGET_7_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.TARGET_7_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.ElasticOut)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.ElasticOut)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.TARGET_8_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.TARGET_8_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.ElasticInOut)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.ElasticInOut)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.TARGET_9_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.TARGET_9_ABSOLUTE)), writer);
       }
-      else if((binding == global::Flux.PAbsoluteBinding.QuadOut)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.QuadOut)), writer);
+      else if((binding == global::Flux.PAbsoluteBinding.POINT_ABSOLUTE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAbsoluteBinding.POINT_ABSOLUTE)), writer);
       }
       else {
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, binding);
@@ -77,52 +77,52 @@ namespace DorneLix {
       // ThrowEnumException.
       int raw = reader.ReadInt32();
       if((raw == 0)) {
-        result = global::Flux.PAbsoluteBinding.Interpolate;
+        result = global::Flux.PAbsoluteBinding.SOURCE_ABSOLUTE;
       }
       else if((raw == 1)) {
-        result = global::Flux.PAbsoluteBinding.Step;
+        result = global::Flux.PAbsoluteBinding.TARGET_ABSOLUTE;
       }
       else if((raw == 2)) {
-        result = global::Flux.PAbsoluteBinding.StepBefore;
+        result = global::Flux.PAbsoluteBinding.WORLD_ABSOLUTE;
       }
       else if((raw == 3)) {
-        result = global::Flux.PAbsoluteBinding.StepAfter;
+        result = global::Flux.PAbsoluteBinding.CAMERA_ABSOLUTE;
       }
       else if((raw == 4)) {
-        result = global::Flux.PAbsoluteBinding.BackEaseIn;
+        result = global::Flux.PAbsoluteBinding.SOURCE_GROUP_CENTER_ABSOLUTE;
       }
       else if((raw == 5)) {
-        result = global::Flux.PAbsoluteBinding.BackEaseOut;
+        result = global::Flux.PAbsoluteBinding.TARGET_GROUP_CENTER_ABSOLUTE;
       }
       else if((raw == 6)) {
-        result = global::Flux.PAbsoluteBinding.BackEaseInOut;
+        result = global::Flux.PAbsoluteBinding.TARGET_1_ABSOLUTE;
       }
       else if((raw == 7)) {
-        result = global::Flux.PAbsoluteBinding.BounceOut;
+        result = global::Flux.PAbsoluteBinding.TARGET_2_ABSOLUTE;
       }
       else if((raw == 8)) {
-        result = global::Flux.PAbsoluteBinding.Linear;
+        result = global::Flux.PAbsoluteBinding.TARGET_3_ABSOLUTE;
       }
       else if((raw == 9)) {
-        result = global::Flux.PAbsoluteBinding.CircInOut;
+        result = global::Flux.PAbsoluteBinding.TARGET_4_ABSOLUTE;
       }
       else if((raw == 10)) {
-        result = global::Flux.PAbsoluteBinding.CubicIn;
+        result = global::Flux.PAbsoluteBinding.TARGET_5_ABSOLUTE;
       }
       else if((raw == 11)) {
-        result = global::Flux.PAbsoluteBinding.CubicOut;
+        result = global::Flux.PAbsoluteBinding.TARGET_6_ABSOLUTE;
       }
       else if((raw == 12)) {
-        result = global::Flux.PAbsoluteBinding.CubicInOut;
+        result = global::Flux.PAbsoluteBinding.TARGET_7_ABSOLUTE;
       }
       else if((raw == 13)) {
-        result = global::Flux.PAbsoluteBinding.ElasticOut;
+        result = global::Flux.PAbsoluteBinding.TARGET_8_ABSOLUTE;
       }
       else if((raw == 14)) {
-        result = global::Flux.PAbsoluteBinding.ElasticInOut;
+        result = global::Flux.PAbsoluteBinding.TARGET_9_ABSOLUTE;
       }
       else if((raw == 15)) {
-        result = global::Flux.PAbsoluteBinding.QuadOut;
+        result = global::Flux.PAbsoluteBinding.POINT_ABSOLUTE;
       }
       else {
         reader.ThrowEnumException(typeof(global::Flux.PAbsoluteBinding), raw);
@@ -137,48 +137,48 @@ namespace DorneLix {
       }
       // The trigger is written only when its Specified flag is set. An unset trigger is left out
       // of the output entirely, so after a round trip it reads back as unspecified rather than as
-      // Play.
+      // STAND_BY.
       if(animationEvent.trigger_nameSpecified) {
         global::Flux.PAnimationTrigger trigger = animationEvent.trigger_name;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-        if((trigger == global::Flux.PAnimationTrigger.Play)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.Play)), writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        if((trigger == global::Flux.PAnimationTrigger.STAND_BY)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.STAND_BY)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnTimer)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnTimer)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.RUN)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.RUN)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnHitStart)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnHitStart)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.DEFENSE)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.DEFENSE)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnHitEnd)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnHitEnd)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.STIFF)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.STIFF)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnHitEventMatch)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnHitEventMatch)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.FLEE)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.FLEE)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnCollisionEnter)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnCollisionEnter)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.ATTACK_01)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.ATTACK_01)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnCollisionExit)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnCollisionExit)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.ATTACK_02)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.ATTACK_02)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnParticleCollision)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnParticleCollision)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.DEATH)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.DEATH)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnGhostStart)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnGhostStart)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.SKILL_01)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.SKILL_01)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnGhostEnd)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnGhostEnd)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.SKILL_02)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.SKILL_02)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnGhostEventMatch)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnGhostEventMatch)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.SKILL_03)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.SKILL_03)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnShake)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnShake)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.SKILL_04)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.SKILL_04)), writer);
         }
-        else if((trigger == global::Flux.PAnimationTrigger.OnPhysics2D)) {
-          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnPhysics2D)), writer);
+        else if((trigger == global::Flux.PAnimationTrigger.SKILL_05)) {
+          global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.SKILL_05)), writer);
         }
         else {
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, trigger);
@@ -207,50 +207,50 @@ namespace DorneLix {
           // emits. Any other number throws instead of being kept as an unknown value.
           int raw = reader.ReadInt32();
           if((raw == 0)) {
-            parsed = global::Flux.PAnimationTrigger.Play;
+            parsed = global::Flux.PAnimationTrigger.STAND_BY;
           }
           else if((raw == 1)) {
-            parsed = global::Flux.PAnimationTrigger.OnTimer;
+            parsed = global::Flux.PAnimationTrigger.RUN;
           }
           else if((raw == 2)) {
-            parsed = global::Flux.PAnimationTrigger.OnHitStart;
+            parsed = global::Flux.PAnimationTrigger.DEFENSE;
           }
           else if((raw == 3)) {
-            parsed = global::Flux.PAnimationTrigger.OnHitEnd;
+            parsed = global::Flux.PAnimationTrigger.STIFF;
           }
           else if((raw == 4)) {
-            parsed = global::Flux.PAnimationTrigger.OnHitEventMatch;
+            parsed = global::Flux.PAnimationTrigger.FLEE;
           }
           else if((raw == 5)) {
-            parsed = global::Flux.PAnimationTrigger.OnCollisionEnter;
+            parsed = global::Flux.PAnimationTrigger.ATTACK_01;
           }
           else if((raw == 6)) {
-            parsed = global::Flux.PAnimationTrigger.OnCollisionExit;
+            parsed = global::Flux.PAnimationTrigger.ATTACK_02;
           }
           else if((raw == 7)) {
-            parsed = global::Flux.PAnimationTrigger.OnParticleCollision;
+            parsed = global::Flux.PAnimationTrigger.DEATH;
           }
           else if((raw == 8)) {
-            parsed = global::Flux.PAnimationTrigger.OnGhostStart;
+            parsed = global::Flux.PAnimationTrigger.SKILL_01;
           }
           else if((raw == 9)) {
-            parsed = global::Flux.PAnimationTrigger.OnGhostEnd;
+            parsed = global::Flux.PAnimationTrigger.SKILL_02;
           }
           else if((raw == 10)) {
-            parsed = global::Flux.PAnimationTrigger.OnGhostEventMatch;
+            parsed = global::Flux.PAnimationTrigger.SKILL_03;
           }
           else if((raw == 11)) {
-            parsed = global::Flux.PAnimationTrigger.OnShake;
+            parsed = global::Flux.PAnimationTrigger.SKILL_04;
           }
           else if((raw == 12)) {
-            parsed = global::Flux.PAnimationTrigger.OnPhysics2D;
+            parsed = global::Flux.PAnimationTrigger.SKILL_05;
           }
           else {
             reader.ThrowEnumException(typeof(global::Flux.PAnimationTrigger), raw);
           }
           trigger = parsed;
           // Setting the Specified flag marks the trigger as present, so a later Write emits it
-          // even when it is Play, the value read from zero.
+          // even when it is STAND_BY, the value read from zero.
           animationEvent.trigger_name = trigger;
           animationEvent.trigger_nameSpecified = true;
           continue;
@@ -278,45 +278,45 @@ namespace DorneLix {
     /// the same numbering as field 1 inside PAnimationEvent.
     /// </summary>
     private static void Write(global::Flux.PAnimationTrigger trigger, global::ProtoBuf.ProtoWriter writer) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-      if((trigger == global::Flux.PAnimationTrigger.Play)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.Play)), writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      if((trigger == global::Flux.PAnimationTrigger.STAND_BY)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.STAND_BY)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnTimer)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnTimer)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.RUN)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.RUN)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnHitStart)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnHitStart)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.DEFENSE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.DEFENSE)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnHitEnd)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnHitEnd)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.STIFF)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.STIFF)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnHitEventMatch)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnHitEventMatch)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.FLEE)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.FLEE)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnCollisionEnter)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnCollisionEnter)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.ATTACK_01)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.ATTACK_01)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnCollisionExit)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnCollisionExit)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.ATTACK_02)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.ATTACK_02)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnParticleCollision)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnParticleCollision)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.DEATH)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.DEATH)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnGhostStart)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnGhostStart)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.SKILL_01)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.SKILL_01)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnGhostEnd)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnGhostEnd)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.SKILL_02)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.SKILL_02)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnGhostEventMatch)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnGhostEventMatch)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.SKILL_03)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.SKILL_03)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnShake)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnShake)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.SKILL_04)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.SKILL_04)), writer);
       }
-      else if((trigger == global::Flux.PAnimationTrigger.OnPhysics2D)) {
-        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.OnPhysics2D)), writer);
+      else if((trigger == global::Flux.PAnimationTrigger.SKILL_05)) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(((int)(global::Flux.PAnimationTrigger.SKILL_05)), writer);
       }
       else {
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, trigger);
@@ -330,43 +330,43 @@ namespace DorneLix {
       global::Flux.PAnimationTrigger result = default(global::Flux.PAnimationTrigger);
       int raw = reader.ReadInt32();
       if((raw == 0)) {
-        result = global::Flux.PAnimationTrigger.Play;
+        result = global::Flux.PAnimationTrigger.STAND_BY;
       }
       else if((raw == 1)) {
-        result = global::Flux.PAnimationTrigger.OnTimer;
+        result = global::Flux.PAnimationTrigger.RUN;
       }
       else if((raw == 2)) {
-        result = global::Flux.PAnimationTrigger.OnHitStart;
+        result = global::Flux.PAnimationTrigger.DEFENSE;
       }
       else if((raw == 3)) {
-        result = global::Flux.PAnimationTrigger.OnHitEnd;
+        result = global::Flux.PAnimationTrigger.STIFF;
       }
       else if((raw == 4)) {
-        result = global::Flux.PAnimationTrigger.OnHitEventMatch;
+        result = global::Flux.PAnimationTrigger.FLEE;
       }
       else if((raw == 5)) {
-        result = global::Flux.PAnimationTrigger.OnCollisionEnter;
+        result = global::Flux.PAnimationTrigger.ATTACK_01;
       }
       else if((raw == 6)) {
-        result = global::Flux.PAnimationTrigger.OnCollisionExit;
+        result = global::Flux.PAnimationTrigger.ATTACK_02;
       }
       else if((raw == 7)) {
-        result = global::Flux.PAnimationTrigger.OnParticleCollision;
+        result = global::Flux.PAnimationTrigger.DEATH;
       }
       else if((raw == 8)) {
-        result = global::Flux.PAnimationTrigger.OnGhostStart;
+        result = global::Flux.PAnimationTrigger.SKILL_01;
       }
       else if((raw == 9)) {
-        result = global::Flux.PAnimationTrigger.OnGhostEnd;
+        result = global::Flux.PAnimationTrigger.SKILL_02;
       }
       else if((raw == 10)) {
-        result = global::Flux.PAnimationTrigger.OnGhostEventMatch;
+        result = global::Flux.PAnimationTrigger.SKILL_03;
       }
       else if((raw == 11)) {
-        result = global::Flux.PAnimationTrigger.OnShake;
+        result = global::Flux.PAnimationTrigger.SKILL_04;
       }
       else if((raw == 12)) {
-        result = global::Flux.PAnimationTrigger.OnPhysics2D;
+        result = global::Flux.PAnimationTrigger.SKILL_05;
       }
       else {
         reader.ThrowEnumException(typeof(global::Flux.PAnimationTrigger), raw);
@@ -385,22 +385,22 @@ namespace DorneLix {
       // just field 4.
       if(colour.rSpecified) {
         uint red = colour.r;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(red, writer);
       }
       if(colour.gSpecified) {
         uint green = colour.g;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(green, writer);
       }
       if(colour.bSpecified) {
         uint blue = colour.b;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(blue, writer);
       }
       if(colour.aSpecified) {
         uint alpha = colour.a;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(alpha, writer);
       }
       // Unknown fields kept from an earlier Read are written after the known ones, so they survive
@@ -482,7 +482,7 @@ namespace DorneLix {
       // The index is written unconditionally, even when it is zero, unlike the optional fields
       // that follow.
       uint index = timelineEvent.index;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteUInt32(index, writer);
       // event_type needs both its Specified flag and a non-null value. A flagged null string is
       // skipped rather than written as empty.
@@ -495,12 +495,12 @@ namespace DorneLix {
       // unflagged is different from writing zero.
       if(timelineEvent.startSpecified) {
         uint start = timelineEvent.start;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(start, writer);
       }
       if(timelineEvent.durationSpecified) {
         uint duration = timelineEvent.duration;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(duration, writer);
       }
       // Each sub-event is a nested message, written with the length-delimited wire type.

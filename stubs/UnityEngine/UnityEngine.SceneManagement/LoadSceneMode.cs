@@ -1,0 +1,5 @@
+// Stand-in for the Unity engine: how a scene is loaded.
+namespace UnityEngine.SceneManagement
+{
+	public enum LoadSceneMode { Single, Additive }
+}

@@ -1,0 +1,10 @@
+using Xunit;
+
+namespace Game.Tests
+{
+	public class PlaceholderTests
+	{
+		[Fact]
+		public void Builds() { Assert.True(true); }
+	}
+}
