@@ -30,7 +30,7 @@ namespace DorneLix {
 		// Wire numbers are spelled out per member rather than cast from the enum, so renumbering
 		// the enum does not change stored data. Any value outside these seven members throws
 		// instead of being written.
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);if(obj==global::data.ExportAssetType.LevelBased){ProtoWriter.WriteInt32(((int)0),dest);}else if(obj==global::data.ExportAssetType.ExpBased){ProtoWriter.WriteInt32(((int)1),dest);}else if(obj==global::data.ExportAssetType.VipLevelBased){ProtoWriter.WriteInt32(((int)2),dest);}else if(obj==global::data.ExportAssetType.CardStoreBased){ProtoWriter.WriteInt32(((int)3),dest);}else if(obj==global::data.ExportAssetType.CardLevelBased){ProtoWriter.WriteInt32(((int)4),dest);}else if(obj==global::data.ExportAssetType.PveLevelBased){ProtoWriter.WriteInt32(((int)5),dest);}else if(obj==global::data.ExportAssetType.SampleBased){ProtoWriter.WriteInt32(((int)6),dest);}else{ProtoWriter.ThrowEnumException(dest,obj);}
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);if(obj==global::data.ExportAssetType.Lua){ProtoWriter.WriteInt32(((int)0),dest);}else if(obj==global::data.ExportAssetType.Table){ProtoWriter.WriteInt32(((int)1),dest);}else if(obj==global::data.ExportAssetType.Proto){ProtoWriter.WriteInt32(((int)2),dest);}else if(obj==global::data.ExportAssetType.Locale){ProtoWriter.WriteInt32(((int)3),dest);}else if(obj==global::data.ExportAssetType.Timeline){ProtoWriter.WriteInt32(((int)4),dest);}else if(obj==global::data.ExportAssetType.Story){ProtoWriter.WriteInt32(((int)5),dest);}else if(obj==global::data.ExportAssetType.Config){ProtoWriter.WriteInt32(((int)6),dest);}else{ProtoWriter.ThrowEnumException(dest,obj);}
 		}
 		private static global::data.ExportAssetType Read(global::data.ExportAssetType obj, ProtoReader source)
 		{
@@ -38,13 +38,13 @@ namespace DorneLix {
 		// Wire values outside 0 to 6 are rejected with an exception rather than turned into an
 		// undefined enum value.
 		switch(value){default: source.ThrowEnumException(typeof(global::data.ExportAssetType),value); break;
-		case 0: return global::data.ExportAssetType.LevelBased;
-		case 1: return global::data.ExportAssetType.ExpBased;
-		case 2: return global::data.ExportAssetType.VipLevelBased;
-		case 3: return global::data.ExportAssetType.CardStoreBased;
-		case 4: return global::data.ExportAssetType.CardLevelBased;
-		case 5: return global::data.ExportAssetType.PveLevelBased;
-		case 6: return global::data.ExportAssetType.SampleBased;
+		case 0: return global::data.ExportAssetType.Lua;
+		case 1: return global::data.ExportAssetType.Table;
+		case 2: return global::data.ExportAssetType.Proto;
+		case 3: return global::data.ExportAssetType.Locale;
+		case 4: return global::data.ExportAssetType.Timeline;
+		case 5: return global::data.ExportAssetType.Story;
+		case 6: return global::data.ExportAssetType.Config;
 		}
 		// Only satisfies the compiler, because the default case has no return of its own.
 		return default(global::data.ExportAssetType);

@@ -19,12 +19,12 @@ public class AnnounceItemInfo
 
     public string GetStartTime()
     {
-        return title;
+        return startTime.ToString();
     }
 
     public string GetFinishTime()
     {
-        return title;
+        return finishTime.ToString();
     }
 
     public string title;   //一个item中对应的title

@@ -15,13 +15,11 @@ public class Body : MonoBehaviour
 
     private void Awake()
     {
-        // The keys do not match the fields of the same name: Body_Center gets Lefthand, Body_Top
-        // gets Center, and so on. Check before changing either side.
         posDic.Add(Pos_Type.Body_Bottom , Bottom);
-        posDic.Add(Pos_Type.Body_Center, Lefthand);
-        posDic.Add(Pos_Type.Body_Lefthand, Righthand);
-        posDic.Add(Pos_Type.Body_Righthand, Top);
-        posDic.Add(Pos_Type.Body_Top, Center);
+        posDic.Add(Pos_Type.Body_Center, Center);
+        posDic.Add(Pos_Type.Body_Lefthand, Lefthand);
+        posDic.Add(Pos_Type.Body_Righthand, Righthand);
+        posDic.Add(Pos_Type.Body_Top, Top);
         posDic.Add(Pos_Type.Body_Weapon,Weapon);
     }
     

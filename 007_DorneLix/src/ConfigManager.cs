@@ -35,6 +35,47 @@ public class ConfigManager
         return _instance;
     }
 
+    public static ConfigManager Instance
+    {
+        get { return GetInstance(); }
+    }
+
+    private bool _inited;
+    private string _uaid;
+    private string _uwid;
+
+    /// <summary>
+    /// Both scenes call this; only the first call reads the ids: uaid is the device id, uwid is made
+    /// once per install and kept in PlayerPrefs.
+    /// </summary>
+    public void Init()
+    {
+        lock (LockHelper)
+        {
+            if (_inited)
+                return;
+            _uaid = DorneLix.Utilities.Singleton<DorneLix.DeviceInfoManager>.Instance.GetIMEI();
+            _uwid = PlayerPrefs.GetString("uwid", string.Empty);
+            if (string.IsNullOrEmpty(_uwid))
+            {
+                _uwid = Guid.NewGuid().ToString("N");
+                PlayerPrefs.SetString("uwid", _uwid);
+                PlayerPrefs.Save();
+            }
+            _inited = true;
+        }
+    }
+
+    public string GetUAID()
+    {
+        return _uaid;
+    }
+
+    public string GetUWID()
+    {
+        return _uwid;
+    }
+
     public void Initialize(string xmlpath, string binpath, bool readxmlfrombinary = false)
     { 
         XmlFilePath = xmlpath;

@@ -63,9 +63,7 @@ public class CutImage : MonoBehaviour
         RenderTexture rt = new RenderTexture((int)width, (int)hight, 24);
         // 临时设置相关相机的targetTexture为rt, 并手动渲染相关相机  
         camera.targetTexture = rt;
-        // A local texture is created here, separate from the screenShot field, so DestroyCutImage
-        // does not release it.
-        Texture2D screenShot = new Texture2D((int)width, (int)hight, TextureFormat.RGB24, false);
+        screenShot = new Texture2D((int)width, (int)hight, TextureFormat.RGB24, false);
         camera.Render();
         //ps: --- 这里可以不用激活RenderTexture当前下已经启动也可以发工作  
         //激活这个rt, 并从中中读取像素。  

@@ -20,6 +20,7 @@ public class GameMain : BaseLua
     public LuaScriptMgr uluaMgr;
 	
 	protected void Awake() {
+        ioo.gameMain = this;
         PluginInitializer.Initialize();
         SingletonInitializer.Initialize(Assembly.GetExecutingAssembly());
 

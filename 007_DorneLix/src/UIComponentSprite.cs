@@ -32,7 +32,7 @@ public class UIComponentSprite : UIComponentScript
         InstantiateChild();
     }
 
-    void OnDestory()
+    void OnDestroy()
     {
         if (instanceChild != null)
         {

@@ -19,7 +19,7 @@ public class UIScript : MonoBehaviour {
         InstantiateChild();
     }
 
-    private void OnDestory()
+    private void OnDestroy()
     {
         if (instanceChild != null)
         {

@@ -89,7 +89,7 @@ public class UpdatePanel : MonoBehaviour
 	/// Shows a prompt with up to two buttons. A null action hides its button. With one button, the
 	/// first button is centred.
 	/// </summary>
-	public void ShowConfrim(string des, string firstDes, UnityAction firstDel, string secondDes, UnityAction SecondDel)
+	public void ShowConfrim(string des, string firstDes, UnityAction firstDel, string secondDes = null, UnityAction SecondDel = null)
 	{
 		ConfirmPanel.SetActive(true);
 		ConfirmDes.text = des;

@@ -22,77 +22,77 @@ namespace DorneLix
                 // bits, wire type 0) followed by 0x64. WriteInt32 sign-extends negatives, so hp =
                 // -1 costs ten bytes instead of one.
                 global::System.Int32 value = message.hp;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
             if (message.maxhpSpecified)
             {
                 global::System.Int32 value = message.maxhp;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
             if (message.mpSpecified)
             {
                 global::System.Int32 value = message.mp;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
             if (message.maxmpSpecified)
             {
                 global::System.Int32 value = message.maxmp;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
             if (message.patkSpecified)
             {
                 global::System.Int32 value = message.patk;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
             if (message.pdefSpecified)
             {
                 global::System.Int32 value = message.pdef;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
             if (message.mdefSpecified)
             {
                 global::System.Int32 value = message.mdef;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
             if (message.luckySpecified)
             {
                 global::System.Int32 value = message.lucky;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
             if (message.agiSpecified)
             {
                 global::System.Int32 value = message.agi;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
             if (message.speedSpecified)
             {
                 global::System.Int32 value = message.speed;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
             if (message.dotSpecified)
             {
                 global::System.Int32 value = message.dot;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
@@ -101,7 +101,7 @@ namespace DorneLix
                 // Field 12 gives header byte 0x60 (12 << 3). Every header in this message stays
                 // one byte because all field numbers are below 16.
                 global::System.Int32 value = message.seal;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
@@ -360,46 +360,46 @@ namespace DorneLix
         /// </summary>
         private static void Write(global::proto.BattleAttrFlag value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::proto.BattleAttrFlag.battleAttr_none:
+                case global::proto.BattleAttrFlag.BAF_MAXHP:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(0), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_hp:
+                case global::proto.BattleAttrFlag.BAF_MAXMP:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_max_hp:
+                case global::proto.BattleAttrFlag.BAF_PATK:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_mp:
+                case global::proto.BattleAttrFlag.BAF_PDEF:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(3), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_max_mp:
+                case global::proto.BattleAttrFlag.BAF_MDEF:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(4), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_patk:
+                case global::proto.BattleAttrFlag.BAF_SPEED:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(5), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_pdef:
+                case global::proto.BattleAttrFlag.BAF_DOT:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(6), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_mdef:
+                case global::proto.BattleAttrFlag.BAF_SEAL:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(7), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_lucky:
+                case global::proto.BattleAttrFlag.BAF_AGI:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(8), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_agi:
+                case global::proto.BattleAttrFlag.BAF_LUCKY:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(9), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_speed:
+                case global::proto.BattleAttrFlag.BAF_HP:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(10), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_dot:
+                case global::proto.BattleAttrFlag.BAF_MP:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(11), writer);
                     break;
-                case global::proto.BattleAttrFlag.battleAttr_seal:
+                case global::proto.BattleAttrFlag.BAF_MAX:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(12), writer);
                     break;
                 // Any value outside the listed members, including an integer cast to the enum,
@@ -421,43 +421,43 @@ namespace DorneLix
             switch (raw)
             {
                 case 0:
-                    result = global::proto.BattleAttrFlag.battleAttr_none;
+                    result = global::proto.BattleAttrFlag.BAF_MAXHP;
                     break;
                 case 1:
-                    result = global::proto.BattleAttrFlag.battleAttr_hp;
+                    result = global::proto.BattleAttrFlag.BAF_MAXMP;
                     break;
                 case 2:
-                    result = global::proto.BattleAttrFlag.battleAttr_max_hp;
+                    result = global::proto.BattleAttrFlag.BAF_PATK;
                     break;
                 case 3:
-                    result = global::proto.BattleAttrFlag.battleAttr_mp;
+                    result = global::proto.BattleAttrFlag.BAF_PDEF;
                     break;
                 case 4:
-                    result = global::proto.BattleAttrFlag.battleAttr_max_mp;
+                    result = global::proto.BattleAttrFlag.BAF_MDEF;
                     break;
                 case 5:
-                    result = global::proto.BattleAttrFlag.battleAttr_patk;
+                    result = global::proto.BattleAttrFlag.BAF_SPEED;
                     break;
                 case 6:
-                    result = global::proto.BattleAttrFlag.battleAttr_pdef;
+                    result = global::proto.BattleAttrFlag.BAF_DOT;
                     break;
                 case 7:
-                    result = global::proto.BattleAttrFlag.battleAttr_mdef;
+                    result = global::proto.BattleAttrFlag.BAF_SEAL;
                     break;
                 case 8:
-                    result = global::proto.BattleAttrFlag.battleAttr_lucky;
+                    result = global::proto.BattleAttrFlag.BAF_AGI;
                     break;
                 case 9:
-                    result = global::proto.BattleAttrFlag.battleAttr_agi;
+                    result = global::proto.BattleAttrFlag.BAF_LUCKY;
                     break;
                 case 10:
-                    result = global::proto.BattleAttrFlag.battleAttr_speed;
+                    result = global::proto.BattleAttrFlag.BAF_HP;
                     break;
                 case 11:
-                    result = global::proto.BattleAttrFlag.battleAttr_dot;
+                    result = global::proto.BattleAttrFlag.BAF_MP;
                     break;
                 case 12:
-                    result = global::proto.BattleAttrFlag.battleAttr_seal;
+                    result = global::proto.BattleAttrFlag.BAF_MAX;
                     break;
                 // Numbers outside 0 to 12 throw. A peer sending a flag added later therefore fails
                 // the read instead of producing an unnamed enum value.
@@ -481,7 +481,7 @@ namespace DorneLix
             if (message.batch_typeSpecified)
             {
                 global::System.Int32 value = message.batch_type;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
             }
 
@@ -600,19 +600,19 @@ namespace DorneLix
         /// </summary>
         private static void Write(global::proto.BattleBatchType value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::proto.BattleBatchType.battleBatch_apply_buff:
+                case global::proto.BattleBatchType.OneBatchMultiRoleNoCopy:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
                     break;
-                case global::proto.BattleBatchType.battleBatch_add_buff:
+                case global::proto.BattleBatchType.OneBatchMultiRoleCopyNumber:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
                     break;
-                case global::proto.BattleBatchType.battleBatch_remove_buff:
+                case global::proto.BattleBatchType.OneBatchMultiRoleCondition:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(3), writer);
                     break;
-                case global::proto.BattleBatchType.battleBatch_damage:
+                case global::proto.BattleBatchType.MultiBatchOneRoleCopyBatch:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(4), writer);
                     break;
                 default:
@@ -628,16 +628,16 @@ namespace DorneLix
             switch (raw)
             {
                 case 1:
-                    result = global::proto.BattleBatchType.battleBatch_apply_buff;
+                    result = global::proto.BattleBatchType.OneBatchMultiRoleNoCopy;
                     break;
                 case 2:
-                    result = global::proto.BattleBatchType.battleBatch_add_buff;
+                    result = global::proto.BattleBatchType.OneBatchMultiRoleCopyNumber;
                     break;
                 case 3:
-                    result = global::proto.BattleBatchType.battleBatch_remove_buff;
+                    result = global::proto.BattleBatchType.OneBatchMultiRoleCondition;
                     break;
                 case 4:
-                    result = global::proto.BattleBatchType.battleBatch_damage;
+                    result = global::proto.BattleBatchType.MultiBatchOneRoleCopyBatch;
                     break;
                 // Zero is rejected along with every other value outside 1 to 4, because no member
                 // maps to it.
@@ -654,22 +654,22 @@ namespace DorneLix
         /// </summary>
         private static void Write(global::proto.BattleBuffCamp value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::proto.BattleBuffCamp.battleBuff_self:
+                case global::proto.BattleBuffCamp.BATTLE_BUFF_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
                     break;
-                case global::proto.BattleBuffCamp.battleBuff_friend:
+                case global::proto.BattleBuffCamp.BATTLE_BUFF_DEBUFF:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
                     break;
-                case global::proto.BattleBuffCamp.battleBuff_enemy:
+                case global::proto.BattleBuffCamp.BATTLE_BUFF_SEAL:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(3), writer);
                     break;
-                case global::proto.BattleBuffCamp.battleBuff_other_friend:
+                case global::proto.BattleBuffCamp.BATTLE_BUFF_PASSIVE:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(4), writer);
                     break;
-                case global::proto.BattleBuffCamp.battleBuff_other_special:
+                case global::proto.BattleBuffCamp.BATTLE_BUFF_MECH:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(5), writer);
                     break;
                 default:
@@ -685,19 +685,19 @@ namespace DorneLix
             switch (raw)
             {
                 case 1:
-                    result = global::proto.BattleBuffCamp.battleBuff_self;
+                    result = global::proto.BattleBuffCamp.BATTLE_BUFF_GAIN;
                     break;
                 case 2:
-                    result = global::proto.BattleBuffCamp.battleBuff_friend;
+                    result = global::proto.BattleBuffCamp.BATTLE_BUFF_DEBUFF;
                     break;
                 case 3:
-                    result = global::proto.BattleBuffCamp.battleBuff_enemy;
+                    result = global::proto.BattleBuffCamp.BATTLE_BUFF_SEAL;
                     break;
                 case 4:
-                    result = global::proto.BattleBuffCamp.battleBuff_other_friend;
+                    result = global::proto.BattleBuffCamp.BATTLE_BUFF_PASSIVE;
                     break;
                 case 5:
-                    result = global::proto.BattleBuffCamp.battleBuff_other_special;
+                    result = global::proto.BattleBuffCamp.BATTLE_BUFF_MECH;
                     break;
                 // A zero, a negative number or anything above 5 throws.
                 default:
@@ -713,19 +713,19 @@ namespace DorneLix
         /// </summary>
         private static void Write(global::proto.BattleBuffChangeType value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::proto.BattleBuffChangeType.battlebuff_endrun:
+                case global::proto.BattleBuffChangeType.BUFF_CHANGE_NORMAL:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
                     break;
-                case global::proto.BattleBuffChangeType.battlebuff_endround:
+                case global::proto.BattleBuffChangeType.BUFF_CHANGE_ANTIDAMAGE:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
                     break;
-                case global::proto.BattleBuffChangeType.battlebuff_retreat:
+                case global::proto.BattleBuffChangeType.BUFF_CHANGE_DAMAGE:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(3), writer);
                     break;
-                case global::proto.BattleBuffChangeType.battlebuff_buffremove:
+                case global::proto.BattleBuffChangeType.BUFF_CHANGE_GUARD:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(4), writer);
                     break;
                 default:
@@ -741,16 +741,16 @@ namespace DorneLix
             switch (raw)
             {
                 case 1:
-                    result = global::proto.BattleBuffChangeType.battlebuff_endrun;
+                    result = global::proto.BattleBuffChangeType.BUFF_CHANGE_NORMAL;
                     break;
                 case 2:
-                    result = global::proto.BattleBuffChangeType.battlebuff_endround;
+                    result = global::proto.BattleBuffChangeType.BUFF_CHANGE_ANTIDAMAGE;
                     break;
                 case 3:
-                    result = global::proto.BattleBuffChangeType.battlebuff_retreat;
+                    result = global::proto.BattleBuffChangeType.BUFF_CHANGE_DAMAGE;
                     break;
                 case 4:
-                    result = global::proto.BattleBuffChangeType.battlebuff_buffremove;
+                    result = global::proto.BattleBuffChangeType.BUFF_CHANGE_GUARD;
                     break;
                 // A zero, a negative number or anything above 4 throws.
                 default:
@@ -767,37 +767,37 @@ namespace DorneLix
         /// </summary>
         private static void Write(global::proto.BattleBuffEffecPoint value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::proto.BattleBuffEffecPoint.battleBuff_none:
+                case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_ROUND:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(0), writer);
                     break;
-                case global::proto.BattleBuffEffecPoint.battleBuff_effect:
+                case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_OP:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
                     break;
-                case global::proto.BattleBuffEffecPoint.battleBuff_round:
+                case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_WHEN_DEAD:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
                     break;
-                case global::proto.BattleBuffEffecPoint.battleBuff_batch:
+                case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_OP:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(3), writer);
                     break;
-                case global::proto.BattleBuffEffecPoint.battleBuff_die:
+                case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_ROUND:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(4), writer);
                     break;
-                case global::proto.BattleBuffEffecPoint.battleBuff_end_run:
+                case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_BE_ATK:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(5), writer);
                     break;
-                case global::proto.BattleBuffEffecPoint.battleBuff_end_round:
+                case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_WHEN_ATTACK:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(6), writer);
                     break;
-                case global::proto.BattleBuffEffecPoint.battleBuff_add_round:
+                case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_BE_ATK:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(7), writer);
                     break;
-                case global::proto.BattleBuffEffecPoint.battleBuff_craze:
+                case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_ATTACK:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(8), writer);
                     break;
-                case global::proto.BattleBuffEffecPoint.battleBuff_leave:
+                case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_ATTACK:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(9), writer);
                     break;
                 default:
@@ -813,34 +813,34 @@ namespace DorneLix
             switch (raw)
             {
                 case 0:
-                    result = global::proto.BattleBuffEffecPoint.battleBuff_none;
+                    result = global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_ROUND;
                     break;
                 case 1:
-                    result = global::proto.BattleBuffEffecPoint.battleBuff_effect;
+                    result = global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_OP;
                     break;
                 case 2:
-                    result = global::proto.BattleBuffEffecPoint.battleBuff_round;
+                    result = global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_WHEN_DEAD;
                     break;
                 case 3:
-                    result = global::proto.BattleBuffEffecPoint.battleBuff_batch;
+                    result = global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_OP;
                     break;
                 case 4:
-                    result = global::proto.BattleBuffEffecPoint.battleBuff_die;
+                    result = global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_ROUND;
                     break;
                 case 5:
-                    result = global::proto.BattleBuffEffecPoint.battleBuff_end_run;
+                    result = global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_BE_ATK;
                     break;
                 case 6:
-                    result = global::proto.BattleBuffEffecPoint.battleBuff_end_round;
+                    result = global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_WHEN_ATTACK;
                     break;
                 case 7:
-                    result = global::proto.BattleBuffEffecPoint.battleBuff_add_round;
+                    result = global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_BE_ATK;
                     break;
                 case 8:
-                    result = global::proto.BattleBuffEffecPoint.battleBuff_craze;
+                    result = global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_ATTACK;
                     break;
                 case 9:
-                    result = global::proto.BattleBuffEffecPoint.battleBuff_leave;
+                    result = global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_ATTACK;
                     break;
                 // Negative values and values above 9 throw.
                 default:
@@ -861,7 +861,7 @@ namespace DorneLix
             if (message.idSpecified)
             {
                 global::System.UInt32 value = message.id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // Unsigned encoding: even 4294967295 takes only five bytes, where a negative Int32
                 // would take ten.
                 ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32)(value), writer);
@@ -874,7 +874,7 @@ namespace DorneLix
                 // header before every element. A null list writes nothing.
                 foreach (global::System.UInt32 item in list)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32)(item), writer);
                 }
             }
@@ -882,7 +882,7 @@ namespace DorneLix
             if (message.stateSpecified)
             {
                 global::System.UInt32 value = message.state;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32)(value), writer);
             }
 
@@ -938,7 +938,7 @@ namespace DorneLix
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // HasSubValue stops at the end of the block, so an empty packed
                                 // block adds nothing.
-                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                                 {
                                     list.Add((global::System.UInt32)(reader.ReadUInt32()));
                                 }
@@ -1012,7 +1012,7 @@ namespace DorneLix
             {
                 // Worked example: buff_id = 5 encodes as 0x08 0x05.
                 global::System.UInt32 buffId = message.buff_id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32)(buffId), writer);
             }
 
@@ -1021,7 +1021,7 @@ namespace DorneLix
                 // buff_op is a plain Int32, not a BattleBuffStatusType, so any integer is written
                 // with no range check.
                 global::System.Int32 buffOp = message.buff_op;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(buffOp), writer);
             }
 
@@ -1103,13 +1103,13 @@ namespace DorneLix
         /// </summary>
         private static void Write(global::proto.BattleBuffStatusType value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case global::proto.BattleBuffStatusType.battleBuff_join:
+                case global::proto.BattleBuffStatusType.BUFF_ST_BEGIN:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
                     break;
-                case global::proto.BattleBuffStatusType.battleBuff_flee:
+                case global::proto.BattleBuffStatusType.BUFF_ST_END:
                     ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
                     break;
                 default:
@@ -1125,10 +1125,10 @@ namespace DorneLix
             switch (raw)
             {
                 case 1:
-                    result = global::proto.BattleBuffStatusType.battleBuff_join;
+                    result = global::proto.BattleBuffStatusType.BUFF_ST_BEGIN;
                     break;
                 case 2:
-                    result = global::proto.BattleBuffStatusType.battleBuff_flee;
+                    result = global::proto.BattleBuffStatusType.BUFF_ST_END;
                     break;
                 // Anything other than 1 or 2 throws, including 0.
                 default:

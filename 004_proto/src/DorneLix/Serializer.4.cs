@@ -524,16 +524,16 @@ private static void Write(NearbyType value, ProtoWriter dest)
   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
   switch (value)
   {
-    case NearbyType.NT_CHARACTER:
+    case NearbyType.eNearbyNone:
       ProtoWriter.WriteInt32(0, dest);
       break;
-    case NearbyType.NT_NPC:
+    case NearbyType.eNearbyPlayer:
       ProtoWriter.WriteInt32(1, dest);
       break;
-    case NearbyType.NT_NEWS_BOARD:
+    case NearbyType.eNearbyNPC:
       ProtoWriter.WriteInt32(2, dest);
       break;
-    case NearbyType.NT_TEMP_REWARD:
+    case NearbyType.eNearbyTeam:
       ProtoWriter.WriteInt32(3, dest);
       break;
     default:
@@ -552,13 +552,13 @@ private static NearbyType Read(NearbyType value, ProtoReader source)
   switch (num)
   {
     case 0:
-      return NearbyType.NT_CHARACTER;
+      return NearbyType.eNearbyNone;
     case 1:
-      return NearbyType.NT_NPC;
+      return NearbyType.eNearbyPlayer;
     case 2:
-      return NearbyType.NT_NEWS_BOARD;
+      return NearbyType.eNearbyNPC;
     case 3:
-      return NearbyType.NT_TEMP_REWARD;
+      return NearbyType.eNearbyTeam;
     default:
       // ThrowEnumException throws, so the return after it exists only to satisfy the compiler.
       source.ThrowEnumException(typeof (NearbyType), num);
@@ -578,10 +578,10 @@ private static void Write(NewOrReplaceSkill value, ProtoWriter dest)
     case NewOrReplaceSkill.NORS_NEW:
       ProtoWriter.WriteInt32(1, dest);
       break;
-    case NewOrReplaceSkill.NORS_NEW_ITEM:
+    case NewOrReplaceSkill.NORS_REPLACE:
       ProtoWriter.WriteInt32(2, dest);
       break;
-    case NewOrReplaceSkill.NORS_REPLACE:
+    case NewOrReplaceSkill.NORS_LEARNBETTER:
       ProtoWriter.WriteInt32(3, dest);
       break;
     default:
@@ -602,9 +602,9 @@ private static NewOrReplaceSkill Read(NewOrReplaceSkill value, ProtoReader sourc
     case 1:
       return NewOrReplaceSkill.NORS_NEW;
     case 2:
-      return NewOrReplaceSkill.NORS_NEW_ITEM;
-    case 3:
       return NewOrReplaceSkill.NORS_REPLACE;
+    case 3:
+      return NewOrReplaceSkill.NORS_LEARNBETTER;
     default:
       source.ThrowEnumException(typeof (NewOrReplaceSkill), num);
       return default(NewOrReplaceSkill);
@@ -619,7 +619,7 @@ private static void Write(NpcEventType value, ProtoWriter dest)
   ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
   switch (value)
   {
-    case NpcEventType.NetTypeInvalid:
+    case NpcEventType.eNpcEventCommon:
       ProtoWriter.WriteInt32(0, dest);
       break;
     default:
@@ -638,7 +638,7 @@ private static NpcEventType Read(NpcEventType value, ProtoReader source)
   switch (num)
   {
     case 0:
-      return NpcEventType.NetTypeInvalid;
+      return NpcEventType.eNpcEventCommon;
     default:
       source.ThrowEnumException(typeof (NpcEventType), num);
       return default(NpcEventType);

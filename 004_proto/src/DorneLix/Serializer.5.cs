@@ -19,13 +19,13 @@ namespace DorneLix
         private static void Write(proto.ObjSelectConditionType a, ProtoWriter b)
         {
             ProtoWriter.WriteFieldHeader(1, 0, b);
-            if (a == proto.ObjSelectConditionType.OSCT_Equal) { ProtoWriter.WriteInt32(0, b); return; }
-            if (a == proto.ObjSelectConditionType.OSCT_Range) { ProtoWriter.WriteInt32(1, b); return; }
-            if (a == proto.ObjSelectConditionType.OSCT_GreaterThanEqual) { ProtoWriter.WriteInt32(2, b); return; }
-            if (a == proto.ObjSelectConditionType.OSCT_LessThanEqual) { ProtoWriter.WriteInt32(3, b); return; }
-            if (a == proto.ObjSelectConditionType.OSCT_OneOfEqual) { ProtoWriter.WriteInt32(4, b); return; }
-            if (a == proto.ObjSelectConditionType.OSCT_NotEqual) { ProtoWriter.WriteInt32(5, b); return; }
-            if (a == proto.ObjSelectConditionType.OSCT_GreaterThan) { ProtoWriter.WriteInt32(6, b); return; }
+            if (a == proto.ObjSelectConditionType.OBJ_SEL_COND_NONE) { ProtoWriter.WriteInt32(0, b); return; }
+            if (a == proto.ObjSelectConditionType.OBJ_SEL_COND_THEM_BUFF) { ProtoWriter.WriteInt32(1, b); return; }
+            if (a == proto.ObjSelectConditionType.OBJ_SEL_COND_US_BUFF) { ProtoWriter.WriteInt32(2, b); return; }
+            if (a == proto.ObjSelectConditionType.OBJ_SEL_COND_ME_BUFF) { ProtoWriter.WriteInt32(3, b); return; }
+            if (a == proto.ObjSelectConditionType.OBJ_SEL_COND_THEM_DEBUFF) { ProtoWriter.WriteInt32(4, b); return; }
+            if (a == proto.ObjSelectConditionType.OBJ_SEL_COND_US_DEBUFF) { ProtoWriter.WriteInt32(5, b); return; }
+            if (a == proto.ObjSelectConditionType.OBJ_SEL_COND_ME_DEBUFF) { ProtoWriter.WriteInt32(6, b); return; }
             ProtoWriter.ThrowEnumException(b, a);
         }
 
@@ -38,13 +38,13 @@ namespace DorneLix
         {
             proto.ObjSelectConditionType result = default(proto.ObjSelectConditionType);
             int key = b.ReadInt32();
-            if (key == 0) { result = proto.ObjSelectConditionType.OSCT_Equal; return result; }
-            if (key == 1) { result = proto.ObjSelectConditionType.OSCT_Range; return result; }
-            if (key == 2) { result = proto.ObjSelectConditionType.OSCT_GreaterThanEqual; return result; }
-            if (key == 3) { result = proto.ObjSelectConditionType.OSCT_LessThanEqual; return result; }
-            if (key == 4) { result = proto.ObjSelectConditionType.OSCT_OneOfEqual; return result; }
-            if (key == 5) { result = proto.ObjSelectConditionType.OSCT_NotEqual; return result; }
-            if (key == 6) { result = proto.ObjSelectConditionType.OSCT_GreaterThan; return result; }
+            if (key == 0) { result = proto.ObjSelectConditionType.OBJ_SEL_COND_NONE; return result; }
+            if (key == 1) { result = proto.ObjSelectConditionType.OBJ_SEL_COND_THEM_BUFF; return result; }
+            if (key == 2) { result = proto.ObjSelectConditionType.OBJ_SEL_COND_US_BUFF; return result; }
+            if (key == 3) { result = proto.ObjSelectConditionType.OBJ_SEL_COND_ME_BUFF; return result; }
+            if (key == 4) { result = proto.ObjSelectConditionType.OBJ_SEL_COND_THEM_DEBUFF; return result; }
+            if (key == 5) { result = proto.ObjSelectConditionType.OBJ_SEL_COND_US_DEBUFF; return result; }
+            if (key == 6) { result = proto.ObjSelectConditionType.OBJ_SEL_COND_ME_DEBUFF; return result; }
             b.ThrowEnumException(typeof(proto.ObjSelectConditionType), key);
             return result;
         }
@@ -55,16 +55,16 @@ namespace DorneLix
         private static void Write(proto.ObjSelectSubType a, ProtoWriter b)
         {
             ProtoWriter.WriteFieldHeader(1, 0, b);
-            if (a == proto.ObjSelectSubType.OSST_Guild) { ProtoWriter.WriteInt32(0, b); return; }
-            if (a == proto.ObjSelectSubType.OSST_Pet) { ProtoWriter.WriteInt32(1, b); return; }
-            if (a == proto.ObjSelectSubType.OSST_GuildMember) { ProtoWriter.WriteInt32(2, b); return; }
-            if (a == proto.ObjSelectSubType.OSST_Friend) { ProtoWriter.WriteInt32(3, b); return; }
-            if (a == proto.ObjSelectSubType.OSST_SkillCandidate) { ProtoWriter.WriteInt32(4, b); return; }
-            if (a == proto.ObjSelectSubType.OSST_OnlyID) { ProtoWriter.WriteInt32(5, b); return; }
-            if (a == proto.ObjSelectSubType.OSST_Monster) { ProtoWriter.WriteInt32(6, b); return; }
-            if (a == proto.ObjSelectSubType.OSST_EquipmentCandidate) { ProtoWriter.WriteInt32(7, b); return; }
-            if (a == proto.ObjSelectSubType.OSST_MyGuildMember) { ProtoWriter.WriteInt32(8, b); return; }
-            if (a == proto.ObjSelectSubType.OSST_AllGuildMember) { ProtoWriter.WriteInt32(9, b); return; }
+            if (a == proto.ObjSelectSubType.OBJ_SEL_SUB_NONE) { ProtoWriter.WriteInt32(0, b); return; }
+            if (a == proto.ObjSelectSubType.OBJ_SEL_HP_GREATER) { ProtoWriter.WriteInt32(1, b); return; }
+            if (a == proto.ObjSelectSubType.OBJ_SEL_HP_LESS) { ProtoWriter.WriteInt32(2, b); return; }
+            if (a == proto.ObjSelectSubType.OBJ_SEL_MP_GREATER) { ProtoWriter.WriteInt32(3, b); return; }
+            if (a == proto.ObjSelectSubType.OBJ_SEL_MP_LESS) { ProtoWriter.WriteInt32(4, b); return; }
+            if (a == proto.ObjSelectSubType.OBJ_SEL_TAR_DEAD) { ProtoWriter.WriteInt32(5, b); return; }
+            if (a == proto.ObjSelectSubType.OBJ_SEL_TAR_BUFF) { ProtoWriter.WriteInt32(6, b); return; }
+            if (a == proto.ObjSelectSubType.OBJ_SEL_TAR_DEBUFF) { ProtoWriter.WriteInt32(7, b); return; }
+            if (a == proto.ObjSelectSubType.OBJ_SEL_TAR_HP_REMAIN) { ProtoWriter.WriteInt32(8, b); return; }
+            if (a == proto.ObjSelectSubType.OBJ_SEL_TAR_MP_REMAIN) { ProtoWriter.WriteInt32(9, b); return; }
             ProtoWriter.ThrowEnumException(b, a);
         }
 
@@ -75,16 +75,16 @@ namespace DorneLix
         {
             proto.ObjSelectSubType result = default(proto.ObjSelectSubType);
             int key = b.ReadInt32();
-            if (key == 0) { result = proto.ObjSelectSubType.OSST_Guild; return result; }
-            if (key == 1) { result = proto.ObjSelectSubType.OSST_Pet; return result; }
-            if (key == 2) { result = proto.ObjSelectSubType.OSST_GuildMember; return result; }
-            if (key == 3) { result = proto.ObjSelectSubType.OSST_Friend; return result; }
-            if (key == 4) { result = proto.ObjSelectSubType.OSST_SkillCandidate; return result; }
-            if (key == 5) { result = proto.ObjSelectSubType.OSST_OnlyID; return result; }
-            if (key == 6) { result = proto.ObjSelectSubType.OSST_Monster; return result; }
-            if (key == 7) { result = proto.ObjSelectSubType.OSST_EquipmentCandidate; return result; }
-            if (key == 8) { result = proto.ObjSelectSubType.OSST_MyGuildMember; return result; }
-            if (key == 9) { result = proto.ObjSelectSubType.OSST_AllGuildMember; return result; }
+            if (key == 0) { result = proto.ObjSelectSubType.OBJ_SEL_SUB_NONE; return result; }
+            if (key == 1) { result = proto.ObjSelectSubType.OBJ_SEL_HP_GREATER; return result; }
+            if (key == 2) { result = proto.ObjSelectSubType.OBJ_SEL_HP_LESS; return result; }
+            if (key == 3) { result = proto.ObjSelectSubType.OBJ_SEL_MP_GREATER; return result; }
+            if (key == 4) { result = proto.ObjSelectSubType.OBJ_SEL_MP_LESS; return result; }
+            if (key == 5) { result = proto.ObjSelectSubType.OBJ_SEL_TAR_DEAD; return result; }
+            if (key == 6) { result = proto.ObjSelectSubType.OBJ_SEL_TAR_BUFF; return result; }
+            if (key == 7) { result = proto.ObjSelectSubType.OBJ_SEL_TAR_DEBUFF; return result; }
+            if (key == 8) { result = proto.ObjSelectSubType.OBJ_SEL_TAR_HP_REMAIN; return result; }
+            if (key == 9) { result = proto.ObjSelectSubType.OBJ_SEL_TAR_MP_REMAIN; return result; }
             b.ThrowEnumException(typeof(proto.ObjSelectSubType), key);
             return result;
         }
@@ -94,16 +94,16 @@ namespace DorneLix
         private static void Write(proto.ObjSelectType a, ProtoWriter b)
         {
             ProtoWriter.WriteFieldHeader(1, 0, b);
-            if (a == proto.ObjSelectType.OST_Player) { ProtoWriter.WriteInt32(0, b); return; }
-            if (a == proto.ObjSelectType.OST_Monster) { ProtoWriter.WriteInt32(1, b); return; }
-            if (a == proto.ObjSelectType.OST_Pet) { ProtoWriter.WriteInt32(2, b); return; }
-            if (a == proto.ObjSelectType.OST_NPC) { ProtoWriter.WriteInt32(3, b); return; }
-            if (a == proto.ObjSelectType.OST_AllPlayer) { ProtoWriter.WriteInt32(4, b); return; }
-            if (a == proto.ObjSelectType.OST_Faction) { ProtoWriter.WriteInt32(5, b); return; }
-            if (a == proto.ObjSelectType.OST_Item) { ProtoWriter.WriteInt32(6, b); return; }
-            if (a == proto.ObjSelectType.OST_Skill) { ProtoWriter.WriteInt32(7, b); return; }
-            if (a == proto.ObjSelectType.OST_ItemType) { ProtoWriter.WriteInt32(8, b); return; }
-            if (a == proto.ObjSelectType.OST_SkillType) { ProtoWriter.WriteInt32(9, b); return; }
+            if (a == proto.ObjSelectType.OBJ_SEL_THEM_NUMBER) { ProtoWriter.WriteInt32(0, b); return; }
+            if (a == proto.ObjSelectType.OBJ_SEL_THEM_ALL) { ProtoWriter.WriteInt32(1, b); return; }
+            if (a == proto.ObjSelectType.OBJ_SEL_ME) { ProtoWriter.WriteInt32(2, b); return; }
+            if (a == proto.ObjSelectType.OBJ_SEL_FIXED) { ProtoWriter.WriteInt32(3, b); return; }
+            if (a == proto.ObjSelectType.OBJ_SEL_US_NUMBER) { ProtoWriter.WriteInt32(4, b); return; }
+            if (a == proto.ObjSelectType.OBJ_SEL_US_ALL) { ProtoWriter.WriteInt32(5, b); return; }
+            if (a == proto.ObjSelectType.OBJ_SEL_US_NUMBER_NOME) { ProtoWriter.WriteInt32(6, b); return; }
+            if (a == proto.ObjSelectType.OBJ_SEL_US_ALL_NOME) { ProtoWriter.WriteInt32(7, b); return; }
+            if (a == proto.ObjSelectType.OBJ_SEL_ALL_NUMBER) { ProtoWriter.WriteInt32(8, b); return; }
+            if (a == proto.ObjSelectType.OBJ_SEL_ALL) { ProtoWriter.WriteInt32(9, b); return; }
             ProtoWriter.ThrowEnumException(b, a);
         }
 
@@ -114,16 +114,16 @@ namespace DorneLix
         {
             proto.ObjSelectType result = default(proto.ObjSelectType);
             int key = b.ReadInt32();
-            if (key == 0) { result = proto.ObjSelectType.OST_Player; return result; }
-            if (key == 1) { result = proto.ObjSelectType.OST_Monster; return result; }
-            if (key == 2) { result = proto.ObjSelectType.OST_Pet; return result; }
-            if (key == 3) { result = proto.ObjSelectType.OST_NPC; return result; }
-            if (key == 4) { result = proto.ObjSelectType.OST_AllPlayer; return result; }
-            if (key == 5) { result = proto.ObjSelectType.OST_Faction; return result; }
-            if (key == 6) { result = proto.ObjSelectType.OST_Item; return result; }
-            if (key == 7) { result = proto.ObjSelectType.OST_Skill; return result; }
-            if (key == 8) { result = proto.ObjSelectType.OST_ItemType; return result; }
-            if (key == 9) { result = proto.ObjSelectType.OST_SkillType; return result; }
+            if (key == 0) { result = proto.ObjSelectType.OBJ_SEL_THEM_NUMBER; return result; }
+            if (key == 1) { result = proto.ObjSelectType.OBJ_SEL_THEM_ALL; return result; }
+            if (key == 2) { result = proto.ObjSelectType.OBJ_SEL_ME; return result; }
+            if (key == 3) { result = proto.ObjSelectType.OBJ_SEL_FIXED; return result; }
+            if (key == 4) { result = proto.ObjSelectType.OBJ_SEL_US_NUMBER; return result; }
+            if (key == 5) { result = proto.ObjSelectType.OBJ_SEL_US_ALL; return result; }
+            if (key == 6) { result = proto.ObjSelectType.OBJ_SEL_US_NUMBER_NOME; return result; }
+            if (key == 7) { result = proto.ObjSelectType.OBJ_SEL_US_ALL_NOME; return result; }
+            if (key == 8) { result = proto.ObjSelectType.OBJ_SEL_ALL_NUMBER; return result; }
+            if (key == 9) { result = proto.ObjSelectType.OBJ_SEL_ALL; return result; }
             b.ThrowEnumException(typeof(proto.ObjSelectType), key);
             return result;
         }
@@ -134,10 +134,10 @@ namespace DorneLix
         private static void Write(proto.OsType a, ProtoWriter b)
         {
             ProtoWriter.WriteFieldHeader(1, 0, b);
-            if (((int)a) == (int)proto.OsType.OT_Invalid) { ProtoWriter.WriteInt32(-1, b); return; }
-            if (a == proto.OsType.OT_Windows) { ProtoWriter.WriteInt32(0, b); return; }
-            if (a == proto.OsType.OT_iPhone) { ProtoWriter.WriteInt32(1, b); return; }
-            if (a == proto.OsType.OT_Android) { ProtoWriter.WriteInt32(2, b); return; }
+            if (((int)a) == (int)proto.OsType.OT_INVALID) { ProtoWriter.WriteInt32(-1, b); return; }
+            if (a == proto.OsType.OT_IOS) { ProtoWriter.WriteInt32(0, b); return; }
+            if (a == proto.OsType.OT_ANDROID) { ProtoWriter.WriteInt32(1, b); return; }
+            if (a == proto.OsType.OT_MAX) { ProtoWriter.WriteInt32(2, b); return; }
             ProtoWriter.ThrowEnumException(b, a);
         }
 
@@ -147,10 +147,10 @@ namespace DorneLix
             int key = b.ReadInt32();
             // -1 is accepted here, so a peer sending OT_Invalid decodes normally instead of
             // tripping the enum exception.
-            if (key == -1) { result = proto.OsType.OT_Invalid; return result; }
-            if (key == 0) { result = proto.OsType.OT_Windows; return result; }
-            if (key == 1) { result = proto.OsType.OT_iPhone; return result; }
-            if (key == 2) { result = proto.OsType.OT_Android; return result; }
+            if (key == -1) { result = proto.OsType.OT_INVALID; return result; }
+            if (key == 0) { result = proto.OsType.OT_IOS; return result; }
+            if (key == 1) { result = proto.OsType.OT_ANDROID; return result; }
+            if (key == 2) { result = proto.OsType.OT_MAX; return result; }
             b.ThrowEnumException(typeof(proto.OsType), key);
             return result;
         }
@@ -373,12 +373,12 @@ namespace DorneLix
         private static void Write(proto.PartStatus a, ProtoWriter b)
         {
             ProtoWriter.WriteFieldHeader(1, 0, b);
-            if (((int)a) == (int)proto.PartStatus.PS_Invalid) { ProtoWriter.WriteInt32(-1, b); return; }
-            if (a == proto.PartStatus.PS_Normal) { ProtoWriter.WriteInt32(0, b); return; }
-            if (a == proto.PartStatus.PS_Full) { ProtoWriter.WriteInt32(1, b); return; }
-            if (a == proto.PartStatus.PS_Forbit) { ProtoWriter.WriteInt32(2, b); return; }
-            if (a == proto.PartStatus.PS_Closed) { ProtoWriter.WriteInt32(3, b); return; }
-            if (a == proto.PartStatus.PS_Recommend) { ProtoWriter.WriteInt32(4, b); return; }
+            if (((int)a) == (int)proto.PartStatus.PS_PART_INVALID) { ProtoWriter.WriteInt32(-1, b); return; }
+            if (a == proto.PartStatus.PS_PART_WELL) { ProtoWriter.WriteInt32(0, b); return; }
+            if (a == proto.PartStatus.PS_PART_HOT) { ProtoWriter.WriteInt32(1, b); return; }
+            if (a == proto.PartStatus.PS_PART_FULL) { ProtoWriter.WriteInt32(2, b); return; }
+            if (a == proto.PartStatus.PS_PART_FIX) { ProtoWriter.WriteInt32(3, b); return; }
+            if (a == proto.PartStatus.PS_PART_MAX) { ProtoWriter.WriteInt32(4, b); return; }
             ProtoWriter.ThrowEnumException(b, a);
         }
 
@@ -389,12 +389,12 @@ namespace DorneLix
         {
             proto.PartStatus result = default(proto.PartStatus);
             int key = b.ReadInt32();
-            if (key == -1) { result = proto.PartStatus.PS_Invalid; return result; }
-            if (key == 0) { result = proto.PartStatus.PS_Normal; return result; }
-            if (key == 1) { result = proto.PartStatus.PS_Full; return result; }
-            if (key == 2) { result = proto.PartStatus.PS_Forbit; return result; }
-            if (key == 3) { result = proto.PartStatus.PS_Closed; return result; }
-            if (key == 4) { result = proto.PartStatus.PS_Recommend; return result; }
+            if (key == -1) { result = proto.PartStatus.PS_PART_INVALID; return result; }
+            if (key == 0) { result = proto.PartStatus.PS_PART_WELL; return result; }
+            if (key == 1) { result = proto.PartStatus.PS_PART_HOT; return result; }
+            if (key == 2) { result = proto.PartStatus.PS_PART_FULL; return result; }
+            if (key == 3) { result = proto.PartStatus.PS_PART_FIX; return result; }
+            if (key == 4) { result = proto.PartStatus.PS_PART_MAX; return result; }
             b.ThrowEnumException(typeof(proto.PartStatus), key);
             return result;
         }
@@ -405,44 +405,44 @@ namespace DorneLix
         private static void Write(proto.PayType a, ProtoWriter b)
         {
             ProtoWriter.WriteFieldHeader(1, 0, b);
-            if (((int)a) == (int)proto.PayType.PayTypeAppStore) { ProtoWriter.WriteInt32(-1, b); return; }
-            if (a == proto.PayType.VIP) { ProtoWriter.WriteInt32(0, b); return; }
-            if (a == proto.PayType.Gold) { ProtoWriter.WriteInt32(1, b); return; }
-            if (a == proto.PayType.Bandage_buyEquip) { ProtoWriter.WriteInt32(2, b); return; }
-            if (a == proto.PayType.Bandage_strengthenEquip) { ProtoWriter.WriteInt32(3, b); return; }
-            if (a == proto.PayType.Bandage_unlockComponent) { ProtoWriter.WriteInt32(4, b); return; }
-            if (a == proto.PayType.Bandage_buyTool) { ProtoWriter.WriteInt32(5, b); return; }
-            if (a == proto.PayType.Gold_unlockComponent) { ProtoWriter.WriteInt32(6, b); return; }
-            if (a == proto.PayType.Gold_buyTool) { ProtoWriter.WriteInt32(7, b); return; }
-            if (a == proto.PayType.Gold_changeAttribute) { ProtoWriter.WriteInt32(8, b); return; }
-            if (a == proto.PayType.Gold_buyPack) { ProtoWriter.WriteInt32(9, b); return; }
-            if (a == proto.PayType.VIPGold_unlockComponent) { ProtoWriter.WriteInt32(10, b); return; }
-            if (a == proto.PayType.VIPGold_buyTool) { ProtoWriter.WriteInt32(11, b); return; }
-            if (a == proto.PayType.CutItemFreeBuy) { ProtoWriter.WriteInt32(12, b); return; }
-            if (a == proto.PayType.ReturnCutItem_BuyTool) { ProtoWriter.WriteInt32(13, b); return; }
-            if (a == proto.PayType.ReturnCutItem_BuyEquip) { ProtoWriter.WriteInt32(14, b); return; }
-            if (a == proto.PayType.Pet_FirstResearch) { ProtoWriter.WriteInt32(15, b); return; }
-            if (a == proto.PayType.Pet_FightEquip) { ProtoWriter.WriteInt32(16, b); return; }
-            if (a == proto.PayType.Pet_Skill) { ProtoWriter.WriteInt32(17, b); return; }
-            if (a == proto.PayType.Pet_Research) { ProtoWriter.WriteInt32(18, b); return; }
-            if (a == proto.PayType.Pet_UnlockSkillIcon) { ProtoWriter.WriteInt32(19, b); return; }
-            if (a == proto.PayType.Pet_ChangeWXType) { ProtoWriter.WriteInt32(20, b); return; }
-            if (a == proto.PayType.Pet_NameResearch) { ProtoWriter.WriteInt32(21, b); return; }
-            if (a == proto.PayType.Pet_AddEquip) { ProtoWriter.WriteInt32(22, b); return; }
-            if (a == proto.PayType.Pet_ChangeGirlProperty) { ProtoWriter.WriteInt32(23, b); return; }
-            if (a == proto.PayType.Pet_ChangeSkinProperty) { ProtoWriter.WriteInt32(24, b); return; }
-            if (a == proto.PayType.Pet_AdvanceAssist) { ProtoWriter.WriteInt32(25, b); return; }
-            if (a == proto.PayType.Pet_NormEquip) { ProtoWriter.WriteInt32(26, b); return; }
-            if (a == proto.PayType.Pet_GrowthAssistant) { ProtoWriter.WriteInt32(27, b); return; }
-            if (a == proto.PayType.Pet_ChangeRelativeType) { ProtoWriter.WriteInt32(28, b); return; }
-            if (a == proto.PayType.Pet_AddEquipPos) { ProtoWriter.WriteInt32(29, b); return; }
-            if (a == proto.PayType.Pet_ResearchingSpeedUp) { ProtoWriter.WriteInt32(30, b); return; }
-            if (a == proto.PayType.Friend_StrengthenRelation) { ProtoWriter.WriteInt32(31, b); return; }
-            if (a == proto.PayType.Friend_ClickHead) { ProtoWriter.WriteInt32(32, b); return; }
-            if (a == proto.PayType.Buy_Energy) { ProtoWriter.WriteInt32(33, b); return; }
-            if (a == proto.PayType.Buy_RefineFairy) { ProtoWriter.WriteInt32(34, b); return; }
-            if (a == proto.PayType.Refine_Speed) { ProtoWriter.WriteInt32(35, b); return; }
-            if (a == proto.PayType.Share_WB) { ProtoWriter.WriteInt32(36, b); return; }
+            if (((int)a) == (int)proto.PayType.PT_INVALID) { ProtoWriter.WriteInt32(-1, b); return; }
+            if (a == proto.PayType.PT_IAP) { ProtoWriter.WriteInt32(0, b); return; }
+            if (a == proto.PayType.PT_QQ) { ProtoWriter.WriteInt32(1, b); return; }
+            if (a == proto.PayType.PT_TEST) { ProtoWriter.WriteInt32(2, b); return; }
+            if (a == proto.PayType.PT_UC) { ProtoWriter.WriteInt32(3, b); return; }
+            if (a == proto.PayType.PT_QIKU) { ProtoWriter.WriteInt32(4, b); return; }
+            if (a == proto.PayType.PT_XIAOMI) { ProtoWriter.WriteInt32(5, b); return; }
+            if (a == proto.PayType.PT_XY) { ProtoWriter.WriteInt32(6, b); return; }
+            if (a == proto.PayType.PT_BAIDU) { ProtoWriter.WriteInt32(7, b); return; }
+            if (a == proto.PayType.PT_HUAWEI) { ProtoWriter.WriteInt32(8, b); return; }
+            if (a == proto.PayType.PT_OPPO) { ProtoWriter.WriteInt32(9, b); return; }
+            if (a == proto.PayType.PT_VIVO) { ProtoWriter.WriteInt32(10, b); return; }
+            if (a == proto.PayType.PT_MEIZU) { ProtoWriter.WriteInt32(11, b); return; }
+            if (a == proto.PayType.PT_KUPAI) { ProtoWriter.WriteInt32(12, b); return; }
+            if (a == proto.PayType.PT_JINLI) { ProtoWriter.WriteInt32(13, b); return; }
+            if (a == proto.PayType.PT_LENOVO) { ProtoWriter.WriteInt32(14, b); return; }
+            if (a == proto.PayType.PT_ANZHI) { ProtoWriter.WriteInt32(15, b); return; }
+            if (a == proto.PayType.PT_MUZHIWAN) { ProtoWriter.WriteInt32(16, b); return; }
+            if (a == proto.PayType.PT_PPS) { ProtoWriter.WriteInt32(17, b); return; }
+            if (a == proto.PayType.PT_PPTV) { ProtoWriter.WriteInt32(18, b); return; }
+            if (a == proto.PayType.PT_SOGOU) { ProtoWriter.WriteInt32(19, b); return; }
+            if (a == proto.PayType.PT_WANDOUJIA) { ProtoWriter.WriteInt32(20, b); return; }
+            if (a == proto.PayType.PT_SINA) { ProtoWriter.WriteInt32(21, b); return; }
+            if (a == proto.PayType.PT_YOUKU) { ProtoWriter.WriteInt32(22, b); return; }
+            if (a == proto.PayType.PT_AIBEI) { ProtoWriter.WriteInt32(23, b); return; }
+            if (a == proto.PayType.PT_4399) { ProtoWriter.WriteInt32(24, b); return; }
+            if (a == proto.PayType.PT_LESHI) { ProtoWriter.WriteInt32(25, b); return; }
+            if (a == proto.PayType.PT_SHOUMENG) { ProtoWriter.WriteInt32(26, b); return; }
+            if (a == proto.PayType.PT_YOUXIQUN) { ProtoWriter.WriteInt32(27, b); return; }
+            if (a == proto.PayType.PT_PAOJIAO) { ProtoWriter.WriteInt32(28, b); return; }
+            if (a == proto.PayType.PT_KUGOU) { ProtoWriter.WriteInt32(29, b); return; }
+            if (a == proto.PayType.PT_GUOPAN) { ProtoWriter.WriteInt32(30, b); return; }
+            if (a == proto.PayType.PT_TTYUYIN) { ProtoWriter.WriteInt32(31, b); return; }
+            if (a == proto.PayType.PT_PENGYOUWAN) { ProtoWriter.WriteInt32(32, b); return; }
+            if (a == proto.PayType.PT_SHUOWAN) { ProtoWriter.WriteInt32(33, b); return; }
+            if (a == proto.PayType.PT_YESHEN) { ProtoWriter.WriteInt32(34, b); return; }
+            if (a == proto.PayType.PT_ANFENG) { ProtoWriter.WriteInt32(35, b); return; }
+            if (a == proto.PayType.PT_MAX) { ProtoWriter.WriteInt32(36, b); return; }
             ProtoWriter.ThrowEnumException(b, a);
         }
 
@@ -453,44 +453,44 @@ namespace DorneLix
         {
             proto.PayType result = default(proto.PayType);
             int key = b.ReadInt32();
-            if (key == -1) { result = proto.PayType.PayTypeAppStore; return result; }
-            if (key == 0) { result = proto.PayType.VIP; return result; }
-            if (key == 1) { result = proto.PayType.Gold; return result; }
-            if (key == 2) { result = proto.PayType.Bandage_buyEquip; return result; }
-            if (key == 3) { result = proto.PayType.Bandage_strengthenEquip; return result; }
-            if (key == 4) { result = proto.PayType.Bandage_unlockComponent; return result; }
-            if (key == 5) { result = proto.PayType.Bandage_buyTool; return result; }
-            if (key == 6) { result = proto.PayType.Gold_unlockComponent; return result; }
-            if (key == 7) { result = proto.PayType.Gold_buyTool; return result; }
-            if (key == 8) { result = proto.PayType.Gold_changeAttribute; return result; }
-            if (key == 9) { result = proto.PayType.Gold_buyPack; return result; }
-            if (key == 10) { result = proto.PayType.VIPGold_unlockComponent; return result; }
-            if (key == 11) { result = proto.PayType.VIPGold_buyTool; return result; }
-            if (key == 12) { result = proto.PayType.CutItemFreeBuy; return result; }
-            if (key == 13) { result = proto.PayType.ReturnCutItem_BuyTool; return result; }
-            if (key == 14) { result = proto.PayType.ReturnCutItem_BuyEquip; return result; }
-            if (key == 15) { result = proto.PayType.Pet_FirstResearch; return result; }
-            if (key == 16) { result = proto.PayType.Pet_FightEquip; return result; }
-            if (key == 17) { result = proto.PayType.Pet_Skill; return result; }
-            if (key == 18) { result = proto.PayType.Pet_Research; return result; }
-            if (key == 19) { result = proto.PayType.Pet_UnlockSkillIcon; return result; }
-            if (key == 20) { result = proto.PayType.Pet_ChangeWXType; return result; }
-            if (key == 21) { result = proto.PayType.Pet_NameResearch; return result; }
-            if (key == 22) { result = proto.PayType.Pet_AddEquip; return result; }
-            if (key == 23) { result = proto.PayType.Pet_ChangeGirlProperty; return result; }
-            if (key == 24) { result = proto.PayType.Pet_ChangeSkinProperty; return result; }
-            if (key == 25) { result = proto.PayType.Pet_AdvanceAssist; return result; }
-            if (key == 26) { result = proto.PayType.Pet_NormEquip; return result; }
-            if (key == 27) { result = proto.PayType.Pet_GrowthAssistant; return result; }
-            if (key == 28) { result = proto.PayType.Pet_ChangeRelativeType; return result; }
-            if (key == 29) { result = proto.PayType.Pet_AddEquipPos; return result; }
-            if (key == 30) { result = proto.PayType.Pet_ResearchingSpeedUp; return result; }
-            if (key == 31) { result = proto.PayType.Friend_StrengthenRelation; return result; }
-            if (key == 32) { result = proto.PayType.Friend_ClickHead; return result; }
-            if (key == 33) { result = proto.PayType.Buy_Energy; return result; }
-            if (key == 34) { result = proto.PayType.Buy_RefineFairy; return result; }
-            if (key == 35) { result = proto.PayType.Refine_Speed; return result; }
-            if (key == 36) { result = proto.PayType.Share_WB; return result; }
+            if (key == -1) { result = proto.PayType.PT_INVALID; return result; }
+            if (key == 0) { result = proto.PayType.PT_IAP; return result; }
+            if (key == 1) { result = proto.PayType.PT_QQ; return result; }
+            if (key == 2) { result = proto.PayType.PT_TEST; return result; }
+            if (key == 3) { result = proto.PayType.PT_UC; return result; }
+            if (key == 4) { result = proto.PayType.PT_QIKU; return result; }
+            if (key == 5) { result = proto.PayType.PT_XIAOMI; return result; }
+            if (key == 6) { result = proto.PayType.PT_XY; return result; }
+            if (key == 7) { result = proto.PayType.PT_BAIDU; return result; }
+            if (key == 8) { result = proto.PayType.PT_HUAWEI; return result; }
+            if (key == 9) { result = proto.PayType.PT_OPPO; return result; }
+            if (key == 10) { result = proto.PayType.PT_VIVO; return result; }
+            if (key == 11) { result = proto.PayType.PT_MEIZU; return result; }
+            if (key == 12) { result = proto.PayType.PT_KUPAI; return result; }
+            if (key == 13) { result = proto.PayType.PT_JINLI; return result; }
+            if (key == 14) { result = proto.PayType.PT_LENOVO; return result; }
+            if (key == 15) { result = proto.PayType.PT_ANZHI; return result; }
+            if (key == 16) { result = proto.PayType.PT_MUZHIWAN; return result; }
+            if (key == 17) { result = proto.PayType.PT_PPS; return result; }
+            if (key == 18) { result = proto.PayType.PT_PPTV; return result; }
+            if (key == 19) { result = proto.PayType.PT_SOGOU; return result; }
+            if (key == 20) { result = proto.PayType.PT_WANDOUJIA; return result; }
+            if (key == 21) { result = proto.PayType.PT_SINA; return result; }
+            if (key == 22) { result = proto.PayType.PT_YOUKU; return result; }
+            if (key == 23) { result = proto.PayType.PT_AIBEI; return result; }
+            if (key == 24) { result = proto.PayType.PT_4399; return result; }
+            if (key == 25) { result = proto.PayType.PT_LESHI; return result; }
+            if (key == 26) { result = proto.PayType.PT_SHOUMENG; return result; }
+            if (key == 27) { result = proto.PayType.PT_YOUXIQUN; return result; }
+            if (key == 28) { result = proto.PayType.PT_PAOJIAO; return result; }
+            if (key == 29) { result = proto.PayType.PT_KUGOU; return result; }
+            if (key == 30) { result = proto.PayType.PT_GUOPAN; return result; }
+            if (key == 31) { result = proto.PayType.PT_TTYUYIN; return result; }
+            if (key == 32) { result = proto.PayType.PT_PENGYOUWAN; return result; }
+            if (key == 33) { result = proto.PayType.PT_SHUOWAN; return result; }
+            if (key == 34) { result = proto.PayType.PT_YESHEN; return result; }
+            if (key == 35) { result = proto.PayType.PT_ANFENG; return result; }
+            if (key == 36) { result = proto.PayType.PT_MAX; return result; }
             b.ThrowEnumException(typeof(proto.PayType), key);
             return result;
         }
@@ -501,9 +501,9 @@ namespace DorneLix
         private static void Write(proto.PetDropRetCode a, ProtoWriter b)
         {
             ProtoWriter.WriteFieldHeader(1, 0, b);
-            if (((int)a) == (int)proto.PetDropRetCode.PDRC_NotBelong) { ProtoWriter.WriteInt32(-1, b); return; }
-            if (a == proto.PetDropRetCode.PDRC_Success) { ProtoWriter.WriteInt32(0, b); return; }
-            if (a == proto.PetDropRetCode.PDRC_Failure) { ProtoWriter.WriteInt32(1, b); return; }
+            if (((int)a) == (int)proto.PetDropRetCode.PET_DROP_RET_CODE_UNKNOWN) { ProtoWriter.WriteInt32(-1, b); return; }
+            if (a == proto.PetDropRetCode.PET_DROP_RET_CODE_SUCCESS) { ProtoWriter.WriteInt32(0, b); return; }
+            if (a == proto.PetDropRetCode.PET_DROP_RET_CODE_NOT_REST) { ProtoWriter.WriteInt32(1, b); return; }
             ProtoWriter.ThrowEnumException(b, a);
         }
 
@@ -514,9 +514,9 @@ namespace DorneLix
         {
             proto.PetDropRetCode result = default(proto.PetDropRetCode);
             int key = b.ReadInt32();
-            if (key == -1) { result = proto.PetDropRetCode.PDRC_NotBelong; return result; }
-            if (key == 0) { result = proto.PetDropRetCode.PDRC_Success; return result; }
-            if (key == 1) { result = proto.PetDropRetCode.PDRC_Failure; return result; }
+            if (key == -1) { result = proto.PetDropRetCode.PET_DROP_RET_CODE_UNKNOWN; return result; }
+            if (key == 0) { result = proto.PetDropRetCode.PET_DROP_RET_CODE_SUCCESS; return result; }
+            if (key == 1) { result = proto.PetDropRetCode.PET_DROP_RET_CODE_NOT_REST; return result; }
             b.ThrowEnumException(typeof(proto.PetDropRetCode), key);
             return result;
         }

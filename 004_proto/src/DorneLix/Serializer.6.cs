@@ -11,7 +11,7 @@ namespace DorneLix
 			// The exact runtime type must match. A derived instance would otherwise be written
 			// with only the fields this method knows about and would come back as the base type.
 			if (((object)(global::proto.UserAwardInfo)a).GetType() != typeof(global::proto.UserAwardInfo))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.UserAwardInfo), (object)((object)(global::proto.UserAwardInfo)a).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.UserAwardInfo), ((object)(global::proto.UserAwardInfo)a).GetType());
 			// Only flagged fields are written. A value of 0 with its flag set is still emitted,
 			// and an unflagged field is omitted whatever its value. Field 1 as a varint gives tag
 			// byte (1 << 3) | 0 = 0x08.
@@ -114,16 +114,16 @@ namespace DorneLix
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
 			switch (a)
 			{
-				case proto.UserInfoSynFlag.USER_SYNFLAG_NULL:
+				case proto.UserInfoSynFlag.USER_INFO_SYN_BASE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.UserInfoSynFlag.USER_SYNFLAG_ENTERGAME:
+				case proto.UserInfoSynFlag.USER_INFO_SYN_HERO_TREE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.UserInfoSynFlag.USER_SYNFLAG_LOGIN:
+				case proto.UserInfoSynFlag.USER_INFO_SYN_EQUIP_TREE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.UserInfoSynFlag.USER_SYNFLAG_EVERYTGING:
+				case proto.UserInfoSynFlag.MAX_USER_INFO_SYN_FLAG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)b);
 					break;
 				// Only the listed members have a wire value. Any other cast integer throws here
@@ -143,16 +143,16 @@ namespace DorneLix
 			switch (num)
 			{
 				case 0:
-					result = global::proto.UserInfoSynFlag.USER_SYNFLAG_NULL;
+					result = global::proto.UserInfoSynFlag.USER_INFO_SYN_BASE;
 					break;
 				case 1:
-					result = global::proto.UserInfoSynFlag.USER_SYNFLAG_ENTERGAME;
+					result = global::proto.UserInfoSynFlag.USER_INFO_SYN_HERO_TREE;
 					break;
 				case 2:
-					result = global::proto.UserInfoSynFlag.USER_SYNFLAG_LOGIN;
+					result = global::proto.UserInfoSynFlag.USER_INFO_SYN_EQUIP_TREE;
 					break;
 				case 3:
-					result = global::proto.UserInfoSynFlag.USER_SYNFLAG_EVERYTGING;
+					result = global::proto.UserInfoSynFlag.MAX_USER_INFO_SYN_FLAG;
 					break;
 				default:
 					((global::ProtoBuf.ProtoReader)b).ThrowEnumException(typeof(global::proto.UserInfoSynFlag), num);
@@ -170,19 +170,19 @@ namespace DorneLix
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
 			switch (a)
 			{
-				case proto.UserRelationType.REL_TYPE_NULL:
+				case proto.UserRelationType.eUserRelationNone:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.UserRelationType.REL_TYPE_LIST:
+				case proto.UserRelationType.eUserRelationFriend:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.UserRelationType.REL_TYPE_APPLY:
+				case proto.UserRelationType.eUserRelationMaster:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.UserRelationType.REL_TYPE_INVITED:
+				case proto.UserRelationType.eUserRelationApprentice:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.UserRelationType.REL_TYPE_SETDEAD:
+				case proto.UserRelationType.eUserRelationCouple:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, (global::ProtoBuf.ProtoWriter)b);
 					break;
 				default:
@@ -198,19 +198,19 @@ namespace DorneLix
 			switch (num)
 			{
 				case 0:
-					result = global::proto.UserRelationType.REL_TYPE_NULL;
+					result = global::proto.UserRelationType.eUserRelationNone;
 					break;
 				case 1:
-					result = global::proto.UserRelationType.REL_TYPE_LIST;
+					result = global::proto.UserRelationType.eUserRelationFriend;
 					break;
 				case 2:
-					result = global::proto.UserRelationType.REL_TYPE_APPLY;
+					result = global::proto.UserRelationType.eUserRelationMaster;
 					break;
 				case 3:
-					result = global::proto.UserRelationType.REL_TYPE_INVITED;
+					result = global::proto.UserRelationType.eUserRelationApprentice;
 					break;
 				case 4:
-					result = global::proto.UserRelationType.REL_TYPE_SETDEAD;
+					result = global::proto.UserRelationType.eUserRelationCouple;
 					break;
 				default:
 					((global::ProtoBuf.ProtoReader)b).ThrowEnumException(typeof(global::proto.UserRelationType), num);
@@ -222,7 +222,7 @@ namespace DorneLix
 		private static void Write(global::proto.VoteInfo a, global::ProtoBuf.ProtoWriter b)
 		{
 			if (((object)(global::proto.VoteInfo)a).GetType() != typeof(global::proto.VoteInfo))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.VoteInfo), (object)((object)(global::proto.VoteInfo)a).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.VoteInfo), ((object)(global::proto.VoteInfo)a).GetType());
 			// A null guid omits field 1 entirely. A present guid is written length-delimited, with
 			// its length fixed by EndSubItem.
 			if (a.guid != null)
@@ -307,19 +307,19 @@ namespace DorneLix
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
 			switch (a)
 			{
-				case proto.WayOfFriendOperation.FRIEND_OPERATION_NULL:
+				case proto.WayOfFriendOperation.WAY_OF_TEAM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.WayOfFriendOperation.FRIEND_OPERATION_APPLY:
+				case proto.WayOfFriendOperation.WAY_OF_FRIEND_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.WayOfFriendOperation.FRIEND_OPERATION_SUGGEST:
+				case proto.WayOfFriendOperation.WAY_OF_BLACK_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.WayOfFriendOperation.FRIEND_OPERATION_REJECT:
+				case proto.WayOfFriendOperation.WAY_OF_STRANGER_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.WayOfFriendOperation.FRIEND_OPERATION_AGREE:
+				case proto.WayOfFriendOperation.WAY_OF_COMMAND_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, (global::ProtoBuf.ProtoWriter)b);
 					break;
 				default:
@@ -335,19 +335,19 @@ namespace DorneLix
 			switch (num)
 			{
 				case 0:
-					result = global::proto.WayOfFriendOperation.FRIEND_OPERATION_NULL;
+					result = global::proto.WayOfFriendOperation.WAY_OF_TEAM;
 					break;
 				case 1:
-					result = global::proto.WayOfFriendOperation.FRIEND_OPERATION_APPLY;
+					result = global::proto.WayOfFriendOperation.WAY_OF_FRIEND_LIST;
 					break;
 				case 2:
-					result = global::proto.WayOfFriendOperation.FRIEND_OPERATION_SUGGEST;
+					result = global::proto.WayOfFriendOperation.WAY_OF_BLACK_LIST;
 					break;
 				case 3:
-					result = global::proto.WayOfFriendOperation.FRIEND_OPERATION_REJECT;
+					result = global::proto.WayOfFriendOperation.WAY_OF_STRANGER_LIST;
 					break;
 				case 4:
-					result = global::proto.WayOfFriendOperation.FRIEND_OPERATION_AGREE;
+					result = global::proto.WayOfFriendOperation.WAY_OF_COMMAND_LIST;
 					break;
 				default:
 					((global::ProtoBuf.ProtoReader)b).ThrowEnumException(typeof(global::proto.WayOfFriendOperation), num);
@@ -363,7 +363,7 @@ namespace DorneLix
 		private static void Write(global::proto.WorldDir a, global::ProtoBuf.ProtoWriter b)
 		{
 			if (((object)(global::proto.WorldDir)a).GetType() != typeof(global::proto.WorldDir))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldDir), (object)((object)(global::proto.WorldDir)a).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldDir), ((object)(global::proto.WorldDir)a).GetType());
 			if (a.xSpecified)
 			{
 				float num = a.x;
@@ -438,7 +438,7 @@ namespace DorneLix
 		private static void Write(global::proto.WorldPos a, global::ProtoBuf.ProtoWriter b)
 		{
 			if (((object)(global::proto.WorldPos)a).GetType() != typeof(global::proto.WorldPos))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldPos), (object)((object)(global::proto.WorldPos)a).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldPos), ((object)(global::proto.WorldPos)a).GetType());
 			if (a.xSpecified)
 			{
 				float num = a.x;
@@ -509,13 +509,13 @@ namespace DorneLix
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
 			switch (a)
 			{
-				case proto.YanWuMatchingRetCode.MATCHING_RESULT_NG:
+				case proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_UNKNOWN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(-1, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.YanWuMatchingRetCode.MATCHING_NG_NONE:
+				case proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_MATCHING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)b);
 					break;
-				case proto.YanWuMatchingRetCode.MATCHING_NG_FRIEND:
+				case proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_TIMEOUT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)b);
 					break;
 				default:
@@ -535,13 +535,13 @@ namespace DorneLix
 			switch (num)
 			{
 				case -1:
-					result = global::proto.YanWuMatchingRetCode.MATCHING_RESULT_NG;
+					result = global::proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_UNKNOWN;
 					break;
 				case 0:
-					result = global::proto.YanWuMatchingRetCode.MATCHING_NG_NONE;
+					result = global::proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_MATCHING;
 					break;
 				case 1:
-					result = global::proto.YanWuMatchingRetCode.MATCHING_NG_FRIEND;
+					result = global::proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_TIMEOUT;
 					break;
 				default:
 					((global::ProtoBuf.ProtoReader)b).ThrowEnumException(typeof(global::proto.YanWuMatchingRetCode), num);

@@ -6,7 +6,7 @@ namespace DorneLix
         /// Writes one registered type to the protobuf stream, chosen by its numeric key; the value
         /// must be exactly the type named in that key's case.
         /// </summary>
-        protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
         {
             // Keys run 0..610 in sorted type-name order, so inserting a type mid-list renumbers
             // every later case and every place that hands out these keys must move with it.

@@ -16,14 +16,14 @@ namespace DorneLix
 			// Enums are written as a varint under field 1, as a wrapped value. The wire numbers
 			// come from the switch and not from the enum's underlying values, so changing a case
 			// changes the wire format for both sides.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(value)
 			{
-			case enum_skill.SkillID.skill_hand_minor: ProtoWriter.WriteInt32((int)21,  dest); break;
-			case enum_skill.SkillID.skill_hand_normal: ProtoWriter.WriteInt32((int)22,  dest); break;
-			case enum_skill.SkillID.skill_hand_good: ProtoWriter.WriteInt32((int)23,  dest); break;
-			case enum_skill.SkillID.skill_hand_better: ProtoWriter.WriteInt32((int)24,  dest); break;
-			case enum_skill.SkillID.skill_hand_best: ProtoWriter.WriteInt32((int)25,  dest); break;
+			case enum_skill.SkillID.SKILL_ID_POTIANJINGLEI: ProtoWriter.WriteInt32((int)21,  dest); break;
+			case enum_skill.SkillID.SKILL_ID_CHILIANTIANHUO: ProtoWriter.WriteInt32((int)22,  dest); break;
+			case enum_skill.SkillID.SKILL_ID_NINGBINGJUE: ProtoWriter.WriteInt32((int)23,  dest); break;
+			case enum_skill.SkillID.SKILL_ID_PIAOMIAOXIANCHEN: ProtoWriter.WriteInt32((int)24,  dest); break;
+			case enum_skill.SkillID.SKILL_ID_DOUZHUANXINGYI: ProtoWriter.WriteInt32((int)25,  dest); break;
 			// Any value outside the listed members throws, so a new enum member must get a case
 			// both here and in Read, or it cannot be sent.
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
@@ -42,11 +42,11 @@ namespace DorneLix
 			int num = source.ReadInt32();
 			switch(num)
 			{
-			case (int)21: found = enum_skill.SkillID.skill_hand_minor; break;
-			case (int)22: found = enum_skill.SkillID.skill_hand_normal; break;
-			case (int)23: found = enum_skill.SkillID.skill_hand_good; break;
-			case (int)24: found = enum_skill.SkillID.skill_hand_better; break;
-			case (int)25: found = enum_skill.SkillID.skill_hand_best; break;
+			case (int)21: found = enum_skill.SkillID.SKILL_ID_POTIANJINGLEI; break;
+			case (int)22: found = enum_skill.SkillID.SKILL_ID_CHILIANTIANHUO; break;
+			case (int)23: found = enum_skill.SkillID.SKILL_ID_NINGBINGJUE; break;
+			case (int)24: found = enum_skill.SkillID.SKILL_ID_PIAOMIAOXIANCHEN; break;
+			case (int)25: found = enum_skill.SkillID.SKILL_ID_DOUZHUANXINGYI; break;
 			// An unknown wire number throws rather than falling back to a default, so a peer that
 			// sends a newer skill id makes the whole message fail to read.
 			default: source.ThrowEnumException(typeof(enum_skill.SkillID), num); break;
@@ -55,24 +55,24 @@ namespace DorneLix
 		}
 		static void Write(proto.AccountReturnState value, ProtoWriter dest)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(value)
 			{
 			// OK goes out as -1. A negative int32 written as a varint is sign-extended to 64 bits
 			// and takes 10 bytes, and Read must keep the same -1 mapping.
-			case proto.AccountReturnState.AccountReturnState_OK: ProtoWriter.WriteInt32((int)-1,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_OP_INVALID: ProtoWriter.WriteInt32((int)0,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_ACTION_NOT_FOUND: ProtoWriter.WriteInt32((int)1,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_REQ_INVALID: ProtoWriter.WriteInt32((int)2,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_NAME_CONFLICT: ProtoWriter.WriteInt32((int)3,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_NET_ERROR: ProtoWriter.WriteInt32((int)4,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_REQ_TOO_FREQUENCY: ProtoWriter.WriteInt32((int)5,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_NAME_INVALID: ProtoWriter.WriteInt32((int)6,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_NAME_DIRTY: ProtoWriter.WriteInt32((int)7,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_UNCONFIRMED_ADULT: ProtoWriter.WriteInt32((int)8,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_NEW_COMERS_KICKED: ProtoWriter.WriteInt32((int)9,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_HAS_ALREADY_LOGINED: ProtoWriter.WriteInt32((int)10,  dest); break;
-			case proto.AccountReturnState.AccountReturnState_ERROR_UNKNOWN: ProtoWriter.WriteInt32((int)11,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_ERROR: ProtoWriter.WriteInt32((int)-1,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_SUCCESS: ProtoWriter.WriteInt32((int)0,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_VERIFYCODEERROR: ProtoWriter.WriteInt32((int)1,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_PASSWORDERROR: ProtoWriter.WriteInt32((int)2,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_NOTMOBILE: ProtoWriter.WriteInt32((int)3,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_SENDCODEERROR: ProtoWriter.WriteInt32((int)4,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_VERIFYCODETIMEOUT: ProtoWriter.WriteInt32((int)5,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_ACCOUNTNOTEXIST: ProtoWriter.WriteInt32((int)6,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_ACCOUNTEXIST: ProtoWriter.WriteInt32((int)7,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_BINDALREADY: ProtoWriter.WriteInt32((int)8,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_GUESTBIND: ProtoWriter.WriteInt32((int)9,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_INVALIDACCOUNT: ProtoWriter.WriteInt32((int)10,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_GUESTCHANGEPASSWORD: ProtoWriter.WriteInt32((int)11,  dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
 			}
 		}
@@ -86,70 +86,70 @@ namespace DorneLix
 			{
 			// This mirrors the Write table. Each number must map back to the member that Write
 			// emits for it, or values will change on a round trip.
-			case (int)-1: found = proto.AccountReturnState.AccountReturnState_OK; break;
-			case (int)0: found = proto.AccountReturnState.AccountReturnState_OP_INVALID; break;
-			case (int)1: found = proto.AccountReturnState.AccountReturnState_ACTION_NOT_FOUND; break;
-			case (int)2: found = proto.AccountReturnState.AccountReturnState_REQ_INVALID; break;
-			case (int)3: found = proto.AccountReturnState.AccountReturnState_NAME_CONFLICT; break;
-			case (int)4: found = proto.AccountReturnState.AccountReturnState_NET_ERROR; break;
-			case (int)5: found = proto.AccountReturnState.AccountReturnState_REQ_TOO_FREQUENCY; break;
-			case (int)6: found = proto.AccountReturnState.AccountReturnState_NAME_INVALID; break;
-			case (int)7: found = proto.AccountReturnState.AccountReturnState_NAME_DIRTY; break;
-			case (int)8: found = proto.AccountReturnState.AccountReturnState_UNCONFIRMED_ADULT; break;
-			case (int)9: found = proto.AccountReturnState.AccountReturnState_NEW_COMERS_KICKED; break;
-			case (int)10: found = proto.AccountReturnState.AccountReturnState_HAS_ALREADY_LOGINED; break;
-			case (int)11: found = proto.AccountReturnState.AccountReturnState_ERROR_UNKNOWN; break;
+			case (int)-1: found = proto.AccountReturnState.ACCOUNT_RET_ERROR; break;
+			case (int)0: found = proto.AccountReturnState.ACCOUNT_RET_SUCCESS; break;
+			case (int)1: found = proto.AccountReturnState.ACCOUNT_RET_VERIFYCODEERROR; break;
+			case (int)2: found = proto.AccountReturnState.ACCOUNT_RET_PASSWORDERROR; break;
+			case (int)3: found = proto.AccountReturnState.ACCOUNT_RET_NOTMOBILE; break;
+			case (int)4: found = proto.AccountReturnState.ACCOUNT_RET_SENDCODEERROR; break;
+			case (int)5: found = proto.AccountReturnState.ACCOUNT_RET_VERIFYCODETIMEOUT; break;
+			case (int)6: found = proto.AccountReturnState.ACCOUNT_RET_ACCOUNTNOTEXIST; break;
+			case (int)7: found = proto.AccountReturnState.ACCOUNT_RET_ACCOUNTEXIST; break;
+			case (int)8: found = proto.AccountReturnState.ACCOUNT_RET_BINDALREADY; break;
+			case (int)9: found = proto.AccountReturnState.ACCOUNT_RET_GUESTBIND; break;
+			case (int)10: found = proto.AccountReturnState.ACCOUNT_RET_INVALIDACCOUNT; break;
+			case (int)11: found = proto.AccountReturnState.ACCOUNT_RET_GUESTCHANGEPASSWORD; break;
 			default: source.ThrowEnumException(typeof(proto.AccountReturnState), num); break;
 			}
 			return found;
 		}
 		static void Write(proto.AccountType value, ProtoWriter dest)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(value)
 			{
 			// This table shares the -1 for OK convention with AccountReturnState, and it runs from
 			// -1 to 38 without gaps. The reader rejects anything outside that range.
-			case proto.AccountType.AccountType_OK: ProtoWriter.WriteInt32((int)-1,  dest); break;
-			case proto.AccountType.AccountType_WARRIOR: ProtoWriter.WriteInt32((int)0,  dest); break;
-			case proto.AccountType.AccountType_RANGER: ProtoWriter.WriteInt32((int)1,  dest); break;
-			case proto.AccountType.AccountType_MAGE: ProtoWriter.WriteInt32((int)2,  dest); break;
-			case proto.AccountType.AccountType_CLERIC: ProtoWriter.WriteInt32((int)3,  dest); break;
-			case proto.AccountType.AccountType_ASSASSIN: ProtoWriter.WriteInt32((int)4,  dest); break;
-			case proto.AccountType.AccountType_PET: ProtoWriter.WriteInt32((int)5,  dest); break;
-			case proto.AccountType.AccountType_GA1: ProtoWriter.WriteInt32((int)6,  dest); break;
-			case proto.AccountType.AccountType_VIP: ProtoWriter.WriteInt32((int)7,  dest); break;
-			case proto.AccountType.AccountType_NORMAL: ProtoWriter.WriteInt32((int)8,  dest); break;
-			case proto.AccountType.AccountType_TESTER: ProtoWriter.WriteInt32((int)9,  dest); break;
-			case proto.AccountType.AccountType_99: ProtoWriter.WriteInt32((int)10,  dest); break;
-			case proto.AccountType.AccountType_70: ProtoWriter.WriteInt32((int)11,  dest); break;
-			case proto.AccountType.AccountType_80_WARRIOR: ProtoWriter.WriteInt32((int)12,  dest); break;
-			case proto.AccountType.AccountType_80_RANGER: ProtoWriter.WriteInt32((int)13,  dest); break;
-			case proto.AccountType.AccountType_80_MAGE: ProtoWriter.WriteInt32((int)14,  dest); break;
-			case proto.AccountType.AccountType_80_CLERIC: ProtoWriter.WriteInt32((int)15,  dest); break;
-			case proto.AccountType.AccountType_80_ASSASSIN: ProtoWriter.WriteInt32((int)16,  dest); break;
-			case proto.AccountType.AccountType_99_WARRIOR: ProtoWriter.WriteInt32((int)17,  dest); break;
-			case proto.AccountType.AccountType_99_RANGER: ProtoWriter.WriteInt32((int)18,  dest); break;
-			case proto.AccountType.AccountType_99_MAGE: ProtoWriter.WriteInt32((int)19,  dest); break;
-			case proto.AccountType.AccountType_99_CLERIC: ProtoWriter.WriteInt32((int)20,  dest); break;
-			case proto.AccountType.AccountType_99_ASSASSIN: ProtoWriter.WriteInt32((int)21,  dest); break;
-			case proto.AccountType.AccountType_CLIENT_TURTLE: ProtoWriter.WriteInt32((int)22,  dest); break;
-			case proto.AccountType.AccountType_BONUS: ProtoWriter.WriteInt32((int)23,  dest); break;
-			case proto.AccountType.AccountType_CLIENT_SHOCK: ProtoWriter.WriteInt32((int)24,  dest); break;
-			case proto.AccountType.AccountType_CLIENT_SAVEIT: ProtoWriter.WriteInt32((int)25,  dest); break;
-			case proto.AccountType.AccountType_CASUAL_WARRIOR: ProtoWriter.WriteInt32((int)26,  dest); break;
-			case proto.AccountType.AccountType_CASUAL_RANGER: ProtoWriter.WriteInt32((int)27,  dest); break;
-			case proto.AccountType.AccountType_CASUAL_CLERIC: ProtoWriter.WriteInt32((int)28,  dest); break;
-			case proto.AccountType.AccountType_CASUAL_MAGE: ProtoWriter.WriteInt32((int)29,  dest); break;
-			case proto.AccountType.AccountType_CASUAL_ASSASSIN: ProtoWriter.WriteInt32((int)30,  dest); break;
-			case proto.AccountType.AccountType_90_WARRIOR: ProtoWriter.WriteInt32((int)31,  dest); break;
-			case proto.AccountType.AccountType_90_RANGER: ProtoWriter.WriteInt32((int)32,  dest); break;
-			case proto.AccountType.AccountType_90_CLERIC: ProtoWriter.WriteInt32((int)33,  dest); break;
-			case proto.AccountType.AccountType_90_MAGE: ProtoWriter.WriteInt32((int)34,  dest); break;
-			case proto.AccountType.AccountType_90_ASSASSIN: ProtoWriter.WriteInt32((int)35,  dest); break;
-			case proto.AccountType.AccountType_PROBATION: ProtoWriter.WriteInt32((int)36,  dest); break;
-			case proto.AccountType.AccountType_BETA: ProtoWriter.WriteInt32((int)37,  dest); break;
-			case proto.AccountType.AccountType_BETA_PLUS: ProtoWriter.WriteInt32((int)38,  dest); break;
+			case proto.AccountType.AT_INVALID: ProtoWriter.WriteInt32((int)-1,  dest); break;
+			case proto.AccountType.AT_QQ: ProtoWriter.WriteInt32((int)0,  dest); break;
+			case proto.AccountType.AT_WECHAT: ProtoWriter.WriteInt32((int)1,  dest); break;
+			case proto.AccountType.AT_TT: ProtoWriter.WriteInt32((int)2,  dest); break;
+			case proto.AccountType.AT_TEST: ProtoWriter.WriteInt32((int)3,  dest); break;
+			case proto.AccountType.AT_UC: ProtoWriter.WriteInt32((int)4,  dest); break;
+			case proto.AccountType.AT_QIKU: ProtoWriter.WriteInt32((int)5,  dest); break;
+			case proto.AccountType.AT_XIAOMI: ProtoWriter.WriteInt32((int)6,  dest); break;
+			case proto.AccountType.AT_XY: ProtoWriter.WriteInt32((int)7,  dest); break;
+			case proto.AccountType.AT_BAIDU: ProtoWriter.WriteInt32((int)8,  dest); break;
+			case proto.AccountType.AT_HUAWEI: ProtoWriter.WriteInt32((int)9,  dest); break;
+			case proto.AccountType.AT_OPPO: ProtoWriter.WriteInt32((int)10,  dest); break;
+			case proto.AccountType.AT_VIVO: ProtoWriter.WriteInt32((int)11,  dest); break;
+			case proto.AccountType.AT_MEIZU: ProtoWriter.WriteInt32((int)12,  dest); break;
+			case proto.AccountType.AT_KUPAI: ProtoWriter.WriteInt32((int)13,  dest); break;
+			case proto.AccountType.AT_JINLI: ProtoWriter.WriteInt32((int)14,  dest); break;
+			case proto.AccountType.AT_LENOVO: ProtoWriter.WriteInt32((int)15,  dest); break;
+			case proto.AccountType.AT_ANZHI: ProtoWriter.WriteInt32((int)16,  dest); break;
+			case proto.AccountType.AT_MUZHIWAN: ProtoWriter.WriteInt32((int)17,  dest); break;
+			case proto.AccountType.AT_PPS: ProtoWriter.WriteInt32((int)18,  dest); break;
+			case proto.AccountType.AT_PPTV: ProtoWriter.WriteInt32((int)19,  dest); break;
+			case proto.AccountType.AT_SOGOU: ProtoWriter.WriteInt32((int)20,  dest); break;
+			case proto.AccountType.AT_WANDOUJIA: ProtoWriter.WriteInt32((int)21,  dest); break;
+			case proto.AccountType.AT_SINA: ProtoWriter.WriteInt32((int)22,  dest); break;
+			case proto.AccountType.AT_YOUKU: ProtoWriter.WriteInt32((int)23,  dest); break;
+			case proto.AccountType.AT_TTSDK: ProtoWriter.WriteInt32((int)24,  dest); break;
+			case proto.AccountType.AT_4399: ProtoWriter.WriteInt32((int)25,  dest); break;
+			case proto.AccountType.AT_LESHI: ProtoWriter.WriteInt32((int)26,  dest); break;
+			case proto.AccountType.AT_SHOUMENG: ProtoWriter.WriteInt32((int)27,  dest); break;
+			case proto.AccountType.AT_YOUXIQUN: ProtoWriter.WriteInt32((int)28,  dest); break;
+			case proto.AccountType.AT_PAOJIAO: ProtoWriter.WriteInt32((int)29,  dest); break;
+			case proto.AccountType.AT_KUGOU: ProtoWriter.WriteInt32((int)30,  dest); break;
+			case proto.AccountType.AT_GUOPAN: ProtoWriter.WriteInt32((int)31,  dest); break;
+			case proto.AccountType.AT_TTYUYIN: ProtoWriter.WriteInt32((int)32,  dest); break;
+			case proto.AccountType.AT_PENGYOUWAN: ProtoWriter.WriteInt32((int)33,  dest); break;
+			case proto.AccountType.AT_SHUOWAN: ProtoWriter.WriteInt32((int)34,  dest); break;
+			case proto.AccountType.AT_YESHEN: ProtoWriter.WriteInt32((int)35,  dest); break;
+			case proto.AccountType.AT_ANFENG: ProtoWriter.WriteInt32((int)36,  dest); break;
+			case proto.AccountType.AT_DORNELIX: ProtoWriter.WriteInt32((int)37,  dest); break;
+			case proto.AccountType.AT_MAX: ProtoWriter.WriteInt32((int)38,  dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
 			}
 		}
@@ -162,46 +162,46 @@ namespace DorneLix
 			switch(num)
 			{
 			// These entries must stay in step with the Write switch above, entry for entry.
-			case (int)-1: found = proto.AccountType.AccountType_OK; break;
-			case (int)0: found = proto.AccountType.AccountType_WARRIOR; break;
-			case (int)1: found = proto.AccountType.AccountType_RANGER; break;
-			case (int)2: found = proto.AccountType.AccountType_MAGE; break;
-			case (int)3: found = proto.AccountType.AccountType_CLERIC; break;
-			case (int)4: found = proto.AccountType.AccountType_ASSASSIN; break;
-			case (int)5: found = proto.AccountType.AccountType_PET; break;
-			case (int)6: found = proto.AccountType.AccountType_GA1; break;
-			case (int)7: found = proto.AccountType.AccountType_VIP; break;
-			case (int)8: found = proto.AccountType.AccountType_NORMAL; break;
-			case (int)9: found = proto.AccountType.AccountType_TESTER; break;
-			case (int)10: found = proto.AccountType.AccountType_99; break;
-			case (int)11: found = proto.AccountType.AccountType_70; break;
-			case (int)12: found = proto.AccountType.AccountType_80_WARRIOR; break;
-			case (int)13: found = proto.AccountType.AccountType_80_RANGER; break;
-			case (int)14: found = proto.AccountType.AccountType_80_MAGE; break;
-			case (int)15: found = proto.AccountType.AccountType_80_CLERIC; break;
-			case (int)16: found = proto.AccountType.AccountType_80_ASSASSIN; break;
-			case (int)17: found = proto.AccountType.AccountType_99_WARRIOR; break;
-			case (int)18: found = proto.AccountType.AccountType_99_RANGER; break;
-			case (int)19: found = proto.AccountType.AccountType_99_MAGE; break;
-			case (int)20: found = proto.AccountType.AccountType_99_CLERIC; break;
-			case (int)21: found = proto.AccountType.AccountType_99_ASSASSIN; break;
-			case (int)22: found = proto.AccountType.AccountType_CLIENT_TURTLE; break;
-			case (int)23: found = proto.AccountType.AccountType_BONUS; break;
-			case (int)24: found = proto.AccountType.AccountType_CLIENT_SHOCK; break;
-			case (int)25: found = proto.AccountType.AccountType_CLIENT_SAVEIT; break;
-			case (int)26: found = proto.AccountType.AccountType_CASUAL_WARRIOR; break;
-			case (int)27: found = proto.AccountType.AccountType_CASUAL_RANGER; break;
-			case (int)28: found = proto.AccountType.AccountType_CASUAL_CLERIC; break;
-			case (int)29: found = proto.AccountType.AccountType_CASUAL_MAGE; break;
-			case (int)30: found = proto.AccountType.AccountType_CASUAL_ASSASSIN; break;
-			case (int)31: found = proto.AccountType.AccountType_90_WARRIOR; break;
-			case (int)32: found = proto.AccountType.AccountType_90_RANGER; break;
-			case (int)33: found = proto.AccountType.AccountType_90_CLERIC; break;
-			case (int)34: found = proto.AccountType.AccountType_90_MAGE; break;
-			case (int)35: found = proto.AccountType.AccountType_90_ASSASSIN; break;
-			case (int)36: found = proto.AccountType.AccountType_PROBATION; break;
-			case (int)37: found = proto.AccountType.AccountType_BETA; break;
-			case (int)38: found = proto.AccountType.AccountType_BETA_PLUS; break;
+			case (int)-1: found = proto.AccountType.AT_INVALID; break;
+			case (int)0: found = proto.AccountType.AT_QQ; break;
+			case (int)1: found = proto.AccountType.AT_WECHAT; break;
+			case (int)2: found = proto.AccountType.AT_TT; break;
+			case (int)3: found = proto.AccountType.AT_TEST; break;
+			case (int)4: found = proto.AccountType.AT_UC; break;
+			case (int)5: found = proto.AccountType.AT_QIKU; break;
+			case (int)6: found = proto.AccountType.AT_XIAOMI; break;
+			case (int)7: found = proto.AccountType.AT_XY; break;
+			case (int)8: found = proto.AccountType.AT_BAIDU; break;
+			case (int)9: found = proto.AccountType.AT_HUAWEI; break;
+			case (int)10: found = proto.AccountType.AT_OPPO; break;
+			case (int)11: found = proto.AccountType.AT_VIVO; break;
+			case (int)12: found = proto.AccountType.AT_MEIZU; break;
+			case (int)13: found = proto.AccountType.AT_KUPAI; break;
+			case (int)14: found = proto.AccountType.AT_JINLI; break;
+			case (int)15: found = proto.AccountType.AT_LENOVO; break;
+			case (int)16: found = proto.AccountType.AT_ANZHI; break;
+			case (int)17: found = proto.AccountType.AT_MUZHIWAN; break;
+			case (int)18: found = proto.AccountType.AT_PPS; break;
+			case (int)19: found = proto.AccountType.AT_PPTV; break;
+			case (int)20: found = proto.AccountType.AT_SOGOU; break;
+			case (int)21: found = proto.AccountType.AT_WANDOUJIA; break;
+			case (int)22: found = proto.AccountType.AT_SINA; break;
+			case (int)23: found = proto.AccountType.AT_YOUKU; break;
+			case (int)24: found = proto.AccountType.AT_TTSDK; break;
+			case (int)25: found = proto.AccountType.AT_4399; break;
+			case (int)26: found = proto.AccountType.AT_LESHI; break;
+			case (int)27: found = proto.AccountType.AT_SHOUMENG; break;
+			case (int)28: found = proto.AccountType.AT_YOUXIQUN; break;
+			case (int)29: found = proto.AccountType.AT_PAOJIAO; break;
+			case (int)30: found = proto.AccountType.AT_KUGOU; break;
+			case (int)31: found = proto.AccountType.AT_GUOPAN; break;
+			case (int)32: found = proto.AccountType.AT_TTYUYIN; break;
+			case (int)33: found = proto.AccountType.AT_PENGYOUWAN; break;
+			case (int)34: found = proto.AccountType.AT_SHUOWAN; break;
+			case (int)35: found = proto.AccountType.AT_YESHEN; break;
+			case (int)36: found = proto.AccountType.AT_ANFENG; break;
+			case (int)37: found = proto.AccountType.AT_DORNELIX; break;
+			case (int)38: found = proto.AccountType.AT_MAX; break;
 			default: source.ThrowEnumException(typeof(proto.AccountType), num); break;
 			}
 			return found;
@@ -221,19 +221,19 @@ namespace DorneLix
 			if(instance.idSpecified)
 			{
 				uint tmp = instance.id;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(tmp, dest);
 			}
 			if(instance.award_flagsSpecified)
 			{
 				uint tmp = instance.award_flags;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(tmp, dest);
 			}
 			if(instance.award_pkg_flagsSpecified)
 			{
 				uint tmp = instance.award_pkg_flags;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(tmp, dest);
 			}
 			// This re-emits the unknown fields captured during Read after the known ones, so that
@@ -295,19 +295,19 @@ namespace DorneLix
 			if(instance.idSpecified)
 			{
 				uint tmp = instance.id;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(tmp, dest);
 			}
 			if(instance.cntSpecified)
 			{
 				uint tmp = instance.cnt;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(tmp, dest);
 			}
 			if(instance.cnt_extSpecified)
 			{
 				uint tmp = instance.cnt_ext;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(tmp, dest);
 			}
 			if(instance.sub_award_flagsSpecified)
@@ -372,12 +372,12 @@ namespace DorneLix
 		}
 		static void Write(proto.ActivityBattleType value, ProtoWriter dest)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(value)
 			{
 			// This enum has a single member, so only 0 is valid on the wire, and any other number
 			// throws in both directions.
-			case proto.ActivityBattleType.ACTIVITY_BATTLE_NONE: ProtoWriter.WriteInt32((int)0,  dest); break;
+			case proto.ActivityBattleType.ACTIVITY_BATTLE_PVE: ProtoWriter.WriteInt32((int)0,  dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
 			}
 		}
@@ -389,7 +389,7 @@ namespace DorneLix
 			int num = source.ReadInt32();
 			switch(num)
 			{
-			case (int)0: found = proto.ActivityBattleType.ACTIVITY_BATTLE_NONE; break;
+			case (int)0: found = proto.ActivityBattleType.ACTIVITY_BATTLE_PVE; break;
 			default: source.ThrowEnumException(typeof(proto.ActivityBattleType), num); break;
 			}
 			return found;
@@ -404,7 +404,7 @@ namespace DorneLix
 			if(instance.cmd_idSpecified)
 			{
 				int tmp = instance.cmd_id;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 			// A null list and an empty list produce identical output, so after reading the field
@@ -417,7 +417,7 @@ namespace DorneLix
 				// list.
 				foreach(int tmpItem in tmpList)
 				{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpItem, dest);
 				}
 			}
@@ -451,7 +451,7 @@ namespace DorneLix
 					if (source.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							tmp.Add(source.ReadInt32());
 						}
@@ -489,13 +489,13 @@ namespace DorneLix
 			if(instance.idSpecified)
 			{
 				int tmp = instance.id;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 			if(instance.paytimesSpecified)
 			{
 				int tmp = instance.paytimes;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -538,7 +538,7 @@ namespace DorneLix
 			if(instance.idSpecified)
 			{
 				int tmp = instance.id;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 			// A bool is written as a varint, 1 for true and 0 for false. It is still written when
@@ -546,25 +546,25 @@ namespace DorneLix
 			if(instance.openSpecified)
 			{
 				bool tmp = instance.open;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(tmp, dest);
 			}
 			if(instance.stateSpecified)
 			{
 				int tmp = instance.state;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 			if(instance.timesSpecified)
 			{
 				int tmp = instance.times;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 			if(instance.maxtimesSpecified)
 			{
 				int tmp = instance.maxtimes;
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);

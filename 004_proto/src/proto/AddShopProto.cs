@@ -33,6 +33,15 @@ namespace proto
 			get { return _buyGuid; }
 			set { _buyGuid = value; }
 		}
+
+		/// <summary>
+		/// The order's cp id and its state (1: result unknown, 0: cancelled), as NetworkManager.CheckReceipt sends them.
+		/// </summary>
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"cp_order_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string cp_order_id { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int state { get; set; }
 		private global::ProtoBuf.IExtension __pbn__extensionData;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			=> global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);

@@ -97,11 +97,11 @@ namespace proto
 		}
 		private proto.BattlePlayerStatus _battlePlayerStatus = default(proto.BattlePlayerStatus);
 		/// <summary>
-		/// With IsRequired false, a value equal to NormalState is skipped on write and the reader
+		/// With IsRequired false, a value equal to BAT_PLAYER_ST_WAIT is skipped on write and the reader
 		/// falls back to the same default.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(80, IsRequired = false, Name=@"battlePlayerStatus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(proto.BattlePlayerStatus.NormalState)]
+		[global::System.ComponentModel.DefaultValue(proto.BattlePlayerStatus.BAT_PLAYER_ST_WAIT)]
 		public proto.BattlePlayerStatus battlePlayerStatus
 		{
 			get { return _battlePlayerStatus; }

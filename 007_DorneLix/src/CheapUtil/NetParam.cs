@@ -5,7 +5,8 @@ namespace CheapUtil
     public class NetParam
     {
         public uint serverId = 1;
-        public string Host = "192.168.2.234";
+        // DORNELIX_OCTETS_HOST points the link at another server, e.g. 127.0.0.1.
+        public string Host = System.Environment.GetEnvironmentVariable("DORNELIX_OCTETS_HOST") ?? "192.168.2.234";
         public int Port = 23000;
         public string token = "Token";
         public string userName = "username";

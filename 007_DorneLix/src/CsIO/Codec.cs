@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography;
 using System.Collections.Generic;
-using System.Diagnostics;
 using CsIO.fast;
 using UnityEngine;
 using System.Security;
@@ -46,7 +45,7 @@ namespace CsIO
     internal sealed class ConcurrentQueue<T>
     {
         private readonly Queue<T> _inner = new Queue<T>();
-        private readonly Object _obj = new Object();
+        private readonly object _obj = new object();
 
         public int Count
         {

@@ -43,7 +43,7 @@ namespace DorneLix
         /// Loads the manifest into m_dicManifestInfo. A null argument falls back to the local
         /// version file list. Returns false when the file is absent or cannot be parsed.
         /// </summary>
-        public bool Init(string remoteManifestFilePath)
+        public bool Init(string remoteManifestFilePath = null)
         {
             m_cacheDataPath = ResOper.ResCachePath + "/" + DorneLix.Util.ResOper.DownloadDataFolder;
             m_remoteDataPath = ResServerUrl + "/" + DorneLix.Util.ResOper.DownloadDataFolder;
@@ -110,7 +110,7 @@ namespace DorneLix
         /// </summary>
         private void DownloadResFilesCallback(DownloadManager.DownloadFileGroup dfg)
         {
-            if (dfg.errorFileList.Count > 0 || dfg.downloadingStatus != DownloadManager.DownloadGroupDownloadingStatus.DOWNLOAD_GROUP_DOWNLOADING_STATUS_COMPLETE)
+            if (dfg.errorFileList.Count > 0 || dfg.downloadingStatus != DownloadManager.DownloadFileState.Finish)
             {
                 Debug.LogWarning("check optional res fail");
                 return;

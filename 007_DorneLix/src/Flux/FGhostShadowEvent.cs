@@ -1,4 +1,3 @@
-using DorneLix.Serializer;
 using UnityEngine;
 using ProtoBuf;
 

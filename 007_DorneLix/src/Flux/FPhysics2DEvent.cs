@@ -636,7 +636,7 @@ namespace Flux
         {
             // Resolved even outside play mode, because the reparenting below runs in both modes.
             FSequenceBridge tSequence = Sequence.SequeneceBridge;
-            Transform tRelativeBinding = tSequence.GetRelative(PRelativeBinding.Target);
+            Transform tRelativeBinding = tSequence.GetRelative(PRelativeBinding.TARGET);
 
             // Loading happens only in play mode, only when no instance exists yet, and only for a
             // non-empty path. In edit mode this method just reparents an instance that was
@@ -681,9 +681,9 @@ namespace Flux
         {
             // All three points are localPosition values, so each one is in its binding's parent
             // space rather than in world space.
-            Vector3 tSourcePosition = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.Source).localPosition;
-            Vector3 tTargetPosition = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.Target).localPosition;
-            Vector3 tWaistPosition = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.Waist).localPosition;
+            Vector3 tSourcePosition = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.SOURCE_ABSOLUTE).localPosition;
+            Vector3 tTargetPosition = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.TARGET_ABSOLUTE).localPosition;
+            Vector3 tWaistPosition = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.POINT_ABSOLUTE).localPosition;
             // If the distance type matches none of the branches below, from and to both stay at
             // zero and the up vector stays Vector3.up.
             Vector3 tFrom = Vector3.zero;
@@ -691,29 +691,29 @@ namespace Flux
             Vector3 tUp = Vector3.up;
 
             //计算起始点类型
-            if (physicsPosition.physics_distance_type == PPhysicsDistanceType.SourceToTarget)
+            if (physicsPosition.physics_distance_type == PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_TARGET)
             {
                 tFrom = tSourcePosition;
                 tTo = tTargetPosition;
-                tUp = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.Source).up;
+                tUp = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.SOURCE_ABSOLUTE).up;
             }
-            else if (physicsPosition.physics_distance_type == PPhysicsDistanceType.TargetToSource)
+            else if (physicsPosition.physics_distance_type == PPhysicsDistanceType.ABSOLUTE_TARGET_TO_SOURCE)
             {
                 tFrom = tTargetPosition;
                 tTo = tSourcePosition;
-                tUp = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.Target).up;
+                tUp = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.TARGET_ABSOLUTE).up;
             }
-            else if (physicsPosition.physics_distance_type == PPhysicsDistanceType.SourceToWaist)
+            else if (physicsPosition.physics_distance_type == PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_POINT)
             {
                 tFrom = tSourcePosition;
                 tTo = tWaistPosition;
-                tUp = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.Source).up;
+                tUp = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.SOURCE_ABSOLUTE).up;
             }
-            else if (physicsPosition.physics_distance_type == PPhysicsDistanceType.WaistToSource)
+            else if (physicsPosition.physics_distance_type == PPhysicsDistanceType.ABSOLUTE_POINT_TO_SOURCE)
             {
                 tFrom = tWaistPosition;
                 tTo = tSourcePosition;
-                tUp = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.Target).up;
+                tUp = Track.Sequence.SequeneceBridge.GetAbsolute(PAbsoluteBinding.TARGET_ABSOLUTE).up;
             }
 
             // The correction is a local offset in the from→to frame: x is sideways and y is along
@@ -739,7 +739,7 @@ namespace Flux
             if (Application.isPlaying == false)
             {
                 //模型实例化
-                if (this._physicsMovementType == PPhysicsMovementType.StartToEnd_InstancePrefab)
+                if (this._physicsMovementType == PPhysicsMovementType.ATTACH_EFFECT)
                 {
                     // A null instance returns before any start/end point is computed, so no
                     // preview runs for this trigger.
@@ -755,17 +755,17 @@ namespace Flux
                 }
 
                 //检测开始跟结束
-                if (this._physicsMovementType == PPhysicsMovementType.ImmobilizeInStartPosition)
+                if (this._physicsMovementType == PPhysicsMovementType.STATIC)
                 {
                     this._startPos = this.CalculusPosition(this._startPosition);
                 }
                 else
                 {
-                    if (this._physicsMovementType == PPhysicsMovementType.StartToEnd_FollowPreviousTransform)
+                    if (this._physicsMovementType == PPhysicsMovementType.ATTACH_SOURCE)
                     {
-                        this._target = Track.Sequence.SequeneceBridge.GetRelative(PRelativeBinding.TargetTransform);
+                        this._target = Track.Sequence.SequeneceBridge.GetRelative(PRelativeBinding.SOURCE);
                     }
-                    else if (this._physicsMovementType == PPhysicsMovementType.StartToEnd_InstancePrefab)
+                    else if (this._physicsMovementType == PPhysicsMovementType.ATTACH_EFFECT)
                     {
                         this._target = this._instanceObject.transform;
                     }
@@ -794,7 +794,7 @@ namespace Flux
 
             if (Application.isPlaying == false)
             {
-                if (this._physicsMovementType != PPhysicsMovementType.ImmobilizeInStartPosition)
+                if (this._physicsMovementType != PPhysicsMovementType.STATIC)
                 {
                     // This is the fraction of the event's length that has elapsed. Example:
                     // LengthTime 2 and timeSinceTrigger 0.5 give 0.25, a quarter of the way from
@@ -819,12 +819,12 @@ namespace Flux
             {
                 // Restores the position captured in OnTrigger, undoing the preview movement. The
                 // stationary type never moves the target, so there is nothing to restore for it.
-                if (this._physicsMovementType != PPhysicsMovementType.ImmobilizeInStartPosition && this._target != null)
+                if (this._physicsMovementType != PPhysicsMovementType.STATIC && this._target != null)
                 {
                     this._target.localPosition = this._recordPosition;
                 }
 
-                if (this._physicsMovementType == PPhysicsMovementType.StartToEnd_InstancePrefab)
+                if (this._physicsMovementType == PPhysicsMovementType.ATTACH_EFFECT)
                 {
                 }
             }
@@ -838,7 +838,7 @@ namespace Flux
             {
                 // Finishing only hides the instance. Unlike OnStop, it does not restore the
                 // target's position.
-                if (this._physicsMovementType == PPhysicsMovementType.StartToEnd_InstancePrefab)
+                if (this._physicsMovementType == PPhysicsMovementType.ATTACH_EFFECT)
                 {
                     this._instanceActive = false;
                 }

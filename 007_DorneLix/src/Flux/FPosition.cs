@@ -95,7 +95,7 @@ namespace Flux
         /// Falls back to the raw offset when the bound transform is missing. isForceSpace replaces
         /// the stored space type for this call only.
         /// </summary>
-        public Vector3 GetPosition(FSequenceBridge bridge, bool isForceSpace = false, PSpaceType forceSpace = PSpaceType.LOCAL)
+        public Vector3 GetPosition(FSequenceBridge bridge, bool isForceSpace = false, PSpaceType forceSpace = PSpaceType.LOCAL_SPACE)
         {
             Vector3 position = Vector3.zero;
             PSpaceType spaceType = _spaceType;
@@ -127,21 +127,21 @@ namespace Flux
             // Target-relative modes use localPosition for the aim direction even in WORLD space;
             // only the origin follows the space type.
             Vector3 positionOrigin = Vector3.zero;
-            if (spaceType == PSpaceType.LOCAL)
+            if (spaceType == PSpaceType.LOCAL_SPACE)
             {
                 positionOrigin = relativeTransform.localPosition;
             }
-            else if(spaceType == PSpaceType.WORLD)
+            else if(spaceType == PSpaceType.WORLD_SPACE)
             {
                 positionOrigin = relativeTransform.position;
             }
 
-            if (_offsetNormalizeType == POffsetNormalizeType.NONE)
+            if (_offsetNormalizeType == POffsetNormalizeType.FIXED)
             {
-                // NONE adds the offset unrotated, along the parent axes of the chosen space.
+                // FIXED adds the offset unrotated, along the parent axes of the chosen space.
                 return positionOrigin + _offset;
             }
-            else if(_offsetNormalizeType == POffsetNormalizeType.RELATIVE_ONLY)
+            else if(_offsetNormalizeType == POffsetNormalizeType.FORWARD)
             {
                 // The offset is rotated into the bound transform's facing. Rotation keeps length,
                 // so normalized*magnitude only changes a zero offset, which stays at the origin.
@@ -150,25 +150,25 @@ namespace Flux
 
                 return positionOrigin + offsetVal.normalized * _offset.magnitude;
             }
-            else if(_offsetNormalizeType == POffsetNormalizeType.INDEPENDENT_ABSOLUTE1)
+            else if(_offsetNormalizeType == POffsetNormalizeType.USE_SOURCE_ABSOLUTE)
             {
-                direction = bridge.GetAbsolute(PAbsoluteBinding.MAIN_CHARACTER).localPosition - relativeTransform.localPosition;
+                direction = bridge.GetAbsolute(PAbsoluteBinding.SOURCE_ABSOLUTE).localPosition - relativeTransform.localPosition;
             }
-            else if(_offsetNormalizeType == POffsetNormalizeType.INDEPENDENT_RELATIVE1)
+            else if(_offsetNormalizeType == POffsetNormalizeType.USE_SOURCE_RELATIVE)
             {
-                direction = bridge.GetRelative(PRelativeBinding.INDEPENDENT).localPosition - relativeTransform.localPosition;
+                direction = bridge.GetRelative(PRelativeBinding.SOURCE).localPosition - relativeTransform.localPosition;
             }
-            else if(_offsetNormalizeType == POffsetNormalizeType.INDEPENDENT_ABSOLUTE2)
+            else if(_offsetNormalizeType == POffsetNormalizeType.USE_TARGET_ABSOLUTE)
             {
-                direction = bridge.GetAbsolute(PAbsoluteBinding.OTHER_CHARACTER).localPosition - relativeTransform.localPosition;
+                direction = bridge.GetAbsolute(PAbsoluteBinding.TARGET_ABSOLUTE).localPosition - relativeTransform.localPosition;
             }
-            else if(_offsetNormalizeType == POffsetNormalizeType.INDEPENDENT_RELATIVE2)
+            else if(_offsetNormalizeType == POffsetNormalizeType.USE_TARGET_RELATIVE)
             {
-                direction = bridge.GetRelative(PRelativeBinding.OTHER_INDEPENDENT).localPosition - relativeTransform.localPosition;
+                direction = bridge.GetRelative(PRelativeBinding.TARGET).localPosition - relativeTransform.localPosition;
             }
-            else if (_offsetNormalizeType == POffsetNormalizeType.AI_TARGET)
+            else if (_offsetNormalizeType == POffsetNormalizeType.USE_POINT_ABSOLUTE)
             {
-                direction = bridge.GetAbsolute(PAbsoluteBinding.AI_TARGET).localPosition - relativeTransform.localPosition;
+                direction = bridge.GetAbsolute(PAbsoluteBinding.POINT_ABSOLUTE).localPosition - relativeTransform.localPosition;
             }
 
             // Aims the offset along the line from this transform toward the other binding, keeping

@@ -1,4 +1,3 @@
-using PigeonCoopToolkit.Effects.Trails;
 using System;
 using UnityEngine;
 
@@ -73,7 +72,7 @@ namespace Flux
         }
 
         /// <summary>
-        /// Only the first TIMELINE_REPEAT timeline is cloned, and null entries are skipped. With
+        /// Only the first REPEAT_FROM_OFFSET timeline is cloned, and null entries are skipped. With
         /// repeatCount 3 and repeat_interval 10, clones start at 10, 20 and 30 and Length grows by
         /// 30. The interval is truncated to int.
         /// </summary>
@@ -91,7 +90,7 @@ namespace Flux
                 if (timeline == null)
                     continue;
 
-                if (timeline.repeat_type == PRepeatType.TIMELINE_REPEAT)
+                if (timeline.repeat_type == PRepeatType.REPEAT_FROM_OFFSET)
                 {
                     repeatTimelineSource = timeline;
                     break;
@@ -100,7 +99,7 @@ namespace Flux
 
             if (repeatTimelineSource != null)
             {
-                GenerateRepeatTimeline(fSequence, repeatTimelineSource, repeatCount, PRepeatRule.Index);
+                GenerateRepeatTimeline(fSequence, repeatTimelineSource, repeatCount, PRepeatRule.REPEAT_TARGET1_TO_TARGET9);
                 fSequence.Length += (repeatCount * (int)repeatTimelineSource.repeat_interval);
             }
         }
@@ -120,9 +119,9 @@ namespace Flux
                 repeatTimeline.name = "AUTO_GENERATE_BY_REPEAT";
                 repeatTimeline.IsGenerateByRepeat = true;
                 // Clone i starts one interval later than clone i-1, and the source itself stays at
-                // its own offset. Marking it NONE stops a clone from counting as a repeat source.
+                // its own offset. Marking it NO_REPEAT stops a clone from counting as a repeat source.
                 repeatTimeline.StartOffset = (i + 1) * (int)repeatTimelineSource.repeat_interval;
-                repeatTimeline.RepeatType = PRepeatType.NONE;
+                repeatTimeline.RepeatType = PRepeatType.NO_REPEAT;
 
                 foreach (FTrack track in repeatTimeline.Tracks)
                 {
@@ -147,8 +146,8 @@ namespace Flux
 
         /// <summary>
         /// Bindings 4..13 map to a block of 10 starting at 23 per clone. For example binding 6 in
-        /// clone 1 gives 23 + 10*1 + 2 = 35. OTHER_INDEPENDENT maps to 14 + index only under the
-        /// Index rule, while the fixed range is remapped under any rule.
+        /// clone 1 gives 23 + 10*1 + 2 = 35. TARGET maps to 14 + index only under the
+        /// REPEAT_TARGET1_TO_TARGET9 rule, while the fixed range is remapped under any rule.
         /// </summary>
         public static PRelativeBinding GetRelativeBindingRepeatChecked(PRelativeBinding relativeBinding, PRepeatRule repeatRule, int repeatIndex)
         {
@@ -160,9 +159,9 @@ namespace Flux
             int REPEAT1_START = 23;
             int OTHER_REPEAT1_START = 14;
 
-            if (relativeBinding == PRelativeBinding.OTHER_INDEPENDENT)
+            if (relativeBinding == PRelativeBinding.TARGET)
             {
-                if (repeatRule == PRepeatRule.Index)
+                if (repeatRule == PRepeatRule.REPEAT_TARGET1_TO_TARGET9)
                 {
                     return (PRelativeBinding)(OTHER_REPEAT1_START + repeatIndex);
                 }
@@ -177,16 +176,16 @@ namespace Flux
         }
 
         /// <summary>
-        /// Only OTHER_CHARACTER under the Index rule is remapped, to 6 + index. Other values pass
+        /// Only TARGET_ABSOLUTE under the REPEAT_TARGET1_TO_TARGET9 rule is remapped, to 6 + index. Other values pass
         /// through unchanged.
         /// </summary>
         public static PAbsoluteBinding GetAbsoluteBindingRepeatChecked(PAbsoluteBinding absoluteBinding, PRepeatRule repeatRule, int repeatIndex)
         {
             int REPEAT1_START = 6;
 
-            if (absoluteBinding == PAbsoluteBinding.OTHER_CHARACTER)
+            if (absoluteBinding == PAbsoluteBinding.TARGET_ABSOLUTE)
             {
-                if (repeatRule == PRepeatRule.Index)
+                if (repeatRule == PRepeatRule.REPEAT_TARGET1_TO_TARGET9)
                 {
                     return (PAbsoluteBinding)(REPEAT1_START + repeatIndex);
                 }

@@ -36,22 +36,22 @@ namespace Flux
         /// fall back to Self or Target, and Ground falls back to World.
         /// </summary>
         public static PRelativeBinding[] ABSOLUTE_2_RELATIVE_LOOKUP = new PRelativeBinding[]{
-            PRelativeBinding.Self,          // Self
-            PRelativeBinding.Target,        // Target
-            PRelativeBinding.World,         // World
-            PRelativeBinding.Camera,        // Camera
-            PRelativeBinding.Self,          // SourceGroupCenter
-            PRelativeBinding.Target,        // TargetGroupCenter
-            PRelativeBinding.Target1,       // Target1
-            PRelativeBinding.Target2,       // Target2
-            PRelativeBinding.Target3,       // Target3
-            PRelativeBinding.Target4,       // Target4
-            PRelativeBinding.Target5,       // Target5
-            PRelativeBinding.Target6,       // Target6
-            PRelativeBinding.Target7,       // Target7
-            PRelativeBinding.Target8,       // Target8
-            PRelativeBinding.Target9,       // Target9
-            PRelativeBinding.World};        // Ground
+            PRelativeBinding.SOURCE,          // Self
+            PRelativeBinding.TARGET,        // Target
+            PRelativeBinding.WORLD,         // World
+            PRelativeBinding.CAMERA,        // Camera
+            PRelativeBinding.SOURCE,          // SourceGroupCenter
+            PRelativeBinding.TARGET,        // TargetGroupCenter
+            PRelativeBinding.TARGET_1,       // Target1
+            PRelativeBinding.TARGET_2,       // Target2
+            PRelativeBinding.TARGET_3,       // Target3
+            PRelativeBinding.TARGET_4,       // Target4
+            PRelativeBinding.TARGET_5,       // Target5
+            PRelativeBinding.TARGET_6,       // Target6
+            PRelativeBinding.TARGET_7,       // Target7
+            PRelativeBinding.TARGET_8,       // Target8
+            PRelativeBinding.TARGET_9,       // Target9
+            PRelativeBinding.WORLD};        // Ground
 
         void Awake()
         {
@@ -134,25 +134,25 @@ namespace Flux
 
         public void SetRelative( Transform world, Transform camera )
         {
-            SetRelative(PRelativeBinding.World, world );
-            SetRelative(PRelativeBinding.Camera, camera );
+            SetRelative(PRelativeBinding.WORLD, world );
+            SetRelative(PRelativeBinding.CAMERA, camera );
         }
 
         public void SetRelative( Transform source, Transform target, Transform world, Transform camera, Transform target1 = null, Transform target2 = null, Transform target3 = null, Transform target4 = null, Transform target5 = null, Transform target6 = null, Transform target7 = null, Transform target8 = null, Transform target9 = null )
         {
-            SetRelative(PRelativeBinding.Self, source);
-            SetRelative(PRelativeBinding.Target, target);
-            SetRelative(PRelativeBinding.World, world);
-            SetRelative(PRelativeBinding.Camera, camera);
-            SetRelative(PRelativeBinding.Target1, target1);
-            SetRelative(PRelativeBinding.Target2, target2);
-            SetRelative(PRelativeBinding.Target3, target3);
-            SetRelative(PRelativeBinding.Target4, target4);
-            SetRelative(PRelativeBinding.Target5, target5);
-            SetRelative(PRelativeBinding.Target6, target6);
-            SetRelative(PRelativeBinding.Target7, target7);
-            SetRelative(PRelativeBinding.Target8, target8);
-            SetRelative(PRelativeBinding.Target9, target9);
+            SetRelative(PRelativeBinding.SOURCE, source);
+            SetRelative(PRelativeBinding.TARGET, target);
+            SetRelative(PRelativeBinding.WORLD, world);
+            SetRelative(PRelativeBinding.CAMERA, camera);
+            SetRelative(PRelativeBinding.TARGET_1, target1);
+            SetRelative(PRelativeBinding.TARGET_2, target2);
+            SetRelative(PRelativeBinding.TARGET_3, target3);
+            SetRelative(PRelativeBinding.TARGET_4, target4);
+            SetRelative(PRelativeBinding.TARGET_5, target5);
+            SetRelative(PRelativeBinding.TARGET_6, target6);
+            SetRelative(PRelativeBinding.TARGET_7, target7);
+            SetRelative(PRelativeBinding.TARGET_8, target8);
+            SetRelative(PRelativeBinding.TARGET_9, target9);
         }
 
         public void SetRelative( PRelativeBinding relative, Transform transform )
@@ -183,9 +183,9 @@ namespace Flux
                     GameObject go = new GameObject(relative.ToString());
 
                     Transform parent = this.transform;
-                    if (relative != PRelativeBinding.World)
+                    if (relative != PRelativeBinding.WORLD)
                     {
-                        parent = GetRelative(PRelativeBinding.World);
+                        parent = GetRelative(PRelativeBinding.WORLD);
                     }
 
                     go.transform.SetParent(parent, false);
@@ -206,29 +206,29 @@ namespace Flux
 
         public void SetAbsolute(Transform world, Transform camera, Transform sourceGroupCenter, Transform targetGroupCenter)
         {
-            SetAbsolute(PAbsoluteBinding.World, world);
-            SetAbsolute(PAbsoluteBinding.Camera, camera);
-            SetAbsolute(PAbsoluteBinding.SourceGroupCenter, sourceGroupCenter);
-            SetAbsolute(PAbsoluteBinding.TargetGroupCenter, targetGroupCenter);
+            SetAbsolute(PAbsoluteBinding.WORLD_ABSOLUTE, world);
+            SetAbsolute(PAbsoluteBinding.CAMERA_ABSOLUTE, camera);
+            SetAbsolute(PAbsoluteBinding.SOURCE_GROUP_CENTER_ABSOLUTE, sourceGroupCenter);
+            SetAbsolute(PAbsoluteBinding.TARGET_GROUP_CENTER_ABSOLUTE, targetGroupCenter);
         }
 
         public void SetAbsolute( Transform source, Transform target, Transform world, Transform camera, Transform sourceGroupCenter = null, Transform targetGroupCenter = null, Transform target1 = null, Transform target2 = null, Transform target3 = null, Transform target4 = null, Transform target5 = null, Transform target6 = null, Transform target7 = null, Transform target8 = null, Transform target9 = null )
         {
-            SetAbsolute(PAbsoluteBinding.Self, source);
-            SetAbsolute(PAbsoluteBinding.Target, target);
-            SetAbsolute(PAbsoluteBinding.World, world);
-            SetAbsolute(PAbsoluteBinding.Camera, camera);
-            SetAbsolute(PAbsoluteBinding.SourceGroupCenter, sourceGroupCenter);
-            SetAbsolute(PAbsoluteBinding.TargetGroupCenter, targetGroupCenter);
-            SetAbsolute(PAbsoluteBinding.Target1, target1);
-            SetAbsolute(PAbsoluteBinding.Target2, target2);
-            SetAbsolute(PAbsoluteBinding.Target3, target3);
-            SetAbsolute(PAbsoluteBinding.Target4, target4);
-            SetAbsolute(PAbsoluteBinding.Target5, target5);
-            SetAbsolute(PAbsoluteBinding.Target6, target6);
-            SetAbsolute(PAbsoluteBinding.Target7, target7);
-            SetAbsolute(PAbsoluteBinding.Target8, target8);
-            SetAbsolute(PAbsoluteBinding.Target9, target9);
+            SetAbsolute(PAbsoluteBinding.SOURCE_ABSOLUTE, source);
+            SetAbsolute(PAbsoluteBinding.TARGET_ABSOLUTE, target);
+            SetAbsolute(PAbsoluteBinding.WORLD_ABSOLUTE, world);
+            SetAbsolute(PAbsoluteBinding.CAMERA_ABSOLUTE, camera);
+            SetAbsolute(PAbsoluteBinding.SOURCE_GROUP_CENTER_ABSOLUTE, sourceGroupCenter);
+            SetAbsolute(PAbsoluteBinding.TARGET_GROUP_CENTER_ABSOLUTE, targetGroupCenter);
+            SetAbsolute(PAbsoluteBinding.TARGET_1_ABSOLUTE, target1);
+            SetAbsolute(PAbsoluteBinding.TARGET_2_ABSOLUTE, target2);
+            SetAbsolute(PAbsoluteBinding.TARGET_3_ABSOLUTE, target3);
+            SetAbsolute(PAbsoluteBinding.TARGET_4_ABSOLUTE, target4);
+            SetAbsolute(PAbsoluteBinding.TARGET_5_ABSOLUTE, target5);
+            SetAbsolute(PAbsoluteBinding.TARGET_6_ABSOLUTE, target6);
+            SetAbsolute(PAbsoluteBinding.TARGET_7_ABSOLUTE, target7);
+            SetAbsolute(PAbsoluteBinding.TARGET_8_ABSOLUTE, target8);
+            SetAbsolute(PAbsoluteBinding.TARGET_9_ABSOLUTE, target9);
         }
 
         public void SetAbsolute( PAbsoluteBinding absolute, Transform transform )

@@ -1,5 +1,4 @@
 using UnityEngine;
-using DorneLix.Serializer;
 using ProtoBuf;
 
 namespace Flux

@@ -33,7 +33,7 @@ public class ReyunTracking
     public static void ChargeSuccess(string orderId, string currentcyType, float amount)
     {
         var payType = DorneLix.Utilities.SingletonBehaviour<DorneLix.SDKManager>.Instance.GetPayType();
-        string reyunPayType = payType == proto.PayType.PAY_FREE ? "FREE" : payType.ToString();
+        string reyunPayType = payType == proto.PayType.PT_TEST ? "FREE" : payType.ToString();
         Tracking.Instance.setryzf(orderId, reyunPayType, currentcyType, amount);
     }
 

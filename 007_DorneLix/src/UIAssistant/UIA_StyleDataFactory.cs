@@ -37,8 +37,8 @@ namespace UIAssistant
 
 				UIA_BaseCompStyle _uiStyle = null;
 
-				// Names must match exactly as spelled, including "UIA_NoramlImage"; any other name
-				// falls back to the base style with Size only.
+				// Names must match exactly as spelled; any other name falls back to the base style
+				// with Size only.
 				switch( Dt[0] )
 				{
 				case "UIA_ComplexButton":
@@ -47,7 +47,7 @@ namespace UIAssistant
 				case "UIA_NormalButton":
 					_uiStyle = new UIA_NormalButtonStyle();
 					break;
-				case "UIA_NoramlImage":
+				case "UIA_NormalImage":
 					_uiStyle = new UIA_NoramlImagStyle();
 					break;
 				default:

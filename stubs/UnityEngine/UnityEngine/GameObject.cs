@@ -49,8 +49,8 @@ namespace UnityEngine
 			selfActive = value;
 			var after = new List<Behaviour>();
 			CollectActive(after);
-			foreach (Behaviour b in before) if (!after.Contains(b)) b.SetLive(false);
-			foreach (Behaviour b in after) if (!before.Contains(b)) b.SetLive(true);
+			foreach (Behaviour b in before) if (!after.Contains(b) && b.live) b.SetLive(false);
+			foreach (Behaviour b in after) if (!before.Contains(b) && b.gameObject.activeInHierarchy && b.enabled) b.SetLive(true);
 		}
 
 		void CollectActive(List<Behaviour> into)

@@ -210,6 +210,8 @@ namespace DorneLix.Login
 
         public void DorneLixLogin(string account, string pwd)
         {
+            NetworkManager.accountName = account;
+            NetworkManager.password = pwd;
             NetworkManager.HideWaitCircle(false);
             StartCoroutine(IFLogin(account, pwd, (json) =>
             {
@@ -592,6 +594,7 @@ namespace DorneLix.Login
 
         public void DorneLix_CS_Dispatch(uint partId, uint roleIndex)
         {
+            NetworkManager.partId = partId;
             NetworkManager.HideWaitCircle(false);
 
             StartCoroutine(CS_Dispatch(partId, roleIndex, (json) =>

@@ -85,8 +85,9 @@ namespace DorneLix.Network
                     Singleton<NetworkManager>.Instance.connection.Close();
                     NetworkManager.HideWaitCircle(false);
 
-                    connection.Open(Singleton<NetworkManager>.Instance.ConnectConfig, OnConnectReport);
+                    // Set before Open: the report can come from another thread before Open returns.
                     net_status = NetworkManager.Status.CONNECTING;
+                    connection.Open(Singleton<NetworkManager>.Instance.ConnectConfig, OnConnectReport);
                     // OnConnectReport sets the status from its callback. If it has not fired
                     // within 3 seconds of frame time, the attempt counts as failed.
                     connectting_left_time_ = 3f;

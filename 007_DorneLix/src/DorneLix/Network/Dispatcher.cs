@@ -53,6 +53,7 @@ namespace DorneLix.Network
         {
             UInt16 msg_id = package.messageId;
             IHandler handler;
+            Type handler_type;
             if (reg_handlers_.TryGetValue(msg_id, out handler))
             {
                 ProtoBuf.IExtensible body = package.message;
@@ -61,6 +62,10 @@ namespace DorneLix.Network
                     return 0;
                 else
                     return handler.Execute(body);
+            }
+            else if (handlers_.TryGetValue(msg_id, out handler_type))
+            {
+                return (int)handler_type.GetMethod("Execute").Invoke(null, new object[] { package.message });
             }
             else 
             {

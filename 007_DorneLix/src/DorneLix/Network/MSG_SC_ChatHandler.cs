@@ -1,4 +1,3 @@
-using DorneLix.Serializer;
 using DorneLix.Network;
 using proto;
 

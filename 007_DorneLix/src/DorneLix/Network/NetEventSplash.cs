@@ -3,7 +3,6 @@ using System;
 using DorneLix.Framework;
 using DorneLix.Util;
 using proto;
-using DorneLix.Serializer;
 using System.Net.Sockets;
 
 using Console = CString.print;

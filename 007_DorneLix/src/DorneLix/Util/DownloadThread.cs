@@ -24,8 +24,8 @@ namespace DorneLix.Util {
 
 		private const int DOWNLOAD_STATE_DOWNLOADING = 0;
 		private const int DOWNLOAD_STATE_CONNECTING = 1;
-		private const int DOWNLOAD_STATE_IOERROR = 2;
-		private const int DOWNLOAD_STATE_ERROR = 3;
+		private const int DOWNLOAD_STATE_IOERROR = (int)eDownloadState.Failed;
+		private const int DOWNLOAD_STATE_ERROR = (int)eDownloadState.Failed;
 		private const int DOWNLOAD_STATE_STOPPED = 4;
 		private const int DOWNLOAD_STATE_COMPLETE = 5;
 

@@ -1,0 +1,7 @@
+public enum ActionName
+{
+    Null,
+    Idle,
+    Attack,
+    Skill
+}

@@ -1,0 +1,4 @@
+public static class Const
+{
+    public static int GameFrameRate = 30;
+}

@@ -1,0 +1,7 @@
+namespace CsIO
+{
+    public enum AuthError
+    {
+        Server,
+    }
+}

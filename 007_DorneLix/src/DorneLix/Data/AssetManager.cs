@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace DorneLix.Data
+{
+    public class AssetManager : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,5 @@
+public enum SpriteMoveShape
+{
+    None,
+    Line
+}

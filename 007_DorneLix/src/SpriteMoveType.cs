@@ -1,0 +1,4 @@
+public enum SpriteMoveType
+{
+    Target_Line
+}

@@ -1,0 +1,5 @@
+public enum SpriteTriggerEventType
+{
+    None,
+    ReachTarget
+}

@@ -1,0 +1,4 @@
+// Stand-in for the Unity editor's build target enum (editor only; its users read it by reflection and name it without a namespace).
+public enum BuildTarget
+{
+}

@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine: the class MonoPInvokeCallbackAttribute.
+namespace AOT
+{
+	public class MonoPInvokeCallbackAttribute : System.Attribute
+	{
+		public MonoPInvokeCallbackAttribute() { }
+		public MonoPInvokeCallbackAttribute(System.Type t) { }
+	}
+}

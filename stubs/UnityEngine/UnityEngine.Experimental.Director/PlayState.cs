@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine: the enum PlayState.
+namespace UnityEngine.Experimental.Director
+{
+	public enum PlayState
+	{
+		Paused,
+		Playing,
+	}
+}

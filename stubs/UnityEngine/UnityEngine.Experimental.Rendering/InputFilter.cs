@@ -1,0 +1,13 @@
+// Stand-in for the Unity engine: the value type InputFilter.
+namespace UnityEngine.Experimental.Rendering
+{
+	public struct InputFilter
+	{
+		public int layerMask { get; set; }
+		public int renderQueueMax { get; set; }
+		public int renderQueueMin { get; set; }
+		public static InputFilter Default() { return default(InputFilter); }
+		public void SetQueuesOpaque() { }
+		public void SetQueuesTransparent() { }
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for the Unity engine: the value type ScriptableRenderContext.
+namespace UnityEngine.Experimental.Rendering
+{
+	public struct ScriptableRenderContext
+	{
+		public void DrawRenderers(ref DrawRendererSettings p0) { }
+		public void DrawShadows(ref DrawShadowsSettings p0) { }
+		public void DrawSkybox(Camera p0) { }
+		public void ExecuteCommandBuffer(UnityEngine.Rendering.CommandBuffer p0) { }
+		public void SetupCameraProperties(Camera p0) { }
+		public void Submit() { }
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: the enum SortFlags.
+namespace UnityEngine.Experimental.Rendering
+{
+	public enum SortFlags
+	{
+		None,
+		SortingLayer,
+		RenderQueue,
+		BackToFront,
+		QuantizedFrontToBack,
+		OptimizeStateChanges,
+		CanvasOrder,
+		CommonOpaque,
+		CommonTransparent,
+	}
+}

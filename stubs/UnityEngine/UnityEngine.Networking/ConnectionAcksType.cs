@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine: the enum ConnectionAcksType.
+namespace UnityEngine.Networking
+{
+	public enum ConnectionAcksType
+	{
+		Acks32,
+		Acks64,
+		Acks96,
+		Acks128,
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: the enum QosType.
+namespace UnityEngine.Networking
+{
+	public enum QosType
+	{
+		Unreliable,
+		UnreliableFragmented,
+		UnreliableSequenced,
+		Reliable,
+		ReliableFragmented,
+		ReliableSequenced,
+		StateUpdate,
+		ReliableStateUpdate,
+		AllCostDelivery,
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for the Unity engine: the enum GraphicsTier.
+namespace UnityEngine.Rendering
+{
+	public enum GraphicsTier
+	{
+		Tier1,
+		Tier2,
+		Tier3,
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine: the enum ShadowSamplingMode.
+namespace UnityEngine.Rendering
+{
+	public enum ShadowSamplingMode
+	{
+		CompareDepths,
+		RawDepth,
+	}
+}

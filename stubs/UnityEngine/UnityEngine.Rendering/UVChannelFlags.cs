@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine: the enum UVChannelFlags.
+namespace UnityEngine.Rendering
+{
+	public enum UVChannelFlags
+	{
+		UV0,
+		UV1,
+		UV2,
+		UV3,
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine: the class GameCenterPlatform.
+namespace UnityEngine.SocialPlatforms.GameCenter
+{
+	public class GameCenterPlatform : UnityEngine.SocialPlatforms.Local
+	{
+		public static void ResetAllAchievements(System.Action<bool> p0) { }
+		public static void ShowDefaultAchievementCompletionBanner(bool p0) { }
+		public void ShowLeaderboardUI() { }
+		public static void ShowLeaderboardUI(string p0, UnityEngine.SocialPlatforms.TimeScope p1) { }
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: the class LocalUser.
+namespace UnityEngine.SocialPlatforms.Impl
+{
+	public class LocalUser : UserProfile
+	{
+		public bool authenticated { get; set; }
+		public UnityEngine.SocialPlatforms.IUserProfile[] friends { get; set; }
+		public bool underage { get; set; }
+		public void Authenticate(System.Action<bool, string> p0) { }
+		public void Authenticate(System.Action<bool> p0) { }
+		public void LoadFriends(System.Action<bool> p0) { }
+		public void SetAuthenticated(bool p0) { }
+		public void SetFriends(UnityEngine.SocialPlatforms.IUserProfile[] p0) { }
+		public void SetUnderage(bool p0) { }
+	}
+}

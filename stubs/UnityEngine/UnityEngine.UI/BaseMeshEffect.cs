@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine: the class BaseMeshEffect.
+namespace UnityEngine.UI
+{
+	public class BaseMeshEffect : UnityEngine.EventSystems.UIBehaviour
+	{
+		public void ModifyMesh(VertexHelper p0) { }
+		public void ModifyMesh(Mesh p0) { }
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for the Unity engine: the enum CanvasUpdate.
+namespace UnityEngine.UI
+{
+	public enum CanvasUpdate
+	{
+		Prelayout,
+		Layout,
+		PostLayout,
+		PreRender,
+		LatePreRender,
+		MaxUpdateValue,
+	}
+}

@@ -1,0 +1,30 @@
+// Stand-in for the Unity engine: an on/off switch; a change of isOn calls onValueChanged, a click flips it.
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+	public class Toggle : Selectable, IPointerClickHandler
+	{
+		public class ToggleEvent : UnityEvent<bool> { }
+
+		bool m_IsOn;
+
+		public ToggleEvent onValueChanged { get; set; } = new ToggleEvent();
+		public bool isOn
+		{
+			get { return m_IsOn; }
+			set
+			{
+				if (m_IsOn == value) return;
+				m_IsOn = value;
+				onValueChanged.Invoke(value);
+			}
+		}
+
+		public virtual void OnPointerClick(PointerEventData eventData)
+		{
+			if (IsActive() && IsInteractable()) isOn = !isOn;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Unity engine: the value type AnimatorTransitionInfo.
+namespace UnityEngine
+{
+	public struct AnimatorTransitionInfo
+	{
+		public bool anyState { get; set; }
+		public int fullPathHash { get; set; }
+		public int nameHash { get; set; }
+		public float normalizedTime { get; set; }
+		public int userNameHash { get; set; }
+		public bool IsName(string name) { return default(bool); }
+		public bool IsUserName(string userName) { return default(bool); }
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Unity engine: the class AudioChorusFilter.
+namespace UnityEngine
+{
+	public class AudioChorusFilter : Behaviour
+	{
+		public float delay { get; set; }
+		public float depth { get; set; }
+		public float dryMix { get; set; }
+		public float rate { get; set; }
+		public float wetMix1 { get; set; }
+		public float wetMix2 { get; set; }
+		public float wetMix3 { get; set; }
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for the Unity engine: the value type AudioConfiguration.
+namespace UnityEngine
+{
+	public struct AudioConfiguration
+	{
+		public int dspBufferSize { get; set; }
+		public int numRealVoices { get; set; }
+		public int numVirtualVoices { get; set; }
+		public int sampleRate { get; set; }
+		public AudioSpeakerMode speakerMode { get; set; }
+	}
+}

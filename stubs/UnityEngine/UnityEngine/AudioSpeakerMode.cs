@@ -1,0 +1,15 @@
+// Stand-in for the Unity engine: the enum AudioSpeakerMode.
+namespace UnityEngine
+{
+	public enum AudioSpeakerMode
+	{
+		Raw,
+		Mono,
+		Stereo,
+		Quad,
+		Surround,
+		Mode5point1,
+		Mode7point1,
+		Prologic,
+	}
+}

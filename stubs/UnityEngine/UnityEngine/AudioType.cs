@@ -1,0 +1,20 @@
+// Stand-in for the Unity engine: the enum AudioType.
+namespace UnityEngine
+{
+	public enum AudioType
+	{
+		UNKNOWN,
+		ACC,
+		AIFF,
+		IT,
+		MOD,
+		MPEG,
+		OGGVORBIS,
+		S3M,
+		WAV,
+		XM,
+		XMA,
+		VAG,
+		AUDIOQUEUE,
+	}
+}

@@ -1,0 +1,21 @@
+// Stand-in for the Unity engine: the enum AvatarMaskBodyPart.
+namespace UnityEngine
+{
+	public enum AvatarMaskBodyPart
+	{
+		Root,
+		Body,
+		Head,
+		LeftLeg,
+		RightLeg,
+		LeftArm,
+		RightArm,
+		LeftFingers,
+		RightFingers,
+		LeftFootIK,
+		RightFootIK,
+		LeftHandIK,
+		RightHandIK,
+		LastBodyPart,
+	}
+}

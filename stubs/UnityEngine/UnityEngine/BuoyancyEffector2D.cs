@@ -1,0 +1,14 @@
+// Stand-in for the Unity engine: the class BuoyancyEffector2D.
+namespace UnityEngine
+{
+	public class BuoyancyEffector2D : Effector2D
+	{
+		public float angularDrag { get; set; }
+		public float density { get; set; }
+		public float flowAngle { get; set; }
+		public float flowMagnitude { get; set; }
+		public float flowVariation { get; set; }
+		public float linearDrag { get; set; }
+		public float surfaceLevel { get; set; }
+	}
+}

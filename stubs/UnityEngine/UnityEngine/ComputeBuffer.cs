@@ -1,0 +1,7 @@
+// Stand-in for the Unity engine: the class ComputeBuffer.
+namespace UnityEngine
+{
+	public class ComputeBuffer
+	{
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: the enum ConnectionTesterStatus.
+namespace UnityEngine
+{
+	public enum ConnectionTesterStatus
+	{
+		Error,
+		Undetermined,
+		PublicIPIsConnectable,
+		PublicIPPortBlocked,
+		PublicIPNoServerStarted,
+		LimitedNATPunchthroughPortRestricted,
+		LimitedNATPunchthroughSymmetric,
+		NATpunchthroughFullCone,
+		NATpunchthroughAddressRestrictedCone,
+	}
+}

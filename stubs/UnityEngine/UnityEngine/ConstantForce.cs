@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine: the class ConstantForce.
+namespace UnityEngine
+{
+	public class ConstantForce : Behaviour
+	{
+		public Vector3 force { get; set; }
+		public Vector3 relativeForce { get; set; }
+		public Vector3 relativeTorque { get; set; }
+		public Vector3 torque { get; set; }
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for the Unity engine: the class ConstantForce2D.
+namespace UnityEngine
+{
+	public class ConstantForce2D : PhysicsUpdateBehaviour2D
+	{
+		public Vector2 force { get; set; }
+		public Vector2 relativeForce { get; set; }
+		public float torque { get; set; }
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for the Unity engine: the class CreateAssetMenuAttribute.
+namespace UnityEngine
+{
+	public class CreateAssetMenuAttribute : System.Attribute
+	{
+		public string fileName { get; set; }
+		public string menuName { get; set; }
+		public int order { get; set; }
+	}
+}

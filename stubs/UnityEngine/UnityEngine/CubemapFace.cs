@@ -1,0 +1,7 @@
+// Stand-in for the Unity engine: the enum CubemapFace.
+namespace UnityEngine
+{
+	public enum CubemapFace
+	{
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine: the enum CustomRenderTextureInitializationSource.
+namespace UnityEngine
+{
+	public enum CustomRenderTextureInitializationSource
+	{
+		TextureAndColor,
+		Material,
+	}
+}

@@ -1,0 +1,26 @@
+// Stand-in for the Unity engine: the enum EventType.
+namespace UnityEngine
+{
+	public enum EventType
+	{
+		MouseDown,
+		MouseUp,
+		MouseMove,
+		MouseDrag,
+		KeyDown,
+		KeyUp,
+		ScrollWheel,
+		Repaint,
+		Layout,
+		DragUpdated,
+		DragPerform,
+		DragExited,
+		Ignore,
+		Used,
+		ValidateCommand,
+		ExecuteCommand,
+		ContextClick,
+		MouseEnterWindow,
+		MouseLeaveWindow,
+	}
+}

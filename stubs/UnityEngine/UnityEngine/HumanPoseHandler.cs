@@ -1,0 +1,12 @@
+// Stand-in for the Unity engine: the class HumanPoseHandler.
+namespace UnityEngine
+{
+	public class HumanPoseHandler
+	{
+		public HumanPoseHandler() { }
+		public HumanPoseHandler(Avatar p0, Transform p1) { }
+		public void Dispose() { }
+		public void GetHumanPose(ref HumanPose p0) { }
+		public void SetHumanPose(ref HumanPose p0) { }
+	}
+}

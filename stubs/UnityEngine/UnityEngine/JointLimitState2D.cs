@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine: the enum JointLimitState2D.
+namespace UnityEngine
+{
+	public enum JointLimitState2D
+	{
+		Inactive,
+		LowerLimit,
+		UpperLimit,
+		EqualLimits,
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for the Unity engine: the value type JointLimits.
+namespace UnityEngine
+{
+	public struct JointLimits
+	{
+		public float bounceMinVelocity { get; set; }
+		public float bounciness { get; set; }
+		public float contactDistance { get; set; }
+		public float max { get; set; }
+		public float min { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the Unity engine: the class Light.
+namespace UnityEngine
+{
+	public class Light : Behaviour
+	{
+	}
+}

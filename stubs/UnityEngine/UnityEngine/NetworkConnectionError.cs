@@ -1,0 +1,22 @@
+// Stand-in for the Unity engine: the enum NetworkConnectionError.
+namespace UnityEngine
+{
+	public enum NetworkConnectionError
+	{
+		NoError,
+		RSAPublicKeyMismatch,
+		InvalidPassword,
+		ConnectionFailed,
+		TooManyConnectedPlayers,
+		ConnectionBanned,
+		AlreadyConnectedToServer,
+		AlreadyConnectedToAnotherServer,
+		CreateSocketOrThreadFailure,
+		IncorrectParameters,
+		EmptyConnectTarget,
+		InternalDirectConnectFailed,
+		NATTargetNotConnected,
+		NATTargetConnectionLost,
+		NATPunchthroughFailed,
+	}
+}

@@ -1,0 +1,15 @@
+// Stand-in for the Unity engine: the class NetworkView.
+namespace UnityEngine
+{
+	public class NetworkView : Behaviour
+	{
+		public int group { get; set; }
+		public bool isMine { get; set; }
+		public Component observed { get; set; }
+		public NetworkPlayer owner { get; set; }
+		public NetworkStateSynchronization stateSynchronization { get; set; }
+		public NetworkViewID viewID { get; set; }
+		public static NetworkView Find(NetworkViewID p0) { return default(NetworkView); }
+		public bool SetScope(NetworkPlayer p0, bool bArg) { return default(bool); }
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine: the enum ParticleSystemAnimationType.
+namespace UnityEngine
+{
+	public enum ParticleSystemAnimationType
+	{
+		WholeSheet,
+		SingleRow,
+	}
+}

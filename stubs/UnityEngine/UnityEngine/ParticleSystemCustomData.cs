@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine: the enum ParticleSystemCustomData.
+namespace UnityEngine
+{
+	public enum ParticleSystemCustomData
+	{
+		Custom1,
+		Custom2,
+	}
+}

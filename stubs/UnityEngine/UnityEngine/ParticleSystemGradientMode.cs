@@ -1,0 +1,12 @@
+// Stand-in for the Unity engine: the enum ParticleSystemGradientMode.
+namespace UnityEngine
+{
+	public enum ParticleSystemGradientMode
+	{
+		Color,
+		Gradient,
+		TwoColors,
+		TwoGradients,
+		RandomColor,
+	}
+}

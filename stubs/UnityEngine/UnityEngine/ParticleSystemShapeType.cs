@@ -1,0 +1,24 @@
+// Stand-in for the Unity engine: the enum ParticleSystemShapeType.
+namespace UnityEngine
+{
+	public enum ParticleSystemShapeType
+	{
+		Sphere,
+		SphereShell,
+		Hemisphere,
+		HemisphereShell,
+		Cone,
+		Box,
+		Mesh,
+		ConeShell,
+		ConeVolume,
+		ConeVolumeShell,
+		Circle,
+		CircleEdge,
+		SingleSidedEdge,
+		MeshRenderer,
+		SkinnedMeshRenderer,
+		BoxShell,
+		BoxEdge,
+	}
+}

@@ -1,0 +1,19 @@
+// Stand-in for the Unity engine: the enum ProceduralOutputType.
+namespace UnityEngine
+{
+	public enum ProceduralOutputType
+	{
+		Unknown,
+		Diffuse,
+		Normal,
+		Height,
+		Emissive,
+		Specular,
+		Opacity,
+		Smoothness,
+		AmbientOcclusion,
+		DetailMask,
+		Metallic,
+		Roughness,
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for the Unity engine: the enum RPCMode.
+namespace UnityEngine
+{
+	public enum RPCMode
+	{
+		Server,
+		Others,
+		OthersBuffered,
+		All,
+		AllBuffered,
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for the Unity engine: the enum RigidbodyInterpolation2D.
+namespace UnityEngine
+{
+	public enum RigidbodyInterpolation2D
+	{
+		None,
+		Interpolate,
+		Extrapolate,
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for the Unity engine: the class SurfaceEffector2D.
+namespace UnityEngine
+{
+	public class SurfaceEffector2D : Effector2D
+	{
+		public float forceScale { get; set; }
+		public float speed { get; set; }
+		public float speedVariation { get; set; }
+		public bool useBounce { get; set; }
+		public bool useContactForce { get; set; }
+		public bool useFriction { get; set; }
+	}
+}

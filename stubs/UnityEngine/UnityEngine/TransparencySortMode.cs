@@ -1,0 +1,7 @@
+// Stand-in for the Unity engine: the enum TransparencySortMode.
+namespace UnityEngine
+{
+	public enum TransparencySortMode
+	{
+	}
+}

@@ -1,0 +1,225 @@
+using System;
+using System.Text;
+using System.Threading;
+using DorneLix.Login;
+using DorneLix.Network;
+using DorneLix.Util;
+using LuaInterface;
+using proto;
+using Server;
+using UnityEngine;
+using Xunit;
+
+// Login over HTTP and the game-server session, as LoginModuleManager and NetworkManager run them,
+// against the stand-in login and game servers on free loopback ports. Lua's side is a set of
+// functions that record their calls.
+public class NetworkTests : IDisposable
+{
+    // What GameMain.Update does for the network each frame.
+    class NetworkDriver : MonoBehaviour
+    {
+        void Update() { NetworkManager.Instance.Update(); }
+    }
+
+    const string LuaRecorders = @"
+calls = {}
+for _, path in ipairs({ 'LuaProtocolManager.DorneLixLogin', 'LuaProtocolManager.DorneLixRegister', 'LuaProtocolManager.OnPublicYOK',
+    'LuaProtocolManager.OnDispatchOK', 'LuaProtocolManager.OnGSLoginOK', 'LuaProtocolManager.OnCreateRoleResult', 'LuaProtocolManager.Dispatch',
+    'GameMain.EnterGame', 'GameMain.PopupReconnectWindow', 'GameMain.PopupQuitWindow', 'WaitManager.ShowWaitCircle', 'WaitManager.CloseWaitCircle' }) do
+    local t, names = _G, {}
+    for name in path:gmatch('[^.]+') do names[#names + 1] = name end
+    for i = 1, #names - 1 do t[names[i]] = t[names[i]] or {}; t = t[names[i]] end
+    t[names[#names]] = function(...) calls[#calls + 1] = { path, ... } end
+end
+function count(path) local n = 0 for _, c in ipairs(calls) do if c[1] == path then n = n + 1 end end return n end
+function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return table.unpack(calls[i], 2) end end end";
+
+    readonly GameServer game = new GameServer(0);
+    readonly LoginServer login;
+
+    public NetworkTests()
+    {
+        EngineLoop.Reset();
+        game.Start();
+        login = new LoginServer(game, 0);
+        login.Start();
+        ResOper.DorneLixLoginUrl = ResOper.DorneLixResgisterUrl = login.Url;
+        new LuaScriptMgr().Start();
+        LuaScriptMgr.Instance.lua.DoString(LuaRecorders);
+        NetworkManager.Instance.ResetState();
+        NetworkManager.Instance.CleanUp();
+        NetworkManager.Instance.CleanReconnectTimes();
+        new GameObject("Network").AddComponent<NetworkDriver>();
+    }
+
+    public void Dispose()
+    {
+        NetworkManager.Instance.ResetState();
+        EngineLoop.Reset();
+        login.Stop();
+        game.Stop();
+    }
+
+    static int Count(string path)
+    {
+        return Convert.ToInt32(LuaScriptMgr.Instance.lua.DoString("return count('" + path + "')")[0]);
+    }
+
+    static object[] Last(string path)
+    {
+        return LuaScriptMgr.Instance.lua.DoString("return last('" + path + "')");
+    }
+
+    // Runs frames about as fast as real time (the sockets' time) until done holds, for at most ten seconds.
+    static bool Until(Func<bool> done)
+    {
+        DateTime end = DateTime.Now.AddSeconds(10);
+        return EngineLoop.RunUntil(() => { if (done()) return true; Thread.Sleep(10); return DateTime.Now > end; }, int.MaxValue, 0.01f) && done();
+    }
+
+    static NetworkManager.Status Status { get { return NetworkManager.Instance.NetStatus; } }
+
+    // What Lua does on the login screen: account login, login-server session, zone pick.
+    void SignIn(string account, Action beforeZonePick = null)
+    {
+        int signedIn = Count("LuaProtocolManager.OnPublicYOK");
+        LoginModuleManager.Instance.DorneLixLogin(account, "secret");
+        Assert.True(Until(() => Count("LuaProtocolManager.DorneLixLogin") > 0));
+        LoginModuleManager.Instance.DorneLix_CS_Login();
+        Assert.True(Until(() => Count("LuaProtocolManager.OnPublicYOK") > signedIn));
+        if (beforeZonePick != null) beforeZonePick();
+        LoginModuleManager.Instance.DorneLix_CS_Dispatch(1, 0);
+    }
+
+    void EnterWithCharacter(string account)
+    {
+        int entered = Count("GameMain.EnterGame");
+        SignIn(account);
+        Assert.True(Until(() => Count("GameMain.EnterGame") > entered));
+        Assert.Equal(NetworkManager.Status.ENTER_GAME_FINISH, Status);
+    }
+
+    void CreateCharacterAndEnter(string account)
+    {
+        SignIn(account);
+        Assert.True(Until(() => Status == NetworkManager.Status.CREATE_CHAR));
+        Assert.Equal(1, Count("LuaProtocolManager.OnGSLoginOK"));
+        Assert.Equal(0, Count("GameMain.EnterGame"));
+        // The player's choice, which Lua sends.
+        Assert.True(NetworkManager.Instance.SendMessage(new MSG_CS_CreateChar { role_index = 0, name = account }));
+        Assert.True(Until(() => Count("GameMain.EnterGame") == 1));
+        Assert.Equal(NetworkManager.Status.ENTER_GAME_FINISH, Status);
+    }
+
+    [Fact]
+    public void AccountLoginAndRegisterRepliesReachLua()
+    {
+        LoginModuleManager.Instance.DorneLixLogin("ann", "pw");
+        LoginModuleManager.Instance.DorneLixRegister("bob", "pw", "1234");
+        Assert.True(Until(() => Count("LuaProtocolManager.DorneLixLogin") == 1 && Count("LuaProtocolManager.DorneLixRegister") == 1));
+        Assert.Contains("\"account\":\"ann\"", (string)Last("LuaProtocolManager.DorneLixLogin")[0]);
+        Assert.Contains("\"account\":\"bob\"", (string)Last("LuaProtocolManager.DorneLixRegister")[0]);
+    }
+
+    [Fact]
+    public void SessionCreatesTheCharacterOnceAndThenEntersTheGameStraightAway()
+    {
+        CreateCharacterAndEnter("ann");
+        Assert.False(string.IsNullOrEmpty(NetworkManager.Instance.SessionKey));
+        Assert.Contains("\"connect_infos\"", (string)Last("LuaProtocolManager.OnDispatchOK")[0]);
+
+        // Back to the login screen, and in again: the server now knows the character.
+        NetworkManager.Instance.ResetState();
+        NetworkManager.Instance.CleanUp();
+        EnterWithCharacter("ann");
+        Assert.Equal(1, Count("LuaProtocolManager.OnGSLoginOK"));
+        Assert.Equal(2, Count("GameMain.EnterGame"));
+    }
+
+    [Fact]
+    public void AMessageWithAHandlerStaysInCAndOneWithoutReachesLuaWithItsBytes()
+    {
+        CreateCharacterAndEnter("cid");
+        game.Send(new MSG_SC_Chat());
+        game.Send(999, new byte[] { 8, 42, 0, 7 });
+        // The chat went first on the same link, so it has been dispatched by now.
+        Assert.True(Until(() => Count("LuaProtocolManager.Dispatch") > 0));
+        Assert.Equal(1, Count("LuaProtocolManager.Dispatch"));
+        LuaMessage message = (LuaMessage)Last("LuaProtocolManager.Dispatch")[0];
+        Assert.Equal(999, message.type);
+        Assert.Equal(new byte[] { 8, 42, 0, 7 }, message.data.buffer);
+    }
+
+    [Fact]
+    public void ADroppedLinkReconnectsAndEntersAgainAndAKickOpensTheWindowOfItsType()
+    {
+        CreateCharacterAndEnter("dan");
+        game.Drop();
+        Assert.True(Until(() => Count("GameMain.EnterGame") == 2));
+        Assert.Equal(NetworkManager.Status.ENTER_GAME_FINISH, Status);
+
+        game.Send(new MSG_SC_Kick { type = (int)DorneLix.Network.KickType.LOGIN_ANOTHER, enable_change_account = true, msg = "elsewhere" });
+        Assert.True(Until(() => Count("GameMain.PopupQuitWindow") == 1));
+        Assert.Equal("elsewhere", Last("GameMain.PopupQuitWindow")[1]);
+        Assert.Equal(NetworkManager.Status.ENTER_GAME_FINISH, Status);
+
+        game.Send(new MSG_SC_Kick { type = (int)DorneLix.Network.KickType.GM, msg = "ignored" });
+        Assert.True(Until(() => Status == NetworkManager.Status.WAIT_FOR_RECONNECT));
+        // show, text, only the way back to login
+        object[] window = Last("GameMain.PopupReconnectWindow");
+        Assert.Equal(false, window[0]);
+        Assert.Equal(UTF8Dictionary.Get("D_SYSTEM_TIPS05"), window[1]);
+        Assert.Equal(true, window[2]);
+    }
+
+    [Fact]
+    public void AGameServerLoginWithAStaleSessionKeyIsAnAuthError()
+    {
+        // Signed in again elsewhere: the key this client holds is no longer the account's.
+        SignIn("eve", () => game.SetSession("eve", "another device's key"));
+        Assert.True(Until(() => Status == NetworkManager.Status.AUTH_ERROR));
+        Assert.True(Until(() => Status == NetworkManager.Status.WAIT_FOR_RECONNECT));
+        Assert.Equal(true, Last("GameMain.PopupReconnectWindow")[2]);
+        Assert.Equal(0, Count("LuaProtocolManager.OnGSLoginOK"));
+        Assert.Equal(0, Count("GameMain.EnterGame"));
+    }
+
+    [Fact]
+    public void CodecFramesSurviveSplitsAndBatchesAndABadLengthIsSkipped()
+    {
+        Codec codec = new Codec();
+        byte[] first = codec.Encode(118, new MSG_SC_GSLogin { ret = 3, has_char = true }, 7, EncryptType.encrypt_none, null);
+        byte[] second = codec.Encode(123, new MSG_SC_EnterGameFinish(), 0, EncryptType.encrypt_none, null);
+        ChannelBufferLite input = new ChannelBufferLite();
+        int available, begin, processed;
+        Header header;
+        ProtoBuf.IExtensible message;
+        byte[] body;
+
+        // Half a frame is not decoded yet.
+        input.Write(first, 5);
+        Assert.False(codec.Decode(input.GetBuffer(out available, out begin), available, begin, out processed, out header, out message, out body));
+        // The rest of it and a whole second frame arrive in one read.
+        byte[] rest = new byte[first.Length - 5 + second.Length];
+        Buffer.BlockCopy(first, 5, rest, 0, first.Length - 5);
+        Buffer.BlockCopy(second, 0, rest, first.Length - 5, second.Length);
+        input.Write(rest, rest.Length);
+        Assert.True(codec.Decode(input.GetBuffer(out available, out begin), available, begin, out processed, out header, out message, out body));
+        input.Consume(processed);
+        Assert.Equal(118, header.command);
+        Assert.Equal(7, header.sequence);
+        Assert.Equal(3, ((MSG_SC_GSLogin)message).ret);
+        Assert.True(((MSG_SC_GSLogin)message).has_char);
+        // An empty body still makes a message, or its handler would be skipped.
+        Assert.True(codec.Decode(input.GetBuffer(out available, out begin), available, begin, out processed, out header, out message, out body));
+        input.Consume(processed);
+        Assert.IsType<MSG_SC_EnterGameFinish>(message);
+        Assert.Empty(body);
+
+        // A length the codec cannot frame: everything buffered is given up.
+        byte[] junk = Encoding.ASCII.GetBytes("GET / HTTP/1.1\r\n");
+        input.Write(junk, junk.Length);
+        Assert.Throws<UnknownCommandException>(() => codec.Decode(input.GetBuffer(out available, out begin), available, begin, out processed, out header, out message, out body));
+        Assert.Equal(junk.Length, processed);
+    }
+}

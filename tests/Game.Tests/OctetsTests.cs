@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using CheapUtil;
+using CsIO;
+using CsNet;
+using LuaInterface;
+using Server;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	public class OctetsTests
+	{
+		[Fact]
+		public void OctetsStreamRoundTripsEveryWidthStringsAndNestedMarshals()
+		{
+			var attr = new ServerAttr(ServerAttr.FLAG_DOUBLE_SP, -5, new Dictionary<int, int> { { 1, -2 }, { 300, 70000 } });
+			var os = new OctetsStream();
+			os.MarshalByte(250).MarshalUshort(65535).MarshalShort(-2).MarshalUint(4294967295.0).MarshalInt(-7)
+				.MarshalUlong(9007199254740992.0).MarshalLong(-9007199254740992.0).MarshalFloat(0.5);
+			os.Marshal(true).Marshal((sbyte)-128).Marshal(int.MinValue).Marshal(long.MaxValue).Marshal(ulong.MaxValue).Marshal(-1.25)
+				.Marshal("héllo").Marshal(new byte[] { 1, 2 }).Marshal(Octets.Wrap(new byte[] { 3 }))
+				.MarshalSize(127).MarshalSize(128).MarshalSize(16383).MarshalSize(16384).MarshalSize(0x1FFFFFFF).MarshalSize(0x20000000)
+				.Marshal(new Challenge(Octets.Wrap(new byte[] { 9, 8, 7 }), 42, attr));
+
+			var back = new OctetsStream(new Octets(os.Data));
+			Assert.Equal(250, back.UnmarshalByte());
+			Assert.Equal(65535, back.UnmarshalUshort());
+			Assert.Equal(-2, back.UnmarshalShort());
+			Assert.Equal(4294967295u, back.UnmarshalUint());
+			Assert.Equal(-7, back.UnmarshalInt());
+			Assert.Equal(9007199254740992UL, back.UnmarshalUlong());
+			Assert.Equal(-9007199254740992L, back.UnmarshalLong());
+			Assert.Equal(0.5f, back.UnmarshalFloat());
+			Assert.True(back.UnmarshalBool());
+			Assert.Equal(-128, back.UnmarshalSbyte());
+			Assert.Equal(int.MinValue, back.UnmarshalInt());
+			Assert.Equal(long.MaxValue, back.UnmarshalLong());
+			Assert.Equal(ulong.MaxValue, back.UnmarshalUlong());
+			Assert.Equal(-1.25, back.UnmarshalDouble());
+			Assert.Equal("héllo", back.UnmarshalString());
+			Assert.Equal(new byte[] { 1, 2 }, back.UnmarshalBytes());
+			Assert.Equal(Octets.Wrap(new byte[] { 3 }), back.UnmarshalOctets());
+			foreach (int size in new[] { 127, 128, 16383, 16384, 0x1FFFFFFF, 0x20000000 })
+				Assert.Equal(size, back.UnmarshalSize());
+			var challenge = new Challenge();
+			back.Unmarshal(challenge);
+			Assert.Equal("090807", challenge.nonce.ToHexString());
+			Assert.Equal(42, challenge.version);
+			Assert.Equal(attr.ToString(), challenge.serverattr.ToString());
+			Assert.True(back.Eos);
+
+			// Past the end: nothing is read, and a size longer than what is left is refused too.
+			Assert.Throws<MarshalException>(() => back.UnmarshalByte());
+			var cut = new OctetsStream(Octets.Wrap(new byte[] { 0, 0, 0 }));
+			Assert.Throws<MarshalException>(() => cut.UnmarshalInt());
+			Assert.Equal(0, cut.Position);
+			Assert.Throws<MarshalException>(() => new OctetsStream(Octets.Wrap(new byte[] { 5, 1, 2 })).UnmarshalOctets());
+		}
+
+		[Fact]
+		public void CoderWaitsForAWholeFrameAndRefusesOneOverItsTypesLimitOrOfAnUnknownType()
+		{
+			var coder = new Coder();
+			Coderaio.RegisterAll(coder);
+			Octets frame = coder.Encode(new OnlineAnnounce(7, 1, 2, 3, 4, 5));
+			var input = new OctetsStream(new Octets(frame, 0, frame.Count - 1));
+			Assert.Null(coder.Decode(input));
+			Assert.Equal(0, input.Position);
+			input.Data.Append(frame, frame.Count - 1, 1).Append(coder.Encode(new KeepAlive(99)));
+			Assert.Equal(7, ((OnlineAnnounce)coder.Decode(input)).userid);
+			Assert.Equal(99, ((KeepAlive)coder.Decode(input)).code);
+			Assert.True(input.Eos);
+
+			// KeyExchange is registered with 32 bytes: a 40-byte nonce neither goes out nor comes in.
+			var big = new KeyExchange(new Octets(new byte[40]), 1);
+			Assert.Throws<CodecException>(() => coder.Encode(big));
+			var raw = new OctetsStream().MarshalSize(106).Marshal(new OctetsStream().Marshal(big).Data);
+			Assert.Throws<CodecException>(() => coder.Decode(raw));
+			Assert.Throws<CodecException>(() => coder.Decode(new OctetsStream().MarshalSize(555).MarshalSize(0)));
+		}
+
+		[Fact]
+		public void ALuaScriptBuildsALuaProtocolWithOctetsDataAndMarshalsIt()
+		{
+			new LuaScriptMgr().Start();
+			object[] result = LuaScriptMgr.Instance.lua.DoString(@"
+local data = CsIO.Octets.New()
+data:Append(7)
+data:Append(CsIO.OctetsStream.New():MarshalShort(-2).Data)
+local protocol = CsIO.LuaProtocol.New()
+protocol.type = 1201
+protocol.data = data
+local os = CsIO.OctetsStream.New()
+os:MarshalInt(protocol.ProtocolType)
+protocol:Marshal(os)
+return os");
+			var os = (OctetsStream)result[0];
+			Assert.Equal(1201, os.UnmarshalInt());
+			var back = new LuaProtocol();
+			back.Unmarshal(os);
+			Assert.Equal("07fffe", back.data.ToHexString());
+			Assert.True(os.Eos);
+		}
+	}
+}
