@@ -2,6 +2,7 @@
 // "Update", and runs frames until the game quits or the process is stopped.
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -15,6 +16,8 @@ namespace Host
 
 		public static int Main(string[] args)
 		{
+			Install("StreamingAssets", Application.streamingAssetsPath);
+			Install("Resources", Path.Combine(Path.GetDirectoryName(Application.dataPath), "Resources"));
 			Scenes.Register();
 			SceneManager.LoadScene(Scenes.Update);
 			Console.CancelKeyPress += (s, e) => { e.Cancel = true; EngineLoop.Post(Application.Quit); };
@@ -26,6 +29,18 @@ namespace Host
 				if (wait > 0) Thread.Sleep(wait);
 			}
 			return 0;
+		}
+
+		// Lays the files the build ships beside the program into the data root, as the player's install does.
+		static void Install(string shipped, string target)
+		{
+			string from = Path.Combine(AppContext.BaseDirectory, shipped);
+			foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+			{
+				string to = Path.Combine(target, Path.GetRelativePath(from, file));
+				Directory.CreateDirectory(Path.GetDirectoryName(to));
+				File.Copy(file, to, true);
+			}
 		}
 	}
 

@@ -84,6 +84,7 @@ public class GameMain : BaseLua
         // Networking ticks only when its key is on and the manager has finished setting up.
         if (GameMainKey.Instance.NetKey && _netManager.Initialed)
             _netManager.Tick(delta);
+        DorneLix.Network.NetworkManager.Instance.Update();
         CoroutineManager.Instance.Tick(delta);
         CheapAudioManager.Instance.Tick(delta);
         // The Lua tick runs after the C# managers in each frame.

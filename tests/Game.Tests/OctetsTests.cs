@@ -105,4 +105,89 @@ return os");
 			Assert.True(os.Eos);
 		}
 	}
+
+	// The Octets link as NetManager runs it, against the stand-in server on a free loopback port.
+	public class OctetsSessionTests : IDisposable
+	{
+		// What GameMain.Update does for the Octets link each frame.
+		class NetDriver : MonoBehaviour
+		{
+			NetManager _netManager = NetManager.Instance;
+
+			void Update()
+			{
+				if (_netManager.Initialed)
+					_netManager.Tick(Time.deltaTime);
+			}
+		}
+
+		readonly OctetsServer server = new OctetsServer("Token", 0);
+		readonly List<string> logs = new List<string>();
+
+		public OctetsSessionTests()
+		{
+			EngineLoop.Reset();
+			server.Start();
+			Environment.SetEnvironmentVariable("DORNELIX_OCTETS_HOST", "127.0.0.1");
+			Application.logMessageReceived += Record;
+			new GameObject("GameMain").AddComponent<NetDriver>();
+		}
+
+		public void Dispose()
+		{
+			Application.logMessageReceived -= Record;
+			NetManager.Instance.Close();
+			EngineLoop.Reset();
+			server.Stop();
+		}
+
+		void Record(string condition, string stackTrace, LogType type)
+		{
+			lock (logs) logs.Add(condition);
+		}
+
+		bool Logged(string text)
+		{
+			lock (logs) return logs.Contains(text);
+		}
+
+		// Runs frames of dt seconds (with the sockets given real time) until done holds, for at most ten seconds.
+		static bool Until(Func<bool> done, float dt = 1f / 30f)
+		{
+			DateTime end = DateTime.Now.AddSeconds(10);
+			return EngineLoop.RunUntil(() => { if (done()) return true; Thread.Sleep(2); return DateTime.Now > end; }, int.MaxValue, dt) && done();
+		}
+
+		[Fact]
+		public void NetManagerSignsInThroughChallengeResponseKeyExchangeAndAnnounceThenKeepsAlive()
+		{
+			var param = new NetParam();
+			Assert.Equal("127.0.0.1", param.Host);
+			param.Port = server.Port;
+			NetManager.Instance.Connect(param);
+			Linker link = NetManager.Instance.Linker;
+			Assert.True(Until(() => Logged("octets auth ok, userid 1")));
+			Assert.Equal(1, link.Userid);
+			Assert.Equal(1, link.Version);
+			Assert.Equal(16, link.OutputSecurity.Length);
+			Assert.NotEqual(link.OutputSecurity, link.InputSecurity);
+
+			// The first keep-alive goes out after ten seconds of frames; the server's echo gives the ping.
+			Assert.Equal(-1, link.Ping);
+			Assert.True(Until(() => link.Ping >= 0, 1f));
+			Assert.False(link.Closed);
+		}
+
+		[Fact]
+		public void AWrongTokenGetsErrorInfoTheAuthErrorAndTheLinkClosed()
+		{
+			var param = new NetParam { token = "wrong" };
+			param.Port = server.Port;
+			NetManager.Instance.Connect(param);
+			Linker link = NetManager.Instance.Linker;
+			Assert.True(Until(() => Logged("octets auth error Server 1: invalid token")));
+			Assert.True(link.Closed);
+			Assert.Equal(0, link.Userid);
+		}
+	}
 }

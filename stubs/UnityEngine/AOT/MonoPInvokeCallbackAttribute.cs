@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class MonoPInvokeCallbackAttribute.
+// Stand-in for the Unity engine: the MonoPInvokeCallbackAttribute attribute.
 namespace AOT
 {
 	public class MonoPInvokeCallbackAttribute : System.Attribute

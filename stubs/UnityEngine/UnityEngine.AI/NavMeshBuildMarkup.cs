@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type NavMeshBuildMarkup.
+// Stand-in for the Unity engine: the NavMeshBuildMarkup value, which keeps what is set.
 namespace UnityEngine.AI
 {
 	public struct NavMeshBuildMarkup

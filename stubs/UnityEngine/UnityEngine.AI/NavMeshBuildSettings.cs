@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type NavMeshBuildSettings.
+// Stand-in for the Unity engine: the NavMeshBuildSettings value, which keeps what is set.
 namespace UnityEngine.AI
 {
 	public struct NavMeshBuildSettings

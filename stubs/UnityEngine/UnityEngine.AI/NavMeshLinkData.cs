@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type NavMeshLinkData.
+// Stand-in for the Unity engine: the NavMeshLinkData value, which keeps what is set.
 namespace UnityEngine.AI
 {
 	public struct NavMeshLinkData

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type NavMeshLinkInstance.
+// Stand-in for the Unity engine: the NavMeshLinkInstance value, which keeps what is set.
 namespace UnityEngine.AI
 {
 	public struct NavMeshLinkInstance

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum NavMeshObstacleShape.
+// Stand-in for the Unity engine: the values of NavMeshObstacleShape.
 namespace UnityEngine.AI
 {
 	public enum NavMeshObstacleShape

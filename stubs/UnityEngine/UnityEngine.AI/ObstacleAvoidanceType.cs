@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ObstacleAvoidanceType.
+// Stand-in for the Unity engine: the values of ObstacleAvoidanceType.
 namespace UnityEngine.AI
 {
 	public enum ObstacleAvoidanceType

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class OffMeshLink.
+// Stand-in for the Unity engine: the OffMeshLink component, which keeps what is set (nothing is simulated).
 namespace UnityEngine.AI
 {
 	public class OffMeshLink : Behaviour

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type OffMeshLinkData.
+// Stand-in for the Unity engine: the OffMeshLinkData value, which keeps what is set.
 namespace UnityEngine.AI
 {
 	public struct OffMeshLinkData

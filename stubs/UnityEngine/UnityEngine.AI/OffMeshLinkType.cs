@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum OffMeshLinkType.
+// Stand-in for the Unity engine: the values of OffMeshLinkType.
 namespace UnityEngine.AI
 {
 	public enum OffMeshLinkType

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the static library Analytics.
+// Stand-in for the Unity engine: Analytics, answering from its input (no engine service behind it).
 namespace UnityEngine.Analytics
 {
 	public static class Analytics

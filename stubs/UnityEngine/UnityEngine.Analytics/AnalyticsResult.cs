@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AnalyticsResult.
+// Stand-in for the Unity engine: the values of AnalyticsResult.
 namespace UnityEngine.Analytics
 {
 	public enum AnalyticsResult

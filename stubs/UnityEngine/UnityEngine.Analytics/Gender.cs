@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum Gender.
+// Stand-in for the Unity engine: the values of Gender.
 namespace UnityEngine.Analytics
 {
 	public enum Gender

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the static library PerformanceReporting.
+// Stand-in for the Unity engine: PerformanceReporting, answering from its input (no engine service behind it).
 namespace UnityEngine.Analytics
 {
 	public static class PerformanceReporting

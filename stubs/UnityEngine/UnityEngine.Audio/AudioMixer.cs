@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AudioMixer.
+// Stand-in for the Unity engine: the AudioMixer asset, which keeps what is set.
 namespace UnityEngine.Audio
 {
 	public class AudioMixer : Object

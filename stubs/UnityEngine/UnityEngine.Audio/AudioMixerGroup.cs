@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AudioMixerGroup.
+// Stand-in for the Unity engine: the AudioMixerGroup asset, which keeps what is set.
 namespace UnityEngine.Audio
 {
 	public class AudioMixerGroup : Object

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AudioMixerSnapshot.
+// Stand-in for the Unity engine: the AudioMixerSnapshot asset, which keeps what is set.
 namespace UnityEngine.Audio
 {
 	public class AudioMixerSnapshot : Object

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AudioMixerUpdateMode.
+// Stand-in for the Unity engine: the values of AudioMixerUpdateMode.
 namespace UnityEngine.Audio
 {
 	public enum AudioMixerUpdateMode

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum Allocator.
+// Stand-in for the Unity engine: the values of Allocator.
 namespace UnityEngine.Collections
 {
 	public enum Allocator

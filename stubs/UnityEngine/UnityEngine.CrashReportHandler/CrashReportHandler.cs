@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the static library CrashReportHandler.
+// Stand-in for the Unity engine: CrashReportHandler, answering from its input (no engine service behind it).
 namespace UnityEngine.CrashReportHandler
 {
 	public static class CrashReportHandler

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AbstractEventData.
+// Stand-in for the Unity engine: the AbstractEventData object, which keeps what is set.
 namespace UnityEngine.EventSystems
 {
 	public class AbstractEventData

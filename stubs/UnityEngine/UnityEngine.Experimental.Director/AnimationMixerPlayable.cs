@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AnimationMixerPlayable.
+// Stand-in for the Unity engine: the AnimationMixerPlayable object, which keeps what is set.
 namespace UnityEngine.Experimental.Director
 {
 	public class AnimationMixerPlayable : AnimationPlayable

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the static library AnimationPlayableGraphExtensions.
+// Stand-in for the Unity engine: AnimationPlayableGraphExtensions, answering from its input (no engine service behind it).
 namespace UnityEngine.Experimental.Director
 {
 	public static class AnimationPlayableGraphExtensions

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type AnimationPlayableOutput.
+// Stand-in for the Unity engine: the AnimationPlayableOutput value, which keeps what is set.
 namespace UnityEngine.Experimental.Director
 {
 	public struct AnimationPlayableOutput

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AnimationPlayableUtilities.
+// Stand-in for the Unity engine: the AnimationPlayableUtilities object, which keeps what is set.
 namespace UnityEngine.Experimental.Director
 {
 	public class AnimationPlayableUtilities

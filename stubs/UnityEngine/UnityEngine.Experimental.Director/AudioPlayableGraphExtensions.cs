@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the static library AudioPlayableGraphExtensions.
+// Stand-in for the Unity engine: AudioPlayableGraphExtensions, answering from its input (no engine service behind it).
 namespace UnityEngine.Experimental.Director
 {
 	public static class AudioPlayableGraphExtensions

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type FrameData.
+// Stand-in for the Unity engine: the FrameData value, which keeps what is set.
 namespace UnityEngine.Experimental.Director
 {
 	public struct FrameData

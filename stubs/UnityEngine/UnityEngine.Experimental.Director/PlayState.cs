@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum PlayState.
+// Stand-in for the Unity engine: the values of PlayState.
 namespace UnityEngine.Experimental.Director
 {
 	public enum PlayState

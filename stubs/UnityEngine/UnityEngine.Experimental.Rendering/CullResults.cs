@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type CullResults.
+// Stand-in for the Unity engine: the CullResults value, which keeps what is set.
 namespace UnityEngine.Experimental.Rendering
 {
 	public struct CullResults

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type CullingParameters.
+// Stand-in for the Unity engine: the CullingParameters value, which keeps what is set.
 namespace UnityEngine.Experimental.Rendering
 {
 	public struct CullingParameters

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum DrawRendererFlags.
+// Stand-in for the Unity engine: the values of DrawRendererFlags.
 namespace UnityEngine.Experimental.Rendering
 {
 	public enum DrawRendererFlags

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type DrawRendererSortSettings.
+// Stand-in for the Unity engine: the DrawRendererSortSettings value, which keeps what is set.
 namespace UnityEngine.Experimental.Rendering
 {
 	public struct DrawRendererSortSettings

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the interface IRenderPipeline.
+// Stand-in for the Unity engine: the IRenderPipeline interface.
 namespace UnityEngine.Experimental.Rendering
 {
 	public interface IRenderPipeline

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type InputFilter.
+// Stand-in for the Unity engine: the InputFilter value, which keeps what is set.
 namespace UnityEngine.Experimental.Rendering
 {
 	public struct InputFilter

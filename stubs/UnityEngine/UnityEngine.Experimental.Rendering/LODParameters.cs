@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type LODParameters.
+// Stand-in for the Unity engine: the LODParameters value, which keeps what is set.
 namespace UnityEngine.Experimental.Rendering
 {
 	public struct LODParameters

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ReflectionProbeSortOptions.
+// Stand-in for the Unity engine: the values of ReflectionProbeSortOptions.
 namespace UnityEngine.Experimental.Rendering
 {
 	public enum ReflectionProbeSortOptions

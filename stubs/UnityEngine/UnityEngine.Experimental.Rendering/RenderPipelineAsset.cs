@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class RenderPipelineAsset.
+// Stand-in for the Unity engine: the RenderPipelineAsset asset, which keeps what is set.
 namespace UnityEngine.Experimental.Rendering
 {
 	public class RenderPipelineAsset : ScriptableObject

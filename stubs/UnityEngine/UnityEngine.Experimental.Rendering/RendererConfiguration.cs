@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum RendererConfiguration.
+// Stand-in for the Unity engine: the values of RendererConfiguration.
 namespace UnityEngine.Experimental.Rendering
 {
 	public enum RendererConfiguration

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type ScriptableRenderContext.
+// Stand-in for the Unity engine: the ScriptableRenderContext value, which keeps what is set.
 namespace UnityEngine.Experimental.Rendering
 {
 	public struct ScriptableRenderContext

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type ShaderPassName.
+// Stand-in for the Unity engine: the ShaderPassName value, which keeps what is set.
 namespace UnityEngine.Experimental.Rendering
 {
 	public struct ShaderPassName

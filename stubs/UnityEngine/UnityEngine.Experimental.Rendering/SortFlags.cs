@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum SortFlags.
+// Stand-in for the Unity engine: the values of SortFlags.
 namespace UnityEngine.Experimental.Rendering
 {
 	public enum SortFlags

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type VisibleLight.
+// Stand-in for the Unity engine: the VisibleLight value, which keeps what is set.
 namespace UnityEngine.Experimental.Rendering
 {
 	public struct VisibleLight

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum VisibleLightFlags.
+// Stand-in for the Unity engine: the values of VisibleLightFlags.
 namespace UnityEngine.Experimental.Rendering
 {
 	public enum VisibleLightFlags

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type VisibleReflectionProbe.
+// Stand-in for the Unity engine: the VisibleReflectionProbe value, which keeps what is set.
 namespace UnityEngine.Experimental.Rendering
 {
 	public struct VisibleReflectionProbe

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the static library VRTestMock.
+// Stand-in for the Unity engine: VRTestMock, answering from its input (no engine service behind it).
 namespace UnityEngine.Internal.VR
 {
 	public static class VRTestMock

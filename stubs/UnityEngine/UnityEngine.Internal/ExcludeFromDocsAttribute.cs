@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class ExcludeFromDocsAttribute.
+// Stand-in for the Unity engine: the ExcludeFromDocsAttribute attribute.
 namespace UnityEngine.Internal
 {
 	public class ExcludeFromDocsAttribute : System.Attribute

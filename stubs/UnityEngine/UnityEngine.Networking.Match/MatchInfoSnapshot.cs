@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class MatchInfoSnapshot.
+// Stand-in for the Unity engine: the MatchInfoSnapshot object, which keeps what is set.
 namespace UnityEngine.Networking.Match
 {
 	public class MatchInfoSnapshot

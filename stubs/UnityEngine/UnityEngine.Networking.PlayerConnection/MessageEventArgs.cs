@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class MessageEventArgs.
+// Stand-in for the Unity engine: the MessageEventArgs object, which keeps what is set.
 namespace UnityEngine.Networking.PlayerConnection
 {
 	public class MessageEventArgs

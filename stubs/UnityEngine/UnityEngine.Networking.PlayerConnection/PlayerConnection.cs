@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class PlayerConnection.
+// Stand-in for the Unity engine: the PlayerConnection asset, which keeps what is set.
 namespace UnityEngine.Networking.PlayerConnection
 {
 	public class PlayerConnection : ScriptableObject

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AppID.
+// Stand-in for the Unity engine: the values of AppID.
 namespace UnityEngine.Networking.Types
 {
 	public enum AppID

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum HostPriority.
+// Stand-in for the Unity engine: the values of HostPriority.
 namespace UnityEngine.Networking.Types
 {
 	public enum HostPriority

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum NetworkAccessLevel.
+// Stand-in for the Unity engine: the values of NetworkAccessLevel.
 namespace UnityEngine.Networking.Types
 {
 	public enum NetworkAccessLevel

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum NetworkID.
+// Stand-in for the Unity engine: the values of NetworkID.
 namespace UnityEngine.Networking.Types
 {
 	public enum NetworkID

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum NodeID.
+// Stand-in for the Unity engine: the values of NodeID.
 namespace UnityEngine.Networking.Types
 {
 	public enum NodeID

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum SourceID.
+// Stand-in for the Unity engine: the values of SourceID.
 namespace UnityEngine.Networking.Types
 {
 	public enum SourceID

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ConnectionAcksType.
+// Stand-in for the Unity engine: the values of ConnectionAcksType.
 namespace UnityEngine.Networking
 {
 	public enum ConnectionAcksType

@@ -1,16 +1,16 @@
-// Stand-in for the Unity engine: the class ConnectionConfig.
+// Stand-in for the Unity engine: the settings of a transport connection and its channels.
 namespace UnityEngine.Networking
 {
 	public class ConnectionConfig
 	{
-		public ConnectionConfig(ConnectionConfig p0) { }
+		public ConnectionConfig(ConnectionConfig config) { foreach (var p in typeof(ConnectionConfig).GetProperties()) if (p.CanWrite) p.SetValue(this, p.GetValue(config)); Channels = new System.Collections.Generic.List<ChannelQOS>(config.Channels); }
 		public ConnectionConfig() { }
 		public uint AckDelay { get; set; }
 		public ConnectionAcksType AcksType { get; set; }
 		public uint AllCostTimeout { get; set; }
 		public float BandwidthPeakFactor { get; set; }
-		public int ChannelCount { get; set; }
-		public System.Collections.Generic.List<UnityEngine.Networking.ChannelQOS> Channels { get; set; }
+		public int ChannelCount { get { return Channels.Count; } }
+		public System.Collections.Generic.List<UnityEngine.Networking.ChannelQOS> Channels { get; set; } = new System.Collections.Generic.List<ChannelQOS>();
 		public uint ConnectTimeout { get; set; }
 		public uint DisconnectTimeout { get; set; }
 		public ushort FragmentSize { get; set; }
@@ -33,8 +33,12 @@ namespace UnityEngine.Networking
 		public uint UdpSocketReceiveBufferMaxSize { get; set; }
 		public bool UsePlatformSpecificProtocols { get; set; }
 		public ushort WebSocketReceiveBufferMaxSize { get; set; }
-		public byte AddChannel(QosType p0) { return default(byte); }
-		public QosType GetChannel(byte p0) { return default(QosType); }
-		public static void Validate(ConnectionConfig p0) { }
+		// A channel's id is its index.
+		public byte AddChannel(QosType value) { Channels.Add(new ChannelQOS(value)); return (byte)(Channels.Count - 1); }
+		public QosType GetChannel(byte idx) { return Channels[idx].QOS; }
+		public static void Validate(ConnectionConfig config)
+		{
+			if (config.Channels.Count == 0) throw new System.ArgumentOutOfRangeException("config", "No channels were added");
+		}
 	}
 }

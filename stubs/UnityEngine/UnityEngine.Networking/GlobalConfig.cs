@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class GlobalConfig.
+// Stand-in for the Unity engine: the GlobalConfig object, which keeps what is set.
 namespace UnityEngine.Networking
 {
 	public class GlobalConfig

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum NetworkEventType.
+// Stand-in for the Unity engine: the values of NetworkEventType.
 namespace UnityEngine.Networking
 {
 	public enum NetworkEventType

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class NetworkTransport.
+// Stand-in for the Unity engine: the NetworkTransport object, which keeps what is set.
 namespace UnityEngine.Networking
 {
 	public class NetworkTransport

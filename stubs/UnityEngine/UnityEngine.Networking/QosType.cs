@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum QosType.
+// Stand-in for the Unity engine: the values of QosType.
 namespace UnityEngine.Networking
 {
 	public enum QosType

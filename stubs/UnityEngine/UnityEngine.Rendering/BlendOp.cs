@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum BlendOp.
+// Stand-in for the Unity engine: the values of BlendOp.
 namespace UnityEngine.Rendering
 {
 	public enum BlendOp

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum BuiltinRenderTextureType.
+// Stand-in for the Unity engine: the values of BuiltinRenderTextureType.
 namespace UnityEngine.Rendering
 {
 	public enum BuiltinRenderTextureType

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum BuiltinShaderMode.
+// Stand-in for the Unity engine: the values of BuiltinShaderMode.
 namespace UnityEngine.Rendering
 {
 	public enum BuiltinShaderMode

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum BuiltinShaderType.
+// Stand-in for the Unity engine: the values of BuiltinShaderType.
 namespace UnityEngine.Rendering
 {
 	public enum BuiltinShaderType

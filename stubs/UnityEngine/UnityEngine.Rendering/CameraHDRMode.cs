@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum CameraHDRMode.
+// Stand-in for the Unity engine: the values of CameraHDRMode.
 namespace UnityEngine.Rendering
 {
 	public enum CameraHDRMode

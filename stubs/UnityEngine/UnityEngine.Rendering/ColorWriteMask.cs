@@ -1,12 +1,13 @@
-// Stand-in for the Unity engine: the enum ColorWriteMask.
+// Stand-in for the Unity engine: the values of ColorWriteMask.
 namespace UnityEngine.Rendering
 {
+	[System.Flags]
 	public enum ColorWriteMask
 	{
-		Alpha,
-		Blue,
-		Green,
-		Red,
-		All,
+		Alpha = 1,
+		Blue = 2,
+		Green = 4,
+		Red = 8,
+		All = 15,
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum CompareFunction.
+// Stand-in for the Unity engine: the values of CompareFunction.
 namespace UnityEngine.Rendering
 {
 	public enum CompareFunction

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum CopyTextureSupport.
+// Stand-in for the Unity engine: the values of CopyTextureSupport.
 namespace UnityEngine.Rendering
 {
 	public enum CopyTextureSupport

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum CullMode.
+// Stand-in for the Unity engine: the values of CullMode.
 namespace UnityEngine.Rendering
 {
 	public enum CullMode

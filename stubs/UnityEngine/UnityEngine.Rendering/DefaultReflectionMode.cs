@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum DefaultReflectionMode.
+// Stand-in for the Unity engine: the values of DefaultReflectionMode.
 namespace UnityEngine.Rendering
 {
 	public enum DefaultReflectionMode

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum GraphicsDeviceType.
+// Stand-in for the Unity engine: the values of GraphicsDeviceType.
 namespace UnityEngine.Rendering
 {
 	public enum GraphicsDeviceType

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum GraphicsTier.
+// Stand-in for the Unity engine: the values of GraphicsTier.
 namespace UnityEngine.Rendering
 {
 	public enum GraphicsTier

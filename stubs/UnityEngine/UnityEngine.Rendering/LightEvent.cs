@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum LightEvent.
+// Stand-in for the Unity engine: the values of LightEvent.
 namespace UnityEngine.Rendering
 {
 	public enum LightEvent

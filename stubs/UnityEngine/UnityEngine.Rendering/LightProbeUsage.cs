@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum LightProbeUsage.
+// Stand-in for the Unity engine: the values of LightProbeUsage.
 namespace UnityEngine.Rendering
 {
 	public enum LightProbeUsage

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ReflectionCubemapCompression.
+// Stand-in for the Unity engine: the values of ReflectionCubemapCompression.
 namespace UnityEngine.Rendering
 {
 	public enum ReflectionCubemapCompression

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type ReflectionProbeBlendInfo.
+// Stand-in for the Unity engine: the ReflectionProbeBlendInfo value, which keeps what is set.
 namespace UnityEngine.Rendering
 {
 	public struct ReflectionProbeBlendInfo

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ReflectionProbeClearFlags.
+// Stand-in for the Unity engine: the values of ReflectionProbeClearFlags.
 namespace UnityEngine.Rendering
 {
 	public enum ReflectionProbeClearFlags

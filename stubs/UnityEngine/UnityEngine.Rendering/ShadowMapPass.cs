@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ShadowMapPass.
+// Stand-in for the Unity engine: the values of ShadowMapPass.
 namespace UnityEngine.Rendering
 {
 	public enum ShadowMapPass

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ShadowSamplingMode.
+// Stand-in for the Unity engine: the values of ShadowSamplingMode.
 namespace UnityEngine.Rendering
 {
 	public enum ShadowSamplingMode

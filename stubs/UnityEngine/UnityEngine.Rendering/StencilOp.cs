@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum StencilOp.
+// Stand-in for the Unity engine: the values of StencilOp.
 namespace UnityEngine.Rendering
 {
 	public enum StencilOp

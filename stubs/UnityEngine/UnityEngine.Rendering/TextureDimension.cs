@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum TextureDimension.
+// Stand-in for the Unity engine: the values of TextureDimension.
 namespace UnityEngine.Rendering
 {
 	public enum TextureDimension

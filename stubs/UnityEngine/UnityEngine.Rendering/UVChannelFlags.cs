@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum UVChannelFlags.
+// Stand-in for the Unity engine: the values of UVChannelFlags.
 namespace UnityEngine.Rendering
 {
 	public enum UVChannelFlags

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class PreserveAttribute.
+// Stand-in for the Unity engine: the PreserveAttribute attribute.
 namespace UnityEngine.Scripting
 {
 	public class PreserveAttribute : System.Attribute

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class GameCenterPlatform.
+// Stand-in for the Unity engine: the GameCenterPlatform object, which keeps what is set.
 namespace UnityEngine.SocialPlatforms.GameCenter
 {
 	public class GameCenterPlatform : UnityEngine.SocialPlatforms.Local

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class Leaderboard.
+// Stand-in for the Unity engine: the Leaderboard object, which keeps what is set.
 namespace UnityEngine.SocialPlatforms.Impl
 {
 	public class Leaderboard
@@ -14,10 +14,10 @@ namespace UnityEngine.SocialPlatforms.Impl
 		public UnityEngine.SocialPlatforms.UserScope userScope { get; set; }
 		public string[] GetUserFilter() { return default(string[]); }
 		public void LoadScores(System.Action<bool> p0) { }
-		public void SetLocalUserScore(UnityEngine.SocialPlatforms.IScore p0) { }
-		public void SetMaxRange(uint p0) { }
-		public void SetScores(UnityEngine.SocialPlatforms.IScore[] p0) { }
-		public void SetTitle(string p0) { }
+		public void SetLocalUserScore(UnityEngine.SocialPlatforms.IScore p0) { localUserScore = p0; }
+		public void SetMaxRange(uint p0) { maxRange = p0; }
+		public void SetScores(UnityEngine.SocialPlatforms.IScore[] p0) { scores = p0; }
+		public void SetTitle(string p0) { title = p0; }
 		public void SetUserFilter(string[] p0) { }
 	}
 }

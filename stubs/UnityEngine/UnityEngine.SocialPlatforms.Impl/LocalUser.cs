@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class LocalUser.
+// Stand-in for the Unity engine: the LocalUser object, which keeps what is set.
 namespace UnityEngine.SocialPlatforms.Impl
 {
 	public class LocalUser : UserProfile
@@ -9,8 +9,8 @@ namespace UnityEngine.SocialPlatforms.Impl
 		public void Authenticate(System.Action<bool, string> p0) { }
 		public void Authenticate(System.Action<bool> p0) { }
 		public void LoadFriends(System.Action<bool> p0) { }
-		public void SetAuthenticated(bool p0) { }
-		public void SetFriends(UnityEngine.SocialPlatforms.IUserProfile[] p0) { }
-		public void SetUnderage(bool p0) { }
+		public void SetAuthenticated(bool p0) { authenticated = p0; }
+		public void SetFriends(UnityEngine.SocialPlatforms.IUserProfile[] p0) { friends = p0; }
+		public void SetUnderage(bool p0) { underage = p0; }
 	}
 }

@@ -1,10 +1,10 @@
-// Stand-in for the Unity engine: the class Score.
+// Stand-in for the Unity engine: the Score object, which keeps what is set.
 namespace UnityEngine.SocialPlatforms.Impl
 {
 	public class Score
 	{
-		public Score(string p0, long p1) { }
-		public Score(string p0, long p1, string p2, System.DateTime p3, string p4, int p5) { }
+		public Score(string p0, long p1) { leaderboardID = p0; value = p1; }
+		public Score(string p0, long p1, string p2, System.DateTime p3, string p4, int p5) { leaderboardID = p0; value = p1; userID = p2; date = p3; formattedValue = p4; rank = p5; }
 		public Score() { }
 		public System.DateTime date { get; set; }
 		public string formattedValue { get; set; }
@@ -13,9 +13,9 @@ namespace UnityEngine.SocialPlatforms.Impl
 		public string userID { get; set; }
 		public long value { get; set; }
 		public void ReportScore(System.Action<bool> p0) { }
-		public void SetDate(System.DateTime p0) { }
-		public void SetFormattedValue(string p0) { }
-		public void SetRank(int p0) { }
-		public void SetUserID(string p0) { }
+		public void SetDate(System.DateTime p0) { date = p0; }
+		public void SetFormattedValue(string p0) { formattedValue = p0; }
+		public void SetRank(int p0) { rank = p0; }
+		public void SetUserID(string p0) { userID = p0; }
 	}
 }

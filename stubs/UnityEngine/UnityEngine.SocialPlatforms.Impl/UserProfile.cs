@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class UserProfile.
+// Stand-in for the Unity engine: the UserProfile object, which keeps what is set.
 namespace UnityEngine.SocialPlatforms.Impl
 {
 	public class UserProfile

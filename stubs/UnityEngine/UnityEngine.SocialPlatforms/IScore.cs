@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the interface IScore.
+// Stand-in for the Unity engine: the IScore interface.
 namespace UnityEngine.SocialPlatforms
 {
 	public interface IScore

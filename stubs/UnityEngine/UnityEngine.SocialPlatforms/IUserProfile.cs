@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the interface IUserProfile.
+// Stand-in for the Unity engine: the IUserProfile interface.
 namespace UnityEngine.SocialPlatforms
 {
 	public interface IUserProfile

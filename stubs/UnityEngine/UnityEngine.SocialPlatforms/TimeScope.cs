@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum TimeScope.
+// Stand-in for the Unity engine: the values of TimeScope.
 namespace UnityEngine.SocialPlatforms
 {
 	public enum TimeScope

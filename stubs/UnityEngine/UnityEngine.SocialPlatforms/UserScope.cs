@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum UserScope.
+// Stand-in for the Unity engine: the values of UserScope.
 namespace UnityEngine.SocialPlatforms
 {
 	public enum UserScope

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AnimationTriggers.
+// Stand-in for the Unity engine: the AnimationTriggers object, which keeps what is set.
 namespace UnityEngine.UI
 {
 	public class AnimationTriggers

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class BaseMeshEffect.
+// Stand-in for the Unity engine: the BaseMeshEffect component, which keeps what is set (nothing is simulated).
 namespace UnityEngine.UI
 {
 	public class BaseMeshEffect : UnityEngine.EventSystems.UIBehaviour

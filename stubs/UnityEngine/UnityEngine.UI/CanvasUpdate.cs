@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum CanvasUpdate.
+// Stand-in for the Unity engine: the values of CanvasUpdate.
 namespace UnityEngine.UI
 {
 	public enum CanvasUpdate

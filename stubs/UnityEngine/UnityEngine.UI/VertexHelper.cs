@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class VertexHelper.
+// Stand-in for the Unity engine: the VertexHelper object, which keeps what is set.
 namespace UnityEngine.UI
 {
 	public class VertexHelper

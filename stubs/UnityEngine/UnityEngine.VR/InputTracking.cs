@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the static library InputTracking.
+// Stand-in for the Unity engine: InputTracking, answering from its input (no engine service behind it).
 namespace UnityEngine.VR
 {
 	public static class InputTracking

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum TrackingSpaceType.
+// Stand-in for the Unity engine: the values of TrackingSpaceType.
 namespace UnityEngine.VR
 {
 	public enum TrackingSpaceType

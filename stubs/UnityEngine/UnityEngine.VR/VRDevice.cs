@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the static library VRDevice.
+// Stand-in for the Unity engine: the VR device (none is present).
 namespace UnityEngine.VR
 {
 	public static class VRDevice
@@ -6,8 +6,11 @@ namespace UnityEngine.VR
 		public static bool isPresent { get; set; }
 		public static string model { get; set; }
 		public static float refreshRate { get; set; }
-		public static nint GetNativePtr() { return default(nint); }
-		public static TrackingSpaceType GetTrackingSpaceType() { return default(TrackingSpaceType); }
-		public static bool SetTrackingSpaceType(TrackingSpaceType p0) { return default(bool); }
+		static TrackingSpaceType space;
+
+		// No headset is present: there is no native device.
+		public static System.IntPtr GetNativePtr() { return System.IntPtr.Zero; }
+		public static TrackingSpaceType GetTrackingSpaceType() { return space; }
+		public static bool SetTrackingSpaceType(TrackingSpaceType trackingSpaceType) { space = trackingSpaceType; return true; }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum VRNode.
+// Stand-in for the Unity engine: the values of VRNode.
 namespace UnityEngine.VR
 {
 	public enum VRNode

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum VideoRenderMode.
+// Stand-in for the Unity engine: the values of VideoRenderMode.
 namespace UnityEngine.Video
 {
 	public enum VideoRenderMode

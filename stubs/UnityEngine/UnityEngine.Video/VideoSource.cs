@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum VideoSource.
+// Stand-in for the Unity engine: the values of VideoSource.
 namespace UnityEngine.Video
 {
 	public enum VideoSource

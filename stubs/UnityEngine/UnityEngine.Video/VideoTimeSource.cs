@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum VideoTimeSource.
+// Stand-in for the Unity engine: the values of VideoTimeSource.
 namespace UnityEngine.Video
 {
 	public enum VideoTimeSource

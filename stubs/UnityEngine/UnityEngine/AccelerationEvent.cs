@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type AccelerationEvent.
+// Stand-in for the Unity engine: the AccelerationEvent value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct AccelerationEvent

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AnchoredJoint2D.
+// Stand-in for the Unity engine: the AnchoredJoint2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class AnchoredJoint2D : Joint2D

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type AnimatorTransitionInfo.
+// Stand-in for the Unity engine: the AnimatorTransitionInfo value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct AnimatorTransitionInfo

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AnisotropicFiltering.
+// Stand-in for the Unity engine: the values of AnisotropicFiltering.
 namespace UnityEngine
 {
 	public enum AnisotropicFiltering

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ApplicationSandboxType.
+// Stand-in for the Unity engine: the values of ApplicationSandboxType.
 namespace UnityEngine
 {
 	public enum ApplicationSandboxType

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AudioChorusFilter.
+// Stand-in for the Unity engine: the AudioChorusFilter component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class AudioChorusFilter : Behaviour

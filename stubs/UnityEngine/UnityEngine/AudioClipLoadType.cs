@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AudioClipLoadType.
+// Stand-in for the Unity engine: the values of AudioClipLoadType.
 namespace UnityEngine
 {
 	public enum AudioClipLoadType

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AudioCompressionFormat.
+// Stand-in for the Unity engine: the values of AudioCompressionFormat.
 namespace UnityEngine
 {
 	public enum AudioCompressionFormat

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type AudioConfiguration.
+// Stand-in for the Unity engine: the AudioConfiguration value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct AudioConfiguration

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AudioDataLoadState.
+// Stand-in for the Unity engine: the values of AudioDataLoadState.
 namespace UnityEngine
 {
 	public enum AudioDataLoadState

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AudioDistortionFilter.
+// Stand-in for the Unity engine: the AudioDistortionFilter component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class AudioDistortionFilter : Behaviour

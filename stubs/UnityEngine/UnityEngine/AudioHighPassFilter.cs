@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AudioHighPassFilter.
+// Stand-in for the Unity engine: the AudioHighPassFilter component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class AudioHighPassFilter : Behaviour

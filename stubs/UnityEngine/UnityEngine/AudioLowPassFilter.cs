@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AudioLowPassFilter.
+// Stand-in for the Unity engine: the AudioLowPassFilter component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class AudioLowPassFilter : Behaviour

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AudioReverbPreset.
+// Stand-in for the Unity engine: the values of AudioReverbPreset.
 namespace UnityEngine
 {
 	public enum AudioReverbPreset

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AudioReverbZone.
+// Stand-in for the Unity engine: the AudioReverbZone component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class AudioReverbZone : Behaviour

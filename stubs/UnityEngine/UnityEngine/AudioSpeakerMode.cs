@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AudioSpeakerMode.
+// Stand-in for the Unity engine: the values of AudioSpeakerMode.
 namespace UnityEngine
 {
 	public enum AudioSpeakerMode

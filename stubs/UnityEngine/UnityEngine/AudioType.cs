@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AudioType.
+// Stand-in for the Unity engine: the values of AudioType.
 namespace UnityEngine
 {
 	public enum AudioType

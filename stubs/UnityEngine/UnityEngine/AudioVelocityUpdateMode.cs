@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AudioVelocityUpdateMode.
+// Stand-in for the Unity engine: the values of AudioVelocityUpdateMode.
 namespace UnityEngine
 {
 	public enum AudioVelocityUpdateMode

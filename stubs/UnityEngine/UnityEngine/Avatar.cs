@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class Avatar.
+// Stand-in for the Unity engine: the Avatar asset, which keeps what is set.
 namespace UnityEngine
 {
 	public class Avatar : Object

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class AvatarMask.
+// Stand-in for the Unity engine: the AvatarMask asset, which keeps what is set.
 namespace UnityEngine
 {
 	public class AvatarMask : Object

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AvatarMaskBodyPart.
+// Stand-in for the Unity engine: the values of AvatarMaskBodyPart.
 namespace UnityEngine
 {
 	public enum AvatarMaskBodyPart

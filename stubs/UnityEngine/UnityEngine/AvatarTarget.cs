@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum AvatarTarget.
+// Stand-in for the Unity engine: the values of AvatarTarget.
 namespace UnityEngine
 {
 	public enum AvatarTarget

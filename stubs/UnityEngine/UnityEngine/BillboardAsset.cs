@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class BillboardAsset.
+// Stand-in for the Unity engine: the BillboardAsset asset, which keeps what is set.
 namespace UnityEngine
 {
 	public class BillboardAsset : Object

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class BillboardRenderer.
+// Stand-in for the Unity engine: the BillboardRenderer component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class BillboardRenderer : Renderer

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class BitStream.
+// Stand-in for the Unity engine: the BitStream object, which keeps what is set.
 namespace UnityEngine
 {
 	public class BitStream

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type BoneWeight.
+// Stand-in for the Unity engine: the BoneWeight value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct BoneWeight

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class BuoyancyEffector2D.
+// Stand-in for the Unity engine: the BuoyancyEffector2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class BuoyancyEffector2D : Effector2D

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class CharacterJoint.
+// Stand-in for the Unity engine: the CharacterJoint component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class CharacterJoint : Joint

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type ClothSkinningCoefficient.
+// Stand-in for the Unity engine: the ClothSkinningCoefficient value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct ClothSkinningCoefficient

@@ -1,10 +1,10 @@
-// Stand-in for the Unity engine: the value type ClothSphereColliderPair.
+// Stand-in for the Unity engine: the ClothSphereColliderPair value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct ClothSphereColliderPair
 	{
-		public ClothSphereColliderPair(SphereCollider a) { }
-		public ClothSphereColliderPair(SphereCollider a, SphereCollider a1) { }
+		public ClothSphereColliderPair(SphereCollider a) { first = a; second = null; }
+		public ClothSphereColliderPair(SphereCollider a, SphereCollider a1) { first = a; second = a1; }
 		public SphereCollider first { get; set; }
 		public SphereCollider second { get; set; }
 	}

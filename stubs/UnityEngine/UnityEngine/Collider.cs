@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class Collider.
+// Stand-in for the Unity engine: the Collider component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class Collider : Component

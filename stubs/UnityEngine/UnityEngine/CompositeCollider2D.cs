@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class CompositeCollider2D.
+// Stand-in for the Unity engine: the CompositeCollider2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class CompositeCollider2D : Collider2D

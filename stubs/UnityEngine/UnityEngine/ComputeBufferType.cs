@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ComputeBufferType.
+// Stand-in for the Unity engine: the values of ComputeBufferType.
 namespace UnityEngine
 {
 	public enum ComputeBufferType

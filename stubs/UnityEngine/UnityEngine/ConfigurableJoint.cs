@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class ConfigurableJoint.
+// Stand-in for the Unity engine: the ConfigurableJoint component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class ConfigurableJoint : Joint

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ConfigurableJointMotion.
+// Stand-in for the Unity engine: the values of ConfigurableJointMotion.
 namespace UnityEngine
 {
 	public enum ConfigurableJointMotion

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ConnectionTesterStatus.
+// Stand-in for the Unity engine: the values of ConnectionTesterStatus.
 namespace UnityEngine
 {
 	public enum ConnectionTesterStatus

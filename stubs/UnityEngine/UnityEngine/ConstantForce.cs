@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class ConstantForce.
+// Stand-in for the Unity engine: the ConstantForce component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class ConstantForce : Behaviour

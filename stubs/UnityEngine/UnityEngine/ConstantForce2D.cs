@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class ConstantForce2D.
+// Stand-in for the Unity engine: the ConstantForce2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class ConstantForce2D : PhysicsUpdateBehaviour2D

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class ConstructorSafeAttribute.
+// Stand-in for the Unity engine: the ConstructorSafeAttribute attribute.
 namespace UnityEngine
 {
 	public class ConstructorSafeAttribute : System.Attribute

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type ContactFilter2D.
+// Stand-in for the Unity engine: the ContactFilter2D value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct ContactFilter2D
@@ -25,7 +25,7 @@ namespace UnityEngine
 		public bool IsFilteringTrigger(Collider2D p0) { return default(bool); }
 		public ContactFilter2D NoFilter() { return default(ContactFilter2D); }
 		public void SetDepth(float p0, float p1) { }
-		public void SetLayerMask(LayerMask p0) { }
+		public void SetLayerMask(LayerMask p0) { layerMask = p0; }
 		public void SetNormalAngle(float p0, float p1) { }
 	}
 }

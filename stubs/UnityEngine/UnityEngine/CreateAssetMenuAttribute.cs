@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class CreateAssetMenuAttribute.
+// Stand-in for the Unity engine: the CreateAssetMenuAttribute attribute.
 namespace UnityEngine
 {
 	public class CreateAssetMenuAttribute : System.Attribute

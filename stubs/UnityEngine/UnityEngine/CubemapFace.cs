@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum CubemapFace.
+// Stand-in for the Unity engine: the values of CubemapFace.
 namespace UnityEngine
 {
 	public enum CubemapFace

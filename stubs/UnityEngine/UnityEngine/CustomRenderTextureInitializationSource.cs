@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum CustomRenderTextureInitializationSource.
+// Stand-in for the Unity engine: the values of CustomRenderTextureInitializationSource.
 namespace UnityEngine
 {
 	public enum CustomRenderTextureInitializationSource

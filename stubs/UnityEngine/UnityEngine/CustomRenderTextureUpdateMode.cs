@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum CustomRenderTextureUpdateMode.
+// Stand-in for the Unity engine: the values of CustomRenderTextureUpdateMode.
 namespace UnityEngine
 {
 	public enum CustomRenderTextureUpdateMode

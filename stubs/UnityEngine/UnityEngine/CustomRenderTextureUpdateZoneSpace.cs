@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum CustomRenderTextureUpdateZoneSpace.
+// Stand-in for the Unity engine: the values of CustomRenderTextureUpdateZoneSpace.
 namespace UnityEngine
 {
 	public enum CustomRenderTextureUpdateZoneSpace

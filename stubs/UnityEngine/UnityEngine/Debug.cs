@@ -16,7 +16,7 @@ namespace UnityEngine
 			lock (gate)
 			{
 				var w = type == LogType.Log ? Console.Out : Console.Error;
-				w.WriteLine((type == LogType.Log ? "" : type + ": ") + text);
+				w.WriteLine((type == LogType.Log ? "" : type + ": ") + text + (type == LogType.Exception && stackTrace != null ? "\n" + stackTrace : ""));
 			}
 			Application.Report(text, stackTrace ?? "", type);
 		}

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class DetailPrototype.
+// Stand-in for the Unity engine: the DetailPrototype object, which keeps what is set.
 namespace UnityEngine
 {
 	public class DetailPrototype

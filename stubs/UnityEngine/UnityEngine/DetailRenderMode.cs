@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum DetailRenderMode.
+// Stand-in for the Unity engine: the values of DetailRenderMode.
 namespace UnityEngine
 {
 	public enum DetailRenderMode

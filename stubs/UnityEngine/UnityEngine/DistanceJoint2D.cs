@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class DistanceJoint2D.
+// Stand-in for the Unity engine: the DistanceJoint2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class DistanceJoint2D : AnchoredJoint2D

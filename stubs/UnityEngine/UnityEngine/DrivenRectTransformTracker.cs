@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type DrivenRectTransformTracker.
+// Stand-in for the Unity engine: the DrivenRectTransformTracker value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct DrivenRectTransformTracker

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum DrivenTransformProperties.
+// Stand-in for the Unity engine: the values of DrivenTransformProperties.
 namespace UnityEngine
 {
 	public enum DrivenTransformProperties

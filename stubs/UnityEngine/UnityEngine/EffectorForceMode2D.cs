@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum EffectorForceMode2D.
+// Stand-in for the Unity engine: the values of EffectorForceMode2D.
 namespace UnityEngine
 {
 	public enum EffectorForceMode2D

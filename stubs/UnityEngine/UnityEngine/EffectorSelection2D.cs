@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum EffectorSelection2D.
+// Stand-in for the Unity engine: the values of EffectorSelection2D.
 namespace UnityEngine
 {
 	public enum EffectorSelection2D

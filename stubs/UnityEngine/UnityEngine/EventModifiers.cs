@@ -1,15 +1,16 @@
-// Stand-in for the Unity engine: the enum EventModifiers.
+// Stand-in for the Unity engine: the values of EventModifiers.
 namespace UnityEngine
 {
+	[System.Flags]
 	public enum EventModifiers
 	{
-		None,
-		Shift,
-		Control,
-		Alt,
-		Command,
-		Numeric,
-		CapsLock,
-		FunctionKey,
+		None = 0,
+		Shift = 1,
+		Control = 2,
+		Alt = 4,
+		Command = 8,
+		Numeric = 16,
+		CapsLock = 32,
+		FunctionKey = 64,
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum EventType.
+// Stand-in for the Unity engine: the values of EventType.
 namespace UnityEngine
 {
 	public enum EventType

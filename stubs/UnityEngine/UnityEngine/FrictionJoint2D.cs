@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class FrictionJoint2D.
+// Stand-in for the Unity engine: the FrictionJoint2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class FrictionJoint2D : AnchoredJoint2D

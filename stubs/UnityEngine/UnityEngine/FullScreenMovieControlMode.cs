@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum FullScreenMovieControlMode.
+// Stand-in for the Unity engine: the values of FullScreenMovieControlMode.
 namespace UnityEngine
 {
 	public enum FullScreenMovieControlMode

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum FullScreenMovieScalingMode.
+// Stand-in for the Unity engine: the values of FullScreenMovieScalingMode.
 namespace UnityEngine
 {
 	public enum FullScreenMovieScalingMode

@@ -1,9 +1,9 @@
-// Stand-in for the Unity engine: the value type GradientAlphaKey.
+// Stand-in for the Unity engine: the GradientAlphaKey value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct GradientAlphaKey
 	{
-		public GradientAlphaKey(float alpha, float time) { }
+		public GradientAlphaKey(float alpha, float time) { alpha = alpha; time = time; }
 		public float alpha { get; set; }
 		public float time { get; set; }
 	}

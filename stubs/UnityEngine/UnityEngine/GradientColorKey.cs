@@ -1,9 +1,9 @@
-// Stand-in for the Unity engine: the value type GradientColorKey.
+// Stand-in for the Unity engine: the GradientColorKey value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct GradientColorKey
 	{
-		public GradientColorKey(Color color, float time) { }
+		public GradientColorKey(Color color, float time) { color = color; time = time; }
 		public Color color { get; set; }
 		public float time { get; set; }
 	}

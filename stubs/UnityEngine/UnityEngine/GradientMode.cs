@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum GradientMode.
+// Stand-in for the Unity engine: the values of GradientMode.
 namespace UnityEngine
 {
 	public enum GradientMode

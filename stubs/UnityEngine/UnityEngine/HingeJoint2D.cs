@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class HingeJoint2D.
+// Stand-in for the Unity engine: the HingeJoint2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class HingeJoint2D : AnchoredJoint2D

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum HumanBodyBones.
+// Stand-in for the Unity engine: the values of HumanBodyBones.
 namespace UnityEngine
 {
 	public enum HumanBodyBones

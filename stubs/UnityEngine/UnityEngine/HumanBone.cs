@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type HumanBone.
+// Stand-in for the Unity engine: the HumanBone value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct HumanBone

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type HumanDescription.
+// Stand-in for the Unity engine: the HumanDescription value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct HumanDescription

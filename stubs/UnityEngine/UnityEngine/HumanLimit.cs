@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type HumanLimit.
+// Stand-in for the Unity engine: the HumanLimit value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct HumanLimit

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type HumanPose.
+// Stand-in for the Unity engine: the HumanPose value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct HumanPose

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class HumanPoseHandler.
+// Stand-in for the Unity engine: the HumanPoseHandler object, which keeps what is set.
 namespace UnityEngine
 {
 	public class HumanPoseHandler

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class HumanTrait.
+// Stand-in for the Unity engine: the HumanTrait object, which keeps what is set.
 namespace UnityEngine
 {
 	public class HumanTrait

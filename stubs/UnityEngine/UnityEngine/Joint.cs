@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class Joint.
+// Stand-in for the Unity engine: the Joint component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class Joint : Component

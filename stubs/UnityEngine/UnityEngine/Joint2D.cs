@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class Joint2D.
+// Stand-in for the Unity engine: the Joint2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class Joint2D : Behaviour

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type JointAngleLimits2D.
+// Stand-in for the Unity engine: the JointAngleLimits2D value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct JointAngleLimits2D

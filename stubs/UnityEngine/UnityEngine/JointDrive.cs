@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type JointDrive.
+// Stand-in for the Unity engine: the JointDrive value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct JointDrive

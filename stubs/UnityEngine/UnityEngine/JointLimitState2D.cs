@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum JointLimitState2D.
+// Stand-in for the Unity engine: the values of JointLimitState2D.
 namespace UnityEngine
 {
 	public enum JointLimitState2D

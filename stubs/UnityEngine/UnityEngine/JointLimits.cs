@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type JointLimits.
+// Stand-in for the Unity engine: the JointLimits value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct JointLimits

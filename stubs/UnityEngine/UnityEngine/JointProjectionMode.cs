@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum JointProjectionMode.
+// Stand-in for the Unity engine: the values of JointProjectionMode.
 namespace UnityEngine
 {
 	public enum JointProjectionMode

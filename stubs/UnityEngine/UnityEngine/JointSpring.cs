@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type JointSpring.
+// Stand-in for the Unity engine: the JointSpring value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct JointSpring

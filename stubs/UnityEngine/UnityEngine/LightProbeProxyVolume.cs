@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class LightProbeProxyVolume.
+// Stand-in for the Unity engine: the LightProbeProxyVolume component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class LightProbeProxyVolume : Behaviour

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class LightProbes.
+// Stand-in for the Unity engine: the LightProbes asset, which keeps what is set.
 namespace UnityEngine
 {
 	public class LightProbes : Object

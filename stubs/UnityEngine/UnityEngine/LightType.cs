@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum LightType.
+// Stand-in for the Unity engine: the values of LightType.
 namespace UnityEngine
 {
 	public enum LightType

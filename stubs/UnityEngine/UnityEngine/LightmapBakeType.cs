@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum LightmapBakeType.
+// Stand-in for the Unity engine: the values of LightmapBakeType.
 namespace UnityEngine
 {
 	public enum LightmapBakeType

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class LightmapData.
+// Stand-in for the Unity engine: the LightmapData object, which keeps what is set.
 namespace UnityEngine
 {
 	public class LightmapData

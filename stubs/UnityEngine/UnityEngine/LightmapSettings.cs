@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class LightmapSettings.
+// Stand-in for the Unity engine: the LightmapSettings asset, which keeps what is set.
 namespace UnityEngine
 {
 	public class LightmapSettings : Object

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum LightmapsMode.
+// Stand-in for the Unity engine: the values of LightmapsMode.
 namespace UnityEngine
 {
 	public enum LightmapsMode

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum LightmapsModeLegacy.
+// Stand-in for the Unity engine: the values of LightmapsModeLegacy.
 namespace UnityEngine
 {
 	public enum LightmapsModeLegacy

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum LineAlignment.
+// Stand-in for the Unity engine: the values of LineAlignment.
 namespace UnityEngine
 {
 	public enum LineAlignment

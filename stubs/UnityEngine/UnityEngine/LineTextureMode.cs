@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum LineTextureMode.
+// Stand-in for the Unity engine: the values of LineTextureMode.
 namespace UnityEngine
 {
 	public enum LineTextureMode

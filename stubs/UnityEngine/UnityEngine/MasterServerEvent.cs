@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum MasterServerEvent.
+// Stand-in for the Unity engine: the values of MasterServerEvent.
 namespace UnityEngine
 {
 	public enum MasterServerEvent

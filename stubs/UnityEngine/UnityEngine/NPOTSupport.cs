@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum NPOTSupport.
+// Stand-in for the Unity engine: the values of NPOTSupport.
 namespace UnityEngine
 {
 	public enum NPOTSupport

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum NetworkConnectionError.
+// Stand-in for the Unity engine: the values of NetworkConnectionError.
 namespace UnityEngine
 {
 	public enum NetworkConnectionError

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum NetworkDisconnection.
+// Stand-in for the Unity engine: the values of NetworkDisconnection.
 namespace UnityEngine
 {
 	public enum NetworkDisconnection

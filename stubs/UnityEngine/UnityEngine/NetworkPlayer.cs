@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type NetworkPlayer.
+// Stand-in for the Unity engine: the NetworkPlayer value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct NetworkPlayer

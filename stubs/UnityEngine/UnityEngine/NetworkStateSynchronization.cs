@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum NetworkStateSynchronization.
+// Stand-in for the Unity engine: the values of NetworkStateSynchronization.
 namespace UnityEngine
 {
 	public enum NetworkStateSynchronization

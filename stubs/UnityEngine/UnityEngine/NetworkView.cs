@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class NetworkView.
+// Stand-in for the Unity engine: the NetworkView component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class NetworkView : Behaviour

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type NetworkViewID.
+// Stand-in for the Unity engine: the NetworkViewID value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct NetworkViewID

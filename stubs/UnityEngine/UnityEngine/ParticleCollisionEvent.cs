@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type ParticleCollisionEvent.
+// Stand-in for the Unity engine: the ParticleCollisionEvent value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct ParticleCollisionEvent

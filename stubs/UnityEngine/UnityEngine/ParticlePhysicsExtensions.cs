@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the static library ParticlePhysicsExtensions.
+// Stand-in for the Unity engine: ParticlePhysicsExtensions, answering from its input (no engine service behind it).
 namespace UnityEngine
 {
 	public static class ParticlePhysicsExtensions

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemAnimationType.
+// Stand-in for the Unity engine: the values of ParticleSystemAnimationType.
 namespace UnityEngine
 {
 	public enum ParticleSystemAnimationType

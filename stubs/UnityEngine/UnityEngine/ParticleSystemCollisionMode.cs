@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemCollisionMode.
+// Stand-in for the Unity engine: the values of ParticleSystemCollisionMode.
 namespace UnityEngine
 {
 	public enum ParticleSystemCollisionMode

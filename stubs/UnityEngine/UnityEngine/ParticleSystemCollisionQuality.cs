@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemCollisionQuality.
+// Stand-in for the Unity engine: the values of ParticleSystemCollisionQuality.
 namespace UnityEngine
 {
 	public enum ParticleSystemCollisionQuality

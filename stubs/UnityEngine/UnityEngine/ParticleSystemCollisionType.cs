@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemCollisionType.
+// Stand-in for the Unity engine: the values of ParticleSystemCollisionType.
 namespace UnityEngine
 {
 	public enum ParticleSystemCollisionType

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemCustomData.
+// Stand-in for the Unity engine: the values of ParticleSystemCustomData.
 namespace UnityEngine
 {
 	public enum ParticleSystemCustomData

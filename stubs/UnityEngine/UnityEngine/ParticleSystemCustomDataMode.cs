@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemCustomDataMode.
+// Stand-in for the Unity engine: the values of ParticleSystemCustomDataMode.
 namespace UnityEngine
 {
 	public enum ParticleSystemCustomDataMode

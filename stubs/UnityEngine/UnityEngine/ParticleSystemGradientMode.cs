@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemGradientMode.
+// Stand-in for the Unity engine: the values of ParticleSystemGradientMode.
 namespace UnityEngine
 {
 	public enum ParticleSystemGradientMode

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemInheritVelocityMode.
+// Stand-in for the Unity engine: the values of ParticleSystemInheritVelocityMode.
 namespace UnityEngine
 {
 	public enum ParticleSystemInheritVelocityMode

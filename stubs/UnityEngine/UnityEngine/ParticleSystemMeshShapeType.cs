@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemMeshShapeType.
+// Stand-in for the Unity engine: the values of ParticleSystemMeshShapeType.
 namespace UnityEngine
 {
 	public enum ParticleSystemMeshShapeType

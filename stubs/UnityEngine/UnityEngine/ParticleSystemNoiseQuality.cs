@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemNoiseQuality.
+// Stand-in for the Unity engine: the values of ParticleSystemNoiseQuality.
 namespace UnityEngine
 {
 	public enum ParticleSystemNoiseQuality

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemOverlapAction.
+// Stand-in for the Unity engine: the values of ParticleSystemOverlapAction.
 namespace UnityEngine
 {
 	public enum ParticleSystemOverlapAction

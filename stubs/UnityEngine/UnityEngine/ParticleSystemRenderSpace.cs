@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemRenderSpace.
+// Stand-in for the Unity engine: the values of ParticleSystemRenderSpace.
 namespace UnityEngine
 {
 	public enum ParticleSystemRenderSpace

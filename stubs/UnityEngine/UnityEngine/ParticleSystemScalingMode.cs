@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemScalingMode.
+// Stand-in for the Unity engine: the values of ParticleSystemScalingMode.
 namespace UnityEngine
 {
 	public enum ParticleSystemScalingMode

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemShapeMultiModeValue.
+// Stand-in for the Unity engine: the values of ParticleSystemShapeMultiModeValue.
 namespace UnityEngine
 {
 	public enum ParticleSystemShapeMultiModeValue

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemShapeType.
+// Stand-in for the Unity engine: the values of ParticleSystemShapeType.
 namespace UnityEngine
 {
 	public enum ParticleSystemShapeType

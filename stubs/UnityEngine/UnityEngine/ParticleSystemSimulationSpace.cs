@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemSimulationSpace.
+// Stand-in for the Unity engine: the values of ParticleSystemSimulationSpace.
 namespace UnityEngine
 {
 	public enum ParticleSystemSimulationSpace

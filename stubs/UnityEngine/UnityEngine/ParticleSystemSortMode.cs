@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemSortMode.
+// Stand-in for the Unity engine: the values of ParticleSystemSortMode.
 namespace UnityEngine
 {
 	public enum ParticleSystemSortMode

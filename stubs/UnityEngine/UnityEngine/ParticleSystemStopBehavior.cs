@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemStopBehavior.
+// Stand-in for the Unity engine: the values of ParticleSystemStopBehavior.
 namespace UnityEngine
 {
 	public enum ParticleSystemStopBehavior

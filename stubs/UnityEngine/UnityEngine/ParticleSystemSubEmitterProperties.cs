@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemSubEmitterProperties.
+// Stand-in for the Unity engine: the values of ParticleSystemSubEmitterProperties.
 namespace UnityEngine
 {
 	public enum ParticleSystemSubEmitterProperties

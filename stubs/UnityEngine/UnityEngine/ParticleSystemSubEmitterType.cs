@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemSubEmitterType.
+// Stand-in for the Unity engine: the values of ParticleSystemSubEmitterType.
 namespace UnityEngine
 {
 	public enum ParticleSystemSubEmitterType

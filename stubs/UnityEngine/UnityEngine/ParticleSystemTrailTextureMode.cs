@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemTrailTextureMode.
+// Stand-in for the Unity engine: the values of ParticleSystemTrailTextureMode.
 namespace UnityEngine
 {
 	public enum ParticleSystemTrailTextureMode

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemTriggerEventType.
+// Stand-in for the Unity engine: the values of ParticleSystemTriggerEventType.
 namespace UnityEngine
 {
 	public enum ParticleSystemTriggerEventType

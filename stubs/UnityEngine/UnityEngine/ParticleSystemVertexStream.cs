@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ParticleSystemVertexStream.
+// Stand-in for the Unity engine: the values of ParticleSystemVertexStream.
 namespace UnityEngine
 {
 	public enum ParticleSystemVertexStream

@@ -1,9 +1,9 @@
-// Stand-in for the Unity engine: the class PhysicMaterial.
+// Stand-in for the Unity engine: the PhysicMaterial asset, which keeps what is set.
 namespace UnityEngine
 {
 	public class PhysicMaterial : Object
 	{
-		public PhysicMaterial(string p0) { }
+		public PhysicMaterial(string p0) { name = p0; }
 		public PhysicMaterial() { }
 		public PhysicMaterialCombine bounceCombine { get; set; }
 		public float bounciness { get; set; }

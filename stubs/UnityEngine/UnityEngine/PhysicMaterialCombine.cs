@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum PhysicMaterialCombine.
+// Stand-in for the Unity engine: the values of PhysicMaterialCombine.
 namespace UnityEngine
 {
 	public enum PhysicMaterialCombine

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class PhysicsUpdateBehaviour2D.
+// Stand-in for the Unity engine: the PhysicsUpdateBehaviour2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class PhysicsUpdateBehaviour2D : Behaviour

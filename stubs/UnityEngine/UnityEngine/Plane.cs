@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type Plane.
+// Stand-in for the Unity engine: the Plane value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct Plane

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class PlatformEffector2D.
+// Stand-in for the Unity engine: the PlatformEffector2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class PlatformEffector2D : Effector2D

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class PointEffector2D.
+// Stand-in for the Unity engine: the PointEffector2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class PointEffector2D : Effector2D

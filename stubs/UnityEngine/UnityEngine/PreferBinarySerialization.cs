@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class PreferBinarySerialization.
+// Stand-in for the Unity engine: the PreferBinarySerialization attribute.
 namespace UnityEngine
 {
 	public class PreferBinarySerialization : System.Attribute

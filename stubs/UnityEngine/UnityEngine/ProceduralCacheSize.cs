@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ProceduralCacheSize.
+// Stand-in for the Unity engine: the values of ProceduralCacheSize.
 namespace UnityEngine
 {
 	public enum ProceduralCacheSize

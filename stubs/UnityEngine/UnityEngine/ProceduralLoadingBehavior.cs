@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ProceduralLoadingBehavior.
+// Stand-in for the Unity engine: the values of ProceduralLoadingBehavior.
 namespace UnityEngine
 {
 	public enum ProceduralLoadingBehavior

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ProceduralOutputType.
+// Stand-in for the Unity engine: the values of ProceduralOutputType.
 namespace UnityEngine
 {
 	public enum ProceduralOutputType

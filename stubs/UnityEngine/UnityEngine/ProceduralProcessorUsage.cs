@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ProceduralProcessorUsage.
+// Stand-in for the Unity engine: the values of ProceduralProcessorUsage.
 namespace UnityEngine
 {
 	public enum ProceduralProcessorUsage

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum QueryTriggerInteraction.
+// Stand-in for the Unity engine: the values of QueryTriggerInteraction.
 namespace UnityEngine
 {
 	public enum QueryTriggerInteraction

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum RPCMode.
+// Stand-in for the Unity engine: the values of RPCMode.
 namespace UnityEngine
 {
 	public enum RPCMode

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class RelativeJoint2D.
+// Stand-in for the Unity engine: the RelativeJoint2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class RelativeJoint2D : Joint2D

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the static library RendererExtensions.
+// Stand-in for the Unity engine: RendererExtensions, answering from its input (no engine service behind it).
 namespace UnityEngine
 {
 	public static class RendererExtensions

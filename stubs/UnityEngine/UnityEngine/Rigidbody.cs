@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class Rigidbody.
+// Stand-in for the Unity engine: the Rigidbody component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class Rigidbody : Component

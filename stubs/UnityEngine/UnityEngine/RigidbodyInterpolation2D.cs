@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum RigidbodyInterpolation2D.
+// Stand-in for the Unity engine: the values of RigidbodyInterpolation2D.
 namespace UnityEngine
 {
 	public enum RigidbodyInterpolation2D

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum RigidbodySleepMode2D.
+// Stand-in for the Unity engine: the values of RigidbodySleepMode2D.
 namespace UnityEngine
 {
 	public enum RigidbodySleepMode2D

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum RigidbodyType2D.
+// Stand-in for the Unity engine: the values of RigidbodyType2D.
 namespace UnityEngine
 {
 	public enum RigidbodyType2D

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum RotationDriveMode.
+// Stand-in for the Unity engine: the values of RotationDriveMode.
 namespace UnityEngine
 {
 	public enum RotationDriveMode

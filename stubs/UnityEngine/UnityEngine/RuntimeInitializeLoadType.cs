@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum RuntimeInitializeLoadType.
+// Stand-in for the Unity engine: the values of RuntimeInitializeLoadType.
 namespace UnityEngine
 {
 	public enum RuntimeInitializeLoadType

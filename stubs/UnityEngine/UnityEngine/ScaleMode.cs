@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum ScaleMode.
+// Stand-in for the Unity engine: the values of ScaleMode.
 namespace UnityEngine
 {
 	public enum ScaleMode

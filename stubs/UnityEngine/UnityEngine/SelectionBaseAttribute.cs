@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class SelectionBaseAttribute.
+// Stand-in for the Unity engine: the SelectionBaseAttribute attribute.
 namespace UnityEngine
 {
 	public class SelectionBaseAttribute : System.Attribute

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type SkeletonBone.
+// Stand-in for the Unity engine: the SkeletonBone value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct SkeletonBone

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class SliderJoint2D.
+// Stand-in for the Unity engine: the SliderJoint2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class SliderJoint2D : AnchoredJoint2D

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type SoftJointLimit.
+// Stand-in for the Unity engine: the SoftJointLimit value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct SoftJointLimit

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type SoftJointLimitSpring.
+// Stand-in for the Unity engine: the SoftJointLimitSpring value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct SoftJointLimitSpring

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class SplatPrototype.
+// Stand-in for the Unity engine: the SplatPrototype object, which keeps what is set.
 namespace UnityEngine
 {
 	public class SplatPrototype

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class SurfaceEffector2D.
+// Stand-in for the Unity engine: the SurfaceEffector2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class SurfaceEffector2D : Effector2D

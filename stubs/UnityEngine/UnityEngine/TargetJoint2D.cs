@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class TargetJoint2D.
+// Stand-in for the Unity engine: the TargetJoint2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class TargetJoint2D : Joint2D

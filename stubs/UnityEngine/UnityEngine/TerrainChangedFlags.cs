@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum TerrainChangedFlags.
+// Stand-in for the Unity engine: the values of TerrainChangedFlags.
 namespace UnityEngine
 {
 	public enum TerrainChangedFlags

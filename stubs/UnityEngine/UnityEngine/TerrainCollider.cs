@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class TerrainCollider.
+// Stand-in for the Unity engine: the TerrainCollider component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class TerrainCollider : Collider

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class TerrainData.
+// Stand-in for the Unity engine: the TerrainData asset, which keeps what is set.
 namespace UnityEngine
 {
 	public class TerrainData : Object

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the static library TerrainExtensions.
+// Stand-in for the Unity engine: TerrainExtensions, answering from its input (no engine service behind it).
 namespace UnityEngine
 {
 	public static class TerrainExtensions

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum TerrainRenderFlags.
+// Stand-in for the Unity engine: the values of TerrainRenderFlags.
 namespace UnityEngine
 {
 	public enum TerrainRenderFlags

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum TexGenMode.
+// Stand-in for the Unity engine: the values of TexGenMode.
 namespace UnityEngine
 {
 	public enum TexGenMode

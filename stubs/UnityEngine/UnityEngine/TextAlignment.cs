@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum TextAlignment.
+// Stand-in for the Unity engine: the values of TextAlignment.
 namespace UnityEngine
 {
 	public enum TextAlignment

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum TextClipping.
+// Stand-in for the Unity engine: the values of TextClipping.
 namespace UnityEngine
 {
 	public enum TextClipping

@@ -1,11 +1,11 @@
-// Stand-in for the Unity engine: the class Texture2DArray.
+// Stand-in for the Unity engine: the Texture2DArray asset, which keeps what is set.
 namespace UnityEngine
 {
 	public class Texture2DArray : Texture
 	{
 		public Texture2DArray() { }
-		public Texture2DArray(int w, int h, int count, TextureFormat textureFormat, bool p4) { }
-		public Texture2DArray(int w, int h, int count, TextureFormat textureFormat, bool p4, bool linear) { }
+		public Texture2DArray(int w, int h, int count, TextureFormat textureFormat, bool p4) { width = w; height = h; depth = count; format = textureFormat; }
+		public Texture2DArray(int w, int h, int count, TextureFormat textureFormat, bool p4, bool linear) { width = w; height = h; depth = count; format = textureFormat; }
 		public int depth { get; set; }
 		public TextureFormat format { get; set; }
 		public void Apply() { }

@@ -1,10 +1,10 @@
-// Stand-in for the Unity engine: the class Texture3D.
+// Stand-in for the Unity engine: the Texture3D asset, which keeps what is set.
 namespace UnityEngine
 {
 	public class Texture3D : Texture
 	{
 		public Texture3D() { }
-		public Texture3D(int width, int height, int depth, TextureFormat textureFormat, bool mipmap) { }
+		public Texture3D(int width, int height, int depth, TextureFormat textureFormat, bool mipmap) { width = width; height = height; depth = depth; format = textureFormat; }
 		public int depth { get; set; }
 		public TextureFormat format { get; set; }
 		public void Apply() { }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum TransparencySortMode.
+// Stand-in for the Unity engine: the values of TransparencySortMode.
 namespace UnityEngine
 {
 	public enum TransparencySortMode

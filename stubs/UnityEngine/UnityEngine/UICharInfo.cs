@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type UICharInfo.
+// Stand-in for the Unity engine: the UICharInfo value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct UICharInfo

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum UserAuthorization.
+// Stand-in for the Unity engine: the values of UserAuthorization.
 namespace UnityEngine
 {
 	public enum UserAuthorization

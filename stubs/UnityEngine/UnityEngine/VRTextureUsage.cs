@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum VRTextureUsage.
+// Stand-in for the Unity engine: the values of VRTextureUsage.
 namespace UnityEngine
 {
 	public enum VRTextureUsage

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class WheelCollider.
+// Stand-in for the Unity engine: the WheelCollider component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class WheelCollider : Collider

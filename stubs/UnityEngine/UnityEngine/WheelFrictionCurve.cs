@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type WheelFrictionCurve.
+// Stand-in for the Unity engine: the WheelFrictionCurve value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct WheelFrictionCurve

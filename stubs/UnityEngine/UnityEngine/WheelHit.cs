@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the value type WheelHit.
+// Stand-in for the Unity engine: the WheelHit value, which keeps what is set.
 namespace UnityEngine
 {
 	public struct WheelHit

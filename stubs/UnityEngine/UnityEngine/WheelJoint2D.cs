@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class WheelJoint2D.
+// Stand-in for the Unity engine: the WheelJoint2D component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class WheelJoint2D : AnchoredJoint2D

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the class WindZone.
+// Stand-in for the Unity engine: the WindZone component, which keeps what is set (nothing is simulated).
 namespace UnityEngine
 {
 	public class WindZone : Component

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the enum WindZoneMode.
+// Stand-in for the Unity engine: the values of WindZoneMode.
 namespace UnityEngine
 {
 	public enum WindZoneMode

@@ -13,7 +13,7 @@ namespace DorneLix.Utilities
         {
             foreach (Type type in assembly.GetTypes())
             {
-                if (type.IsAbstract || type.IsGenericTypeDefinition) continue;
+                if (!type.IsClass || type.IsAbstract || type.ContainsGenericParameters) continue;
                 Type singleton = typeof(Singleton<>).MakeGenericType(type);
                 if (!singleton.IsAssignableFrom(type)) continue;
                 singleton.GetProperty("Instance").GetValue(null);
