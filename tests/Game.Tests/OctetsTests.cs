@@ -7,6 +7,7 @@ using CsNet;
 using LuaInterface;
 using Server;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Game.Tests
@@ -109,18 +110,6 @@ return os");
 	// The Octets link as NetManager runs it, against the stand-in server on a free loopback port.
 	public class OctetsSessionTests : IDisposable
 	{
-		// What GameMain.Update does for the Octets link each frame.
-		class NetDriver : MonoBehaviour
-		{
-			NetManager _netManager = NetManager.Instance;
-
-			void Update()
-			{
-				if (_netManager.Initialed)
-					_netManager.Tick(Time.deltaTime);
-			}
-		}
-
 		readonly OctetsServer server = new OctetsServer("Token", 0);
 		readonly List<string> logs = new List<string>();
 
@@ -130,7 +119,9 @@ return os");
 			server.Start();
 			Environment.SetEnvironmentVariable("DORNELIX_OCTETS_HOST", "127.0.0.1");
 			Application.logMessageReceived += Record;
-			new GameObject("GameMain").AddComponent<NetDriver>();
+			// GameMain.Update ticks NetManager each frame once it is initialised.
+			Host.Scenes.Register();
+			SceneManager.LoadScene(Host.Scenes.Game);
 		}
 
 		public void Dispose()
