@@ -23,6 +23,7 @@ GameMain.switchKeys = {}
 GameMain.switches = {}
 
 function GameMain.Tick(delta)
+	if GameMain.time == 0 then log('GameMain.Tick', delta) end
 	GameMain.time = GameMain.time + delta
 end
 
@@ -30,16 +31,19 @@ function GameMain.LateTick(delta)
 end
 
 function GameMain.OnEnumKeyRegister(name, key)
+	log('GameMain.OnEnumKeyRegister', name, key)
 	GameMain.switchKeys[key] = name
 end
 
 function GameMain.OnDebugSwitchChange(key, on)
+	log('GameMain.OnDebugSwitchChange', key, on)
 	GameMain.switches[GameMain.switchKeys[key] or key] = on
 end
 
 TouchProxy = {}
 
 function TouchProxy.SetTouch(touch)
+	log('TouchProxy.SetTouch', touch)
 	TouchProxy.touch = touch
 end
 

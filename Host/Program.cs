@@ -1,7 +1,7 @@
 // The start: does the engine's part and no more. It builds the two scenes the editor held, loads
 // "Update", and runs frames until the game quits or the process is stopped.
 using System;
-using System.Diagnostics;
+using Stopwatch = System.Diagnostics.Stopwatch;
 using System.IO;
 using System.Threading;
 using UnityEngine;
@@ -28,6 +28,7 @@ namespace Host
 				int wait = (int)(Time.frameCount * FrameTime * 1000 - clock.ElapsedMilliseconds);
 				if (wait > 0) Thread.Sleep(wait);
 			}
+			Debug.Log("Host: quit after " + Time.frameCount + " frames");
 			return 0;
 		}
 
@@ -75,12 +76,14 @@ namespace Host
 			panel.imgWifi = Child(root, "imgWifi");
 			panel.imgWifi.SetActive(false);
 			root.AddComponent<CheckResManager>();
+			Debug.Log("Host: scene Update built");
 			root.SetActive(true);
 		}
 
 		// Scene "Game": the root object that runs the game.
 		static void BuildGame()
 		{
+			Debug.Log("Host: scene Game built");
 			new GameObject("GameMain").AddComponent<GameMain>();
 		}
 

@@ -46,7 +46,7 @@ public class MobileFastShadow : MonoBehaviour
         FollowTransform = target;
     }
 
-    // Puts the camera (and the projector with it) back from the point along Direction, looking at it.
+    // Puts the shadow camera back from the point along Direction, looking at it; camera and projector cover ProjectionSize.
     public void LookAtPoint(Vector3 point)
     {
         shadowCamTrans.position = point - Direction;

@@ -13,7 +13,6 @@ namespace Candlelight.UI
 		public class LinkInfo
 		{
 			public string Id { get; internal set; }
-			public string Text { get; internal set; }
 			internal int start, end;
 		}
 
@@ -31,7 +30,7 @@ namespace Candlelight.UI
 			foreach (Match m in Link.Matches(text))
 			{
 				shown += text.Substring(at, m.Index - at);
-				links?.Add(new LinkInfo { Id = m.Groups[1].Value, Text = m.Groups[2].Value, start = shown.Length, end = shown.Length + m.Groups[2].Length });
+				links?.Add(new LinkInfo { Id = m.Groups[1].Value, start = shown.Length, end = shown.Length + m.Groups[2].Length });
 				shown += m.Groups[2].Value;
 				at = m.Index + m.Length;
 			}

@@ -159,8 +159,10 @@ return wrap, newclass, place, call, function(g, s) gc, str = wrap(g), wrap(s) en
 		public void Dispose()
 		{
 			if (lua.Handle == IntPtr.Zero) return;
-			states.Remove(lua.Handle);
+			// Close runs the __gc of the objects Lua still holds, and they look the state up.
+			IntPtr handle = lua.Handle;
 			lua.Close();
+			states.Remove(handle);
 		}
 
 		// Calls the function under nargs arguments at the top; on error leaves the message and says false.

@@ -99,5 +99,13 @@ end");
 				Assert.Contains("Value cannot be null", (string)r[3]);
 			}
 		}
+
+		[Fact]
+		public void DisposingAStateThatHoldsCSharpObjectsRunsTheirCollectors()
+		{
+			var mgr = Start("T = { touch = CheapUtil.InputTouch.New() }");
+			mgr.lua.Dispose();
+			Assert.Equal(new object[] { 2.0 }, Start("T = {} function T.f() return 2 end").CallLuaFunction("T.f"));
+		}
 	}
 }

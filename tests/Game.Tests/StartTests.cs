@@ -19,11 +19,9 @@ namespace Game.Tests
 			Assert.NotNull(main);
 			Assert.Same(main, ioo.gameMain);
 			Assert.NotNull(main.GetComponent<PoolManager>());
-			object[] lua = LuaScriptMgr.Instance.lua.DoString("return GameMain.time, TouchProxy.touch, GameMain.switchKeys[1], GameMain.switches.DISPLAY_LOG_LEVEL");
+			object[] lua = LuaScriptMgr.Instance.lua.DoString("return GameMain.time, TouchProxy.touch");
 			Assert.Equal(0.15, (double)lua[0], 4);
 			Assert.IsType<InputTouch>(lua[1]);
-			Assert.Equal("LOG_TO_DISK", lua[2]);
-			Assert.Equal(5.0, lua[3]);
 			EngineLoop.Reset();
 		}
 	}

@@ -1,8 +1,5 @@
 // Stand-in for the Unity engine: a graphic that a mask can clip.
 namespace UnityEngine.UI
 {
-	public abstract class MaskableGraphic : Graphic
-	{
-		public bool maskable { get; set; } = true;
-	}
+	public abstract class MaskableGraphic : Graphic { }
 }

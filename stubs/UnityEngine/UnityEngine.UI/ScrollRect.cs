@@ -11,7 +11,6 @@ namespace UnityEngine.UI
 		Vector2 m_Position;
 
 		public ScrollRectEvent onValueChanged { get; set; } = new ScrollRectEvent();
-		public RectTransform content { get; set; }
 		public bool horizontal { get; set; } = true;
 		public bool vertical { get; set; } = true;
 		public Vector2 normalizedPosition
@@ -24,7 +23,5 @@ namespace UnityEngine.UI
 				onValueChanged.Invoke(value);
 			}
 		}
-		public float horizontalNormalizedPosition { get { return m_Position.x; } set { normalizedPosition = new Vector2(value, m_Position.y); } }
-		public float verticalNormalizedPosition { get { return m_Position.y; } set { normalizedPosition = new Vector2(m_Position.x, value); } }
 	}
 }

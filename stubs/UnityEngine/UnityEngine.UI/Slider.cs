@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: a slider; a change of value (clamped to its range) calls onValueChanged.
+// Stand-in for the Unity engine: a slider; a change of value (0 to 1) calls onValueChanged.
 using UnityEngine.Events;
 
 namespace UnityEngine.UI
@@ -10,21 +10,16 @@ namespace UnityEngine.UI
 		float m_Value;
 
 		public SliderEvent onValueChanged { get; set; } = new SliderEvent();
-		public float minValue { get; set; }
-		public float maxValue { get; set; } = 1f;
-		public bool wholeNumbers { get; set; }
 		public float value
 		{
 			get { return m_Value; }
 			set
 			{
-				float v = Mathf.Clamp(value, minValue, maxValue);
-				if (wholeNumbers) v = Mathf.Round(v);
+				float v = Mathf.Clamp01(value);
 				if (m_Value == v) return;
 				m_Value = v;
 				onValueChanged.Invoke(v);
 			}
 		}
-		public float normalizedValue { get { return Mathf.Approximately(minValue, maxValue) ? 0f : Mathf.InverseLerp(minValue, maxValue, value); } set { value = Mathf.Lerp(minValue, maxValue, value); } }
 	}
 }

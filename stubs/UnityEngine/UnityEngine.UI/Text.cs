@@ -8,12 +8,10 @@ namespace UnityEngine.UI
 		public virtual string text { get { return m_Text; } set { m_Text = value ?? ""; } }
 		public Font font { get; set; }
 		public int fontSize { get; set; } = 14;
-		public float lineSpacing { get; set; } = 1f;
 		public TextAnchor alignment { get; set; }
-		public bool supportRichText { get; set; } = true;
 
 		public TextGenerator cachedTextGeneratorForLayout { get; } = new TextGenerator();
-		public TextGenerationSettings GetGenerationSettings(Vector2 extents) { return new TextGenerationSettings { font = font, fontSize = fontSize, lineSpacing = lineSpacing, generationExtents = extents }; }
+		public TextGenerationSettings GetGenerationSettings(Vector2 extents) { return new TextGenerationSettings { font = font, fontSize = fontSize, generationExtents = extents }; }
 
 		public virtual float preferredWidth { get { return cachedTextGeneratorForLayout.GetPreferredWidth(text, GetGenerationSettings(Vector2.zero)); } }
 		public virtual float preferredHeight { get { return cachedTextGeneratorForLayout.GetPreferredHeight(text, GetGenerationSettings(new Vector2(rectTransform.rect.width, 0f))); } }

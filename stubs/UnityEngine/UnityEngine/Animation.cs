@@ -5,6 +5,5 @@ namespace UnityEngine
 	{
 		public bool isPlaying { get; private set; }
 		public bool Play() { isPlaying = true; return true; }
-		public void Stop() { isPlaying = false; }
 	}
 }

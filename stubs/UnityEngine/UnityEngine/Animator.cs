@@ -11,7 +11,6 @@ namespace UnityEngine
 		public float speed { get; set; } = 1f;
 
 		public void SetTrigger(string name) { triggers.Add(name); }
-		public void ResetTrigger(string name) { triggers.Remove(name); }
 		public void Update(float deltaTime) { triggers.Clear(); }
 	}
 }

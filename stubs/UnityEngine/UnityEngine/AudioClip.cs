@@ -5,7 +5,5 @@ namespace UnityEngine
 	{
 		public delegate void PCMReaderCallback(float[] data);
 		public delegate void PCMSetPositionCallback(int position);
-
-		public float length { get; set; }
 	}
 }

@@ -1,8 +1,5 @@
-// Stand-in for the Unity engine: a mesh; it keeps its vertices.
+// Stand-in for the Unity engine: a mesh (no geometry is kept).
 namespace UnityEngine
 {
-	public sealed class Mesh : Object
-	{
-		public Vector3[] vertices { get; set; } = new Vector3[0];
-	}
+	public sealed class Mesh : Object { }
 }

@@ -17,16 +17,15 @@ namespace UnityEngine
 		public MainModule main { get { return new MainModule(this); } }
 		public float time { get; set; }
 		public bool isPlaying { get; private set; }
-		public bool isPaused { get; private set; }
 
 		ParticleSystem[] Systems(bool withChildren) { return withChildren ? GetComponentsInChildren<ParticleSystem>(true) : new[] { this }; }
 
 		public void Play() { Play(true); }
-		public void Play(bool withChildren) { foreach (ParticleSystem ps in Systems(withChildren)) { ps.isPlaying = true; ps.isPaused = false; } }
+		public void Play(bool withChildren) { foreach (ParticleSystem ps in Systems(withChildren)) { ps.isPlaying = true; } }
 		public void Stop() { Stop(true); }
-		public void Stop(bool withChildren) { foreach (ParticleSystem ps in Systems(withChildren)) { ps.isPlaying = false; ps.isPaused = false; } }
+		public void Stop(bool withChildren) { foreach (ParticleSystem ps in Systems(withChildren)) { ps.isPlaying = false; } }
 		public void Pause() { Pause(true); }
-		public void Pause(bool withChildren) { foreach (ParticleSystem ps in Systems(withChildren)) { ps.isPlaying = false; ps.isPaused = true; } }
+		public void Pause(bool withChildren) { foreach (ParticleSystem ps in Systems(withChildren)) { ps.isPlaying = false; } }
 		public void Clear() { Clear(true); }
 		public void Clear(bool withChildren) { }
 
@@ -37,7 +36,6 @@ namespace UnityEngine
 			{
 				ps.time = (restart ? 0f : ps.time) + t;
 				ps.isPlaying = false;
-				ps.isPaused = true;
 			}
 		}
 	}

@@ -5,23 +5,23 @@ namespace UnityEngine
 	{
 		Material[] shared = new Material[0];
 		bool ownCopy;
+		MaterialPropertyBlock block;
 
 		public bool enabled { get; set; } = true;
 		public int sortingOrder { get; set; }
 
 		public Material[] sharedMaterials { get { return (Material[])shared.Clone(); } set { shared = value ?? new Material[0]; ownCopy = false; } }
-		public Material sharedMaterial { get { return shared.Length > 0 ? shared[0] : null; } set { sharedMaterials = new[] { value }; } }
-		public Material[] materials
+		public Material material
 		{
 			get
 			{
-				if (!ownCopy) { shared = System.Array.ConvertAll(shared, m => m == null ? null : new Material(m)); ownCopy = true; }
-				return (Material[])shared.Clone();
+				if (shared.Length == 0) return null;
+				if (!ownCopy && shared[0] != null) { shared[0] = new Material(shared[0]); ownCopy = true; }
+				return shared[0];
 			}
-			set { shared = value ?? new Material[0]; ownCopy = true; }
+			set { shared = new[] { value }; ownCopy = true; }
 		}
-		public Material material { get { Material[] m = materials; return m.Length > 0 ? m[0] : null; } set { materials = new[] { value }; } }
-		public MaterialPropertyBlock propertyBlock { get; private set; }
-		public void SetPropertyBlock(MaterialPropertyBlock properties) { propertyBlock = properties; }
+
+		public void SetPropertyBlock(MaterialPropertyBlock properties) { block = properties; }
 	}
 }

@@ -5,7 +5,6 @@ namespace UnityEngine
 	{
 		public Font font;
 		public int fontSize;
-		public float lineSpacing;
 		public Vector2 generationExtents;
 	}
 }

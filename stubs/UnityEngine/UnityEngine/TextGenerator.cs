@@ -19,7 +19,7 @@ namespace UnityEngine
 
 		public float GetPreferredHeight(string str, TextGenerationSettings settings)
 		{
-			return str.Split('\n').Length * settings.fontSize * settings.lineSpacing;
+			return str.Split('\n').Length * settings.fontSize;
 		}
 	}
 }

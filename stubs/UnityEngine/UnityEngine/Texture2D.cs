@@ -17,8 +17,6 @@ namespace UnityEngine
 		public TextureFormat format { get; private set; }
 
 		public Color GetPixel(int x, int y) { return pixels[y * width + x]; }
-		public void SetPixel(int x, int y, Color color) { pixels[y * width + x] = color; }
-		public Color[] GetPixels() { return (Color[])pixels.Clone(); }
 		public void Apply() { }
 
 		public void ReadPixels(Rect source, int destX, int destY)

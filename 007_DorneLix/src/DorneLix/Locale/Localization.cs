@@ -9,6 +9,7 @@ namespace DorneLix.Locale
     {
         private static Localization instance;
         private SystemLanguage language;
+        private bool initialized;
 
         public static Localization Instance
         {
@@ -21,7 +22,8 @@ namespace DorneLix.Locale
 
         public void Initialize(bool reload)
         {
-            if (language != SystemLanguage.Unknown && !reload) return;
+            if (initialized && !reload) return;
+            initialized = true;
             language = Application.systemLanguage;
             Debug.Log("Localization: " + language);
         }
