@@ -12,44 +12,18 @@ namespace Server
 	/// Answers GET and HEAD with the file at the request path under root (the query is ignored), 404
 	/// when there is none. Port 0 takes a free port.
 	/// </summary>
-	public class FileServer
+	public class FileServer : LoopbackServer
 	{
 		readonly string root;
-		readonly TcpListener listener;
 
-		public FileServer(string root, int port)
+		public FileServer(string root, int port) : base(port)
 		{
 			this.root = Path.GetFullPath(root);
-			listener = new TcpListener(IPAddress.Loopback, port);
 		}
 
-		public int Port { get { return ((IPEndPoint)listener.LocalEndpoint).Port; } }
 		public string Url { get { return "http://127.0.0.1:" + Port; } }
 
-		public void Start()
-		{
-			listener.Start();
-			new Thread(Accept) { IsBackground = true }.Start();
-		}
-
-		public void Stop()
-		{
-			listener.Stop();
-		}
-
-		void Accept()
-		{
-			while (true)
-			{
-				TcpClient client;
-				try { client = listener.AcceptTcpClient(); }
-				catch (SocketException) { return; }
-				catch (ObjectDisposedException) { return; }
-				new Thread(() => Serve(client)) { IsBackground = true }.Start();
-			}
-		}
-
-		void Serve(TcpClient client)
+		protected override void Serve(TcpClient client)
 		{
 			using (client)
 			using (NetworkStream stream = client.GetStream())

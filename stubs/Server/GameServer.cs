@@ -17,7 +17,7 @@ namespace Server
 	/// makes one. A signed-in character is sent MSG_SC_EnterGameFinish. Heartbeats are answered with the
 	/// server's time and interval. Send pushes any message to every client, Drop closes every link.
 	/// </summary>
-	public class GameServer
+	public class GameServer : LoopbackServer
 	{
 		public const int HeartBeatInterval = 5;
 		public const int KickTimeout = 30;
@@ -28,29 +28,20 @@ namespace Server
 			public string character;
 		}
 
-		readonly TcpListener listener;
 		readonly Codec codec = new Codec();
 		readonly Dictionary<string, string> sessions = new Dictionary<string, string>();
 		readonly HashSet<string> characters = new HashSet<string>();
 		readonly List<Client> clients = new List<Client>();
 
-		public GameServer(int port)
+		public GameServer(int port) : base(port)
 		{
-			listener = new TcpListener(IPAddress.Loopback, port);
 		}
 
-		public int Port { get { return ((IPEndPoint)listener.LocalEndpoint).Port; } }
 		public int ClientCount { get { lock (clients) return clients.Count; } }
 
-		public void Start()
+		public override void Stop()
 		{
-			listener.Start();
-			new Thread(Accept) { IsBackground = true }.Start();
-		}
-
-		public void Stop()
-		{
-			listener.Stop();
+			base.Stop();
 			Drop();
 		}
 
@@ -76,15 +67,9 @@ namespace Server
 					client.tcp.Close();
 		}
 
-		void Accept()
+		protected override void Serve(TcpClient tcp)
 		{
-			while (true)
-			{
-				TcpClient tcp;
-				try { tcp = listener.AcceptTcpClient(); }
-				catch (Exception) { return; }
-				new Thread(() => Serve(new Client { tcp = tcp })) { IsBackground = true }.Start();
-			}
+			Serve(new Client { tcp = tcp });
 		}
 
 		void Serve(Client client)

@@ -20,7 +20,7 @@ namespace Server
 	/// cspublicy makes the session key from the client's public value and gives it to the game server,
 	/// csdispatch names the game server. Every scalar goes as a JSON string, as the client reads them.
 	/// </summary>
-	public class LoginServer
+	public class LoginServer : LoopbackServer
 	{
 		static readonly BigInteger P = BigInteger.Parse("00" +
 			"FFFFFFFFFFFFFFFFC90FDAA22168C234C4C6628B80DC1CD129024E088A67CC74020BBEA63B139B22514A08798E3404DD" +
@@ -32,42 +32,17 @@ namespace Server
 		static readonly BigInteger G = 2;
 
 		readonly GameServer game;
-		readonly TcpListener listener;
 		readonly Dictionary<string, BigInteger> secrets = new Dictionary<string, BigInteger>();
 		readonly Dictionary<string, int> uins = new Dictionary<string, int>();
 
-		public LoginServer(GameServer game, int port)
+		public LoginServer(GameServer game, int port) : base(port)
 		{
 			this.game = game;
-			listener = new TcpListener(IPAddress.Loopback, port);
 		}
 
-		public int Port { get { return ((IPEndPoint)listener.LocalEndpoint).Port; } }
 		public string Url { get { return "http://127.0.0.1:" + Port + "/"; } }
 
-		public void Start()
-		{
-			listener.Start();
-			new Thread(Accept) { IsBackground = true }.Start();
-		}
-
-		public void Stop()
-		{
-			listener.Stop();
-		}
-
-		void Accept()
-		{
-			while (true)
-			{
-				TcpClient client;
-				try { client = listener.AcceptTcpClient(); }
-				catch (Exception) { return; }
-				new Thread(() => Serve(client)) { IsBackground = true }.Start();
-			}
-		}
-
-		void Serve(TcpClient client)
+		protected override void Serve(TcpClient client)
 		{
 			using (client)
 			using (NetworkStream stream = client.GetStream())

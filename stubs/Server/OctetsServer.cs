@@ -15,49 +15,24 @@ namespace Server
 	/// Sends Challenge, checks the Response's token, exchanges keys, announces the user (one id per
 	/// user name, given in order of first login) and echoes keep-alives. A wrong token gets ErrorInfo.
 	/// </summary>
-	public class OctetsServer
+	public class OctetsServer : LoopbackServer
 	{
 		readonly string token;
-		readonly TcpListener listener;
 		readonly Dictionary<string, int> userids = new Dictionary<string, int>();
 		int sessions;
 
-		public OctetsServer(string token, int port)
+		public OctetsServer(string token, int port) : base(port)
 		{
 			this.token = token;
-			listener = new TcpListener(IPAddress.Loopback, port);
 		}
 
-		public int Port { get { return ((IPEndPoint)listener.LocalEndpoint).Port; } }
-
-		public void Start()
-		{
-			listener.Start();
-			new Thread(Accept) { IsBackground = true }.Start();
-		}
-
-		public void Stop()
-		{
-			listener.Stop();
-		}
-
-		void Accept()
-		{
-			while (true)
-			{
-				TcpClient client;
-				try { client = listener.AcceptTcpClient(); }
-				catch (Exception) { return; }
-				new Thread(() => Serve(client)) { IsBackground = true }.Start();
-			}
-		}
 
 		static Octets Nonce()
 		{
 			return Octets.Wrap(RandomNumberGenerator.GetBytes(16));
 		}
 
-		void Serve(TcpClient client)
+		protected override void Serve(TcpClient client)
 		{
 			using (client)
 			{
