@@ -8,6 +8,7 @@ using LuaInterface;
 using proto;
 using Server;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 // Login over HTTP and the game-server session, as LoginModuleManager and NetworkManager run them,
@@ -15,12 +16,6 @@ using Xunit;
 // functions that record their calls.
 public class NetworkTests : IDisposable
 {
-    // What GameMain.Update does for the network each frame.
-    class NetworkDriver : MonoBehaviour
-    {
-        void Update() { NetworkManager.Instance.Update(); }
-    }
-
     const string LuaRecorders = @"
 calls = {}
 for _, path in ipairs({ 'LuaProtocolManager.DorneLixLogin', 'LuaProtocolManager.DorneLixRegister', 'LuaProtocolManager.OnPublicYOK',
@@ -44,12 +39,14 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
         login = new LoginServer(game, 0);
         login.Start();
         ResOper.DorneLixLoginUrl = ResOper.DorneLixResgisterUrl = login.Url;
-        new LuaScriptMgr().Start();
+        // The game scene: GameMain starts the Lua state and drives NetworkManager each frame.
+        Host.Scenes.Register();
+        SceneManager.LoadScene(Host.Scenes.Game);
+        EngineLoop.RunFrame(0.01f);
         LuaScriptMgr.Instance.lua.DoString(LuaRecorders);
         NetworkManager.Instance.ResetState();
         NetworkManager.Instance.CleanUp();
         NetworkManager.Instance.CleanReconnectTimes();
-        new GameObject("Network").AddComponent<NetworkDriver>();
     }
 
     public void Dispose()

@@ -7,6 +7,7 @@ using CsNet;
 using LuaInterface;
 using Server;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Game.Tests
@@ -109,19 +110,6 @@ return os");
 	// The Octets link as NetManager runs it, against the stand-in server on a free loopback port.
 	public class OctetsSessionTests : IDisposable
 	{
-		// What GameMain.Update does for the Octets link each frame (a second GameMain in one process
-		// would find SwitchOnOffElements' keys already sent to the first one's Lua state).
-		class NetDriver : MonoBehaviour
-		{
-			NetManager _netManager = NetManager.Instance;
-
-			void Update()
-			{
-				if (GameMainKey.Instance.NetKey && _netManager.Initialed)
-					_netManager.Tick(Time.deltaTime);
-			}
-		}
-
 		readonly OctetsServer server = new OctetsServer("Token", 0);
 		readonly List<string> logs = new List<string>();
 
@@ -131,7 +119,8 @@ return os");
 			server.Start();
 			Environment.SetEnvironmentVariable("DORNELIX_OCTETS_HOST", "127.0.0.1");
 			Application.logMessageReceived += Record;
-			new GameObject("GameMain").AddComponent<NetDriver>();
+			Host.Scenes.Register();
+			SceneManager.LoadScene(Host.Scenes.Game);
 		}
 
 		public void Dispose()

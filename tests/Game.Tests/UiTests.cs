@@ -8,6 +8,7 @@ using DorneLix.UI;
 using TalkingData;
 using UIAssistant;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
@@ -56,14 +57,15 @@ function allcalls() return table.concat(calls, '|') end
 			return all.Length == 0 ? new string[0] : all.Split('|');
 		}
 
-		// The components reach Lua through ioo.gameMain, as the game's main object sets it.
+		// The components reach Lua through ioo.gameMain, which the game scene's GameMain sets when it wakes.
 		static LuaScriptMgr UseLua(params string[] recorded)
 		{
-			LuaScriptMgr mgr = Lua(recorded);
-			var go = new GameObject("GameMain");
-			go.SetActive(false);
-			ioo.gameMain = go.AddComponent<GameMain>();
-			ioo.gameMain.uluaMgr = mgr;
+			Host.Scenes.Register();
+			SceneManager.LoadScene(Host.Scenes.Game);
+			EngineLoop.RunFrame();
+			LuaScriptMgr mgr = ioo.gameMain.uluaMgr;
+			mgr.lua.DoString(Recorder, "recorder");
+			mgr.CallLuaFunction("record", recorded);
 			return mgr;
 		}
 

@@ -34,7 +34,8 @@ public class UpdateTests : IDisposable
     public UpdateTests()
     {
         EngineLoop.Reset();
-        SceneManager.RegisterScene("Game", () => gameLoaded = true);
+        Host.Scenes.Register();
+        SceneManager.RegisterScene(Host.Scenes.Game, () => gameLoaded = true);
         server = new Server.FileServer(served, 0);
         server.Start();
 
@@ -106,30 +107,12 @@ public class UpdateTests : IDisposable
         }
     }
 
-    static T Ui<T>(string name) where T : Component
-    {
-        return new GameObject(name).AddComponent<T>();
-    }
-
-    // The update scene: the panel with its fields wired before its Awake, and CheckResManager.
+    // The update scene as the host builds it: the panel with its fields wired, and CheckResManager.
     void StartUpdate()
     {
-        GameObject root = new GameObject("Update");
-        root.SetActive(false);
-        panel = root.AddComponent<UpdatePanel>();
-        panel.ConfirmPanel = new GameObject("ConfirmPanel");
-        panel.FirstBtnDes = Ui<Text>("FirstBtnDes");
-        panel.SecondBtnDes = Ui<Text>("SecondBtnDes");
-        panel.ConfirmDes = Ui<Text>("ConfirmDes");
-        panel.FirstBtn = Ui<Button>("FirstBtn");
-        panel.SecondBtn = Ui<Button>("SecondBtn");
-        panel.CloseBtn = Ui<Button>("CloseBtn");
-        panel.ProgressBarSlider = Ui<Slider>("ProgressBarSlider");
-        panel.ProgressDes = Ui<Text>("ProgressDes");
-        panel.ProgressValue = Ui<Text>("ProgressValue");
-        panel.imgWifi = new GameObject("imgWifi");
-        root.AddComponent<CheckResManager>();
-        root.SetActive(true);
+        SceneManager.LoadScene(Host.Scenes.Update);
+        EngineLoop.RunFrame();
+        panel = UpdatePanel.Instance;
     }
 
     static bool RunUntil(Func<bool> done)
