@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Threading;
-using DorneLix.Login;
 using DorneLix.Network;
 using DorneLix.Util;
 using LuaInterface;
@@ -12,8 +11,8 @@ using UnityEngine.SceneManagement;
 using Xunit;
 
 // Login over HTTP and the game-server session, as LoginModuleManager and NetworkManager run them,
-// against the stand-in login and game servers on free loopback ports. Lua's side is a set of
-// functions that record their calls.
+// against the stand-in login and game servers on free loopback ports. Each job starts from Lua through
+// the wraps; the functions C# calls back in Lua record their calls.
 public class NetworkTests : IDisposable
 {
     const string LuaRecorders = @"
@@ -57,6 +56,12 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
         game.Stop();
     }
 
+    // What a script in Data/Lua does, through the wraps.
+    static object[] Lua(string chunk)
+    {
+        return LuaScriptMgr.Instance.lua.DoString(chunk);
+    }
+
     static int Count(string path)
     {
         return Convert.ToInt32(LuaScriptMgr.Instance.lua.DoString("return count('" + path + "')")[0]);
@@ -74,18 +79,18 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
         return EngineLoop.RunUntil(() => { if (done()) return true; Thread.Sleep(10); return DateTime.Now > end; }, int.MaxValue, 0.01f) && done();
     }
 
-    static NetworkManager.Status Status { get { return NetworkManager.Instance.NetStatus; } }
+    static NetworkManager.Status Status { get { return Enum.Parse<NetworkManager.Status>((string)Lua("return tostring(DorneLix.Network.NetworkManager.Instance.NetStatus)")[0]); } }
 
     // What Lua does on the login screen: account login, login-server session, zone pick.
     void SignIn(string account, Action beforeZonePick = null)
     {
         int signedIn = Count("LuaProtocolManager.OnPublicYOK");
-        LoginModuleManager.Instance.DorneLixLogin(account, "secret");
+        Lua("DorneLix.Login.LoginModuleManager.Instance:DorneLixLogin('" + account + "', 'secret')");
         Assert.True(Until(() => Count("LuaProtocolManager.DorneLixLogin") > 0));
-        LoginModuleManager.Instance.DorneLix_CS_Login();
+        Lua("DorneLix.Login.LoginModuleManager.Instance:DorneLix_CS_Login()");
         Assert.True(Until(() => Count("LuaProtocolManager.OnPublicYOK") > signedIn));
         if (beforeZonePick != null) beforeZonePick();
-        LoginModuleManager.Instance.DorneLix_CS_Dispatch(1, 0);
+        Lua("DorneLix.Login.LoginModuleManager.Instance:DorneLix_CS_Dispatch(1, 0)");
     }
 
     void EnterWithCharacter(string account)
@@ -102,8 +107,8 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
         Assert.True(Until(() => Status == NetworkManager.Status.CREATE_CHAR));
         Assert.Equal(1, Count("LuaProtocolManager.OnGSLoginOK"));
         Assert.Equal(0, Count("GameMain.EnterGame"));
-        // The player's choice, which Lua sends.
-        Assert.True(NetworkManager.Instance.SendMessage(new MSG_CS_CreateChar { role_index = 0, name = account }));
+        // The player's choice, which Lua sends: MSG_CS_CreateChar (119) { role_index = 0, name = account }.
+        Assert.Equal(true, Lua("local name = '" + account + "' return DorneLix.Network.NetworkManager.Instance:SendBuffer(119, '\\8\\0\\18' .. string.char(#name) .. name)")[0]);
         Assert.True(Until(() => Count("GameMain.EnterGame") == 1));
         Assert.Equal(NetworkManager.Status.ENTER_GAME_FINISH, Status);
     }
@@ -111,8 +116,7 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
     [Fact]
     public void AccountLoginAndRegisterRepliesReachLua()
     {
-        LoginModuleManager.Instance.DorneLixLogin("ann", "pw");
-        LoginModuleManager.Instance.DorneLixRegister("bob", "pw", "1234");
+        Lua("local login = DorneLix.Login.LoginModuleManager.Instance login:DorneLixLogin('ann', 'pw') login:DorneLixRegister('bob', 'pw', '1234')");
         Assert.True(Until(() => Count("LuaProtocolManager.DorneLixLogin") == 1 && Count("LuaProtocolManager.DorneLixRegister") == 1));
         Assert.Contains("\"account\":\"ann\"", (string)Last("LuaProtocolManager.DorneLixLogin")[0]);
         Assert.Contains("\"account\":\"bob\"", (string)Last("LuaProtocolManager.DorneLixRegister")[0]);
@@ -137,14 +141,15 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
     public void AMessageWithAHandlerStaysInCAndOneWithoutReachesLuaWithItsBytes()
     {
         CreateCharacterAndEnter("cid");
+        Lua("function LuaProtocolManager.Dispatch(msg) calls[#calls + 1] = { 'LuaProtocolManager.Dispatch', msg.type, msg.data } end");
         game.Send(new MSG_SC_Chat());
         game.Send(999, new byte[] { 8, 42, 0, 7 });
         // The chat went first on the same link, so it has been dispatched by now.
         Assert.True(Until(() => Count("LuaProtocolManager.Dispatch") > 0));
         Assert.Equal(1, Count("LuaProtocolManager.Dispatch"));
-        LuaMessage message = (LuaMessage)Last("LuaProtocolManager.Dispatch")[0];
-        Assert.Equal(999, message.type);
-        Assert.Equal(new byte[] { 8, 42, 0, 7 }, message.data.buffer);
+        object[] message = Last("LuaProtocolManager.Dispatch");
+        Assert.Equal(999.0, message[0]);
+        Assert.Equal(new byte[] { 8, 42, 0, 7 }, Encoding.UTF8.GetBytes((string)message[1]));
     }
 
     [Fact]
