@@ -91,7 +91,7 @@ namespace Server
 					while (codec.Decode(input.GetBuffer(out available, out begin), available, begin, out processed, out header, out message, out body))
 					{
 						input.Consume(processed);
-						Answer(client, header, message);
+						Answer(client, header, message, body);
 					}
 				}
 			}
@@ -106,7 +106,7 @@ namespace Server
 			}
 		}
 
-		void Answer(Client client, Header header, IExtensible message)
+		void Answer(Client client, Header header, IExtensible message, byte[] body)
 		{
 			if (message is MSG_CS_GSLogin)
 			{
@@ -130,6 +130,10 @@ namespace Server
 			{
 				MSG_CSC_HeartBeat beat = (MSG_CSC_HeartBeat)message;
 				Reply(client, header, new MSG_CSC_HeartBeat { send_time = beat.send_time, server_time = (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds(), heartbeat_interval = HeartBeatInterval });
+			}
+			else if (message == null && client.character != null)
+			{
+				Write(client, codec.Encode(header.command, body, header.sequence, EncryptType.encrypt_none, null));
 			}
 		}
 

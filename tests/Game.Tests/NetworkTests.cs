@@ -143,7 +143,8 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
         CreateCharacterAndEnter("cid");
         Lua("function LuaProtocolManager.Dispatch(msg) calls[#calls + 1] = { 'LuaProtocolManager.Dispatch', msg.type, msg.data } end");
         game.Send(new MSG_SC_Chat());
-        game.Send(999, new byte[] { 8, 42, 0, 7 });
+        // The game server sends back what it has no type for.
+        Assert.Equal(true, Lua("return DorneLix.Network.NetworkManager.Instance:SendBuffer(999, '\\8\\42\\0\\7')")[0]);
         // The chat went first on the same link, so it has been dispatched by now.
         Assert.True(Until(() => Count("LuaProtocolManager.Dispatch") > 0));
         Assert.Equal(1, Count("LuaProtocolManager.Dispatch"));
