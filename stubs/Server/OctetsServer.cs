@@ -14,6 +14,7 @@ namespace Server
 	/// <summary>
 	/// Sends Challenge, checks the Response's token, exchanges keys, announces the user (one id per
 	/// user name, given in order of first login) and echoes keep-alives. A wrong token gets ErrorInfo.
+	/// Once the user is announced, a protocol of a type it doesn't know is a script's, and is echoed.
 	/// </summary>
 	public class OctetsServer : LoopbackServer
 	{
@@ -58,7 +59,7 @@ namespace Server
 						input.Append(buffer, 0, n);
 						OctetsStream os = new OctetsStream(input);
 						IProtocol p;
-						while ((p = coder.Decode(os)) != null)
+						while ((p = Next(coder, os, announced)) != null)
 						{
 							Response response = p as Response;
 							if (response != null && user == null)
@@ -80,6 +81,10 @@ namespace Server
 							{
 								send(new KeepAlive(((KeepAlive)p).code));
 							}
+							else if (p is LuaProtocol)
+							{
+								send(p);
+							}
 						}
 						input.Erase(0, os.Position);
 					}
@@ -89,6 +94,17 @@ namespace Server
 					Console.WriteLine("octets server: " + e.Message);
 				}
 			}
+		}
+
+		static IProtocol Next(Coder coder, OctetsStream os, bool announced)
+		{
+			int mark = os.Begin();
+			if (announced && Coder.HasSize(os))
+			{
+				Coderaio.RegisterAllLua(coder, os.UnmarshalSize());
+				os.RollBack(mark);
+			}
+			return coder.Decode(os);
 		}
 
 		int Userid(string user)

@@ -75,7 +75,9 @@ namespace Game.Tests
 			Assert.Equal(99, ((KeepAlive)coder.Decode(input)).code);
 			Assert.True(input.Eos);
 
-			// KeyExchange is registered with 32 bytes: a 40-byte nonce neither goes out nor comes in.
+			// KeyExchange is registered with 32 bytes, which a script's protocol of its type doesn't change:
+			// a 40-byte nonce neither goes out nor comes in.
+			Coderaio.RegisterAllLua(coder, 106);
 			var big = new KeyExchange(new Octets(new byte[40]), 1);
 			Assert.Throws<CodecException>(() => coder.Encode(big));
 			var raw = new OctetsStream().MarshalSize(106).Marshal(new OctetsStream().Marshal(big).Data);
@@ -121,6 +123,7 @@ return os");
 			Application.logMessageReceived += Record;
 			Host.Scenes.Register();
 			SceneManager.LoadScene(Host.Scenes.Game);
+			EngineLoop.RunFrame(0.01f);
 		}
 
 		public void Dispose()
@@ -151,16 +154,27 @@ return os");
 		[Fact]
 		public void NetManagerSignsInThroughChallengeResponseKeyExchangeAndAnnounceThenKeepsAlive()
 		{
-			var param = new NetParam();
-			Assert.Equal("127.0.0.1", param.Host);
-			param.Port = server.Port;
-			NetManager.Instance.Connect(param);
+			LuaState lua = LuaScriptMgr.Instance.lua;
+			Assert.Equal("127.0.0.1", lua.DoString(@"
+function LuaProtocolManager.Dispatch(p) received = p.type .. ' ' .. p.data:ToHexString() end
+local param = CheapUtil.NetParam.New()
+param.Port = " + server.Port + @"
+CheapUtil.NetManager.Instance:Connect(param)
+return param.Host")[0]);
 			Linker link = NetManager.Instance.Linker;
 			Assert.True(Until(() => Logged("octets auth ok, userid 1")));
 			Assert.Equal(1, link.Userid);
 			Assert.Equal(1, link.Version);
 			Assert.Equal(16, link.OutputSecurity.Length);
 			Assert.NotEqual(link.OutputSecurity, link.InputSecurity);
+
+			// A protocol of the script's own type goes out, and the server's echo comes back to Lua.
+			lua.DoString(@"
+local p = CsIO.LuaProtocol.New()
+p.type = 1201
+p.data:Append(7)
+CheapUtil.NetManager.Instance.Linker:SendProtocol(p)");
+			Assert.True(Until(() => "1201 07".Equals(lua.DoString("return received")[0])));
 
 			// The first keep-alive goes out after ten seconds of frames; the server's echo gives the ping.
 			Assert.Equal(-1, link.Ping);

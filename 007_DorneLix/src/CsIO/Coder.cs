@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Collections.Concurrent;
 
 namespace CsIO
 {
@@ -12,13 +12,19 @@ namespace CsIO
         // The type of the protocol being read, for the message of a MarshalException.
         public static int CurLuaType;
 
-        private readonly Dictionary<int, Type> _types = new Dictionary<int, Type>();
-        private readonly Dictionary<int, int> _maxSizes = new Dictionary<int, int>();
+        // A script's type may be registered while the socket's thread decodes.
+        private readonly ConcurrentDictionary<int, Type> _types = new ConcurrentDictionary<int, Type>();
+        private readonly ConcurrentDictionary<int, int> _maxSizes = new ConcurrentDictionary<int, int>();
 
         public void Register(int type, int maxSize, Type protocol)
         {
             this._types[type] = protocol;
             this._maxSizes[type] = maxSize;
+        }
+
+        public bool IsRegistered(int type)
+        {
+            return this._types.ContainsKey(type);
         }
 
         private void CheckSize(int type, int size)
@@ -70,11 +76,17 @@ namespace CsIO
             os.RollBack(sizeMark);
             CurLuaType = type;
             IProtocol protocol = (IProtocol)Activator.CreateInstance(this._types[type]);
+            // One class serves every script's type, so the frame gives it its type.
+            LuaProtocol luaProtocol = protocol as LuaProtocol;
+            if (luaProtocol != null)
+            {
+                luaProtocol.type = type;
+            }
             protocol.Unmarshal(new OctetsStream(os.UnmarshalOctets()));
             return protocol;
         }
 
-        private static bool HasSize(OctetsStream os)
+        public static bool HasSize(OctetsStream os)
         {
             if (os.Eos)
             {

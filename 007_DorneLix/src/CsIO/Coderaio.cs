@@ -16,8 +16,13 @@ namespace CsIO
 			coder.Register (102, 256, typeof(CsNet.ErrorInfo)) ; // ErrorInfo
         }
 
-        public static void RegisterAllLua()
+        // A protocol type a script sends; a type registered above keeps its class and limit.
+        public static void RegisterAllLua(Coder coder, int type)
         {
+            if (!coder.IsRegistered(type))
+            {
+                coder.Register(type, 65535, typeof(LuaProtocol));
+            }
         }
     }
 }

@@ -47,6 +47,10 @@ namespace CsIO
         {
             if (!this._closed)
             {
+                if (protocol is LuaProtocol)
+                {
+                    Coderaio.RegisterAllLua(this._coder, protocol.ProtocolType);
+                }
                 Write(this._coder.Encode(protocol));
             }
         }

@@ -26,6 +26,7 @@ namespace CsIO
 
         public void Process(Linker linker)
         {
+            LuaScriptMgr.Instance.CallLuaFunction("LuaProtocolManager.Dispatch", this);
         }
     }
 }
