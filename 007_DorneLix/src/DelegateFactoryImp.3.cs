@@ -956,6 +956,72 @@ public partial class DelegateFactoryImp
     private bool Check_System_Func_string_Flux_PTimeline(IntPtr L, int pos) { return TypeChecker.CheckDelegateType(typeof(System.Func<string, Flux.PTimeline>), L, pos); }
     private void Push_System_Func_string_Flux_PTimeline(IntPtr L, System.Func<string, Flux.PTimeline> o)  { ToLua.Push(L, o); }
 
+    public System.Action<bool> System_Action_bool(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null) { System.Action<bool> fn = delegate (bool param0) {}; return fn; }
+        if (!flag)
+        {
+            DelegateFactoryImp.System_Action_bool_Event target = new DelegateFactoryImp.System_Action_bool_Event(func);
+            System.Action<bool> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DelegateFactoryImp.System_Action_bool_Event target = new DelegateFactoryImp.System_Action_bool_Event(func, self);
+            System.Action<bool> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    private bool Check_System_Action_bool(IntPtr L, int pos) { return TypeChecker.CheckDelegateType(typeof(System.Action<bool>), L, pos); }
+    private void Push_System_Action_bool(IntPtr L, System.Action<bool> o)  { ToLua.Push(L, o); }
+
+    public UnityEngine.Events.UnityAction<int> UnityEngine_Events_UnityAction_int(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null) { UnityEngine.Events.UnityAction<int> fn = delegate (int param0) {}; return fn; }
+        if (!flag)
+        {
+            DelegateFactoryImp.UnityEngine_Events_UnityAction_int_Event target = new DelegateFactoryImp.UnityEngine_Events_UnityAction_int_Event(func);
+            UnityEngine.Events.UnityAction<int> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DelegateFactoryImp.UnityEngine_Events_UnityAction_int_Event target = new DelegateFactoryImp.UnityEngine_Events_UnityAction_int_Event(func, self);
+            UnityEngine.Events.UnityAction<int> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    private bool Check_UnityEngine_Events_UnityAction_int(IntPtr L, int pos) { return TypeChecker.CheckDelegateType(typeof(UnityEngine.Events.UnityAction<int>), L, pos); }
+    private void Push_UnityEngine_Events_UnityAction_int(IntPtr L, UnityEngine.Events.UnityAction<int> o)  { ToLua.Push(L, o); }
+
+    public UnityEngine.Events.UnityAction<UnityEngine.Networking.PlayerConnection.MessageEventArgs> UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null) { UnityEngine.Events.UnityAction<UnityEngine.Networking.PlayerConnection.MessageEventArgs> fn = delegate (UnityEngine.Networking.PlayerConnection.MessageEventArgs param0) {}; return fn; }
+        if (!flag)
+        {
+            DelegateFactoryImp.UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs_Event target = new DelegateFactoryImp.UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs_Event(func);
+            UnityEngine.Events.UnityAction<UnityEngine.Networking.PlayerConnection.MessageEventArgs> d = target.Call;
+            target.method = d.Method;
+            return d;
+        }
+        else
+        {
+            DelegateFactoryImp.UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs_Event target = new DelegateFactoryImp.UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs_Event(func, self);
+            UnityEngine.Events.UnityAction<UnityEngine.Networking.PlayerConnection.MessageEventArgs> d = target.CallWithSelf;
+            target.method = d.Method;
+            return d;
+        }
+    }
+
+    private bool Check_UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs(IntPtr L, int pos) { return TypeChecker.CheckDelegateType(typeof(UnityEngine.Events.UnityAction<UnityEngine.Networking.PlayerConnection.MessageEventArgs>), L, pos); }
+    private void Push_UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs(IntPtr L, UnityEngine.Events.UnityAction<UnityEngine.Networking.PlayerConnection.MessageEventArgs> o)  { ToLua.Push(L, o); }
+
     public class System_Action_Event : LuaDelegate
     {
         public System_Action_Event(LuaFunction func) : base(func) { }
@@ -1442,6 +1508,30 @@ public partial class DelegateFactoryImp
         public System_Func_string_Flux_PTimeline_Event(LuaFunction func, LuaTable self) : base(func, self) { }
         public Flux.PTimeline Call(string param0) { return func.Invoke<Flux.PTimeline>(param0); }
         public Flux.PTimeline CallWithSelf(string param0) { return func.Invoke<Flux.PTimeline>(self, param0); }
+    }
+
+    public class System_Action_bool_Event : LuaDelegate
+    {
+        public System_Action_bool_Event(LuaFunction func) : base(func) { }
+        public System_Action_bool_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+        public void Call(bool param0) { func.Call(param0); }
+        public void CallWithSelf(bool param0) { func.Call(self, param0); }
+    }
+
+    public class UnityEngine_Events_UnityAction_int_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_int_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_int_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+        public void Call(int param0) { func.Call(param0); }
+        public void CallWithSelf(int param0) { func.Call(self, param0); }
+    }
+
+    public class UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs_Event : LuaDelegate
+    {
+        public UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs_Event(LuaFunction func) : base(func) { }
+        public UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+        public void Call(UnityEngine.Networking.PlayerConnection.MessageEventArgs param0) { func.Call(param0); }
+        public void CallWithSelf(UnityEngine.Networking.PlayerConnection.MessageEventArgs param0) { func.Call(self, param0); }
     }
 
 }

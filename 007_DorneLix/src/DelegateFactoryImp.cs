@@ -103,6 +103,9 @@ public partial class DelegateFactoryImp
         // keeping the four blocks in the same order makes gaps easy to spot.
         dict.Add(typeof(global::System.Action<global::Flux.FSequence>), new DelegateFactory.DelegateCreate(factory.System_Action_Flux_FSequence));
         dict.Add(typeof(global::System.Func<string, global::Flux.PTimeline>), new DelegateFactory.DelegateCreate(factory.System_Func_string_Flux_PTimeline));
+        dict.Add(typeof(global::System.Action<bool>), new DelegateFactory.DelegateCreate(factory.System_Action_bool));
+        dict.Add(typeof(global::UnityEngine.Events.UnityAction<int>), new DelegateFactory.DelegateCreate(factory.UnityEngine_Events_UnityAction_int));
+        dict.Add(typeof(global::UnityEngine.Events.UnityAction<global::UnityEngine.Networking.PlayerConnection.MessageEventArgs>), new DelegateFactory.DelegateCreate(factory.UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs));
         // DelegateTraits<T> is a generic static class, so each closed T holds its own creator.
         // Passing a method group creates a new delegate instance at each call, separate from the
         // one stored in the dictionary above. Both call the same factory member.
@@ -175,6 +178,9 @@ public partial class DelegateFactoryImp
         DelegateTraits<global::UTF8Dictionary.OnLocalizeNotification>.Init(factory.UTF8Dictionary_OnLocalizeNotification);
         DelegateTraits<global::System.Action<global::Flux.FSequence>>.Init(factory.System_Action_Flux_FSequence);
         DelegateTraits<global::System.Func<string, global::Flux.PTimeline>>.Init(factory.System_Func_string_Flux_PTimeline);
+        DelegateTraits<global::System.Action<bool>>.Init(factory.System_Action_bool);
+        DelegateTraits<global::UnityEngine.Events.UnityAction<int>>.Init(factory.UnityEngine_Events_UnityAction_int);
+        DelegateTraits<global::UnityEngine.Events.UnityAction<global::UnityEngine.Networking.PlayerConnection.MessageEventArgs>>.Init(factory.UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs);
         // TypeTraits receives the Check_ members, which recognise a value of type T on the script
         // stack. They are separate from the creators, so a type can be created without being
         // recognised if this line is left out.
@@ -248,6 +254,9 @@ public partial class DelegateFactoryImp
         TypeTraits<global::UTF8Dictionary.OnLocalizeNotification>.Init(factory.Check_UTF8Dictionary_OnLocalizeNotification);
         TypeTraits<global::System.Action<global::Flux.FSequence>>.Init(factory.Check_System_Action_Flux_FSequence);
         TypeTraits<global::System.Func<string, global::Flux.PTimeline>>.Init(factory.Check_System_Func_string_Flux_PTimeline);
+        TypeTraits<global::System.Action<bool>>.Init(factory.Check_System_Action_bool);
+        TypeTraits<global::UnityEngine.Events.UnityAction<int>>.Init(factory.Check_UnityEngine_Events_UnityAction_int);
+        TypeTraits<global::UnityEngine.Events.UnityAction<global::UnityEngine.Networking.PlayerConnection.MessageEventArgs>>.Init(factory.Check_UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs);
         // StackTraits<T>.Push is a plain assignment, not an Add. Assigning again replaces the
         // earlier value without an error, unlike the dictionary block. This block therefore never
         // throws on a repeat, and it only runs after all the Add calls have succeeded.
@@ -323,5 +332,8 @@ public partial class DelegateFactoryImp
         // This is the last of the four blocks. A new callback type needs one line in each block at
         // the matching position, with the same generic arguments throughout.
         StackTraits<global::System.Func<string, global::Flux.PTimeline>>.Push = factory.Push_System_Func_string_Flux_PTimeline;
+        StackTraits<global::System.Action<bool>>.Push = factory.Push_System_Action_bool;
+        StackTraits<global::UnityEngine.Events.UnityAction<int>>.Push = factory.Push_UnityEngine_Events_UnityAction_int;
+        StackTraits<global::UnityEngine.Events.UnityAction<global::UnityEngine.Networking.PlayerConnection.MessageEventArgs>>.Push = factory.Push_UnityEngine_Events_UnityAction_UnityEngine_Networking_PlayerConnection_MessageEventArgs;
     }
 }

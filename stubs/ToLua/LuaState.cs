@@ -1,4 +1,4 @@
-// Stand-in for tolua#'s LuaState: a KeraLua (Lua 5.4) state with class, enum and static-lib registration, objects as userdata.
+// Stand-in for tolua#'s LuaState: a KeraLua (Lua 5.4) state with class, enum and static-lib registration, objects as userdata, arrays indexed from 0.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -37,6 +37,11 @@ end
 local function index(t, k)
 	local v, g = find(getmetatable(t), k)
 	if g then return g(t) end
+	-- A number key goes to the class's item getter (arrays: arr[0]).
+	if v == nil and type(k) == 'number' then
+		g = find(getmetatable(t), '.item')
+		if g then return g(t, k) end
+	end
 	return v
 end
 local function newindex(t, k, v)
@@ -142,6 +147,10 @@ return wrap, newclass, place, call, function(g, s) gc, str = wrap(g), wrap(s) en
 			BeginClass(typeof(EventObject), null);
 			RegFunction("__add", EventObject.Add);
 			RegFunction("__sub", EventObject.Sub);
+			EndClass();
+			BeginClass(typeof(Array), null);
+			RegFunction(".item", ArrayItem);
+			RegVar("Length", ArrayLength, null);
 			EndClass();
 		}
 
@@ -374,6 +383,20 @@ return wrap, newclass, place, call, function(g, s) gc, str = wrap(g), wrap(s) en
 			state.objects[slot] = null;
 			state.freeSlots.Push(slot);
 			return 0;
+		}
+
+		// An array that a wrap hands to Lua, indexed from 0 as tolua does.
+		static int ArrayItem(IntPtr L)
+		{
+			Array a = (Array)ToLua.CheckObject(L, 1, typeof(Array));
+			ToLua.Push(L, a.GetValue((int)LuaDLL.luaL_checknumber(L, 2)));
+			return 1;
+		}
+
+		static int ArrayLength(IntPtr L)
+		{
+			ToLua.Push(L, ((Array)ToLua.CheckObject(L, 1, typeof(Array))).Length);
+			return 1;
 		}
 
 		static int ToText(IntPtr L)

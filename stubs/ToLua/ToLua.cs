@@ -1,4 +1,4 @@
-// Stand-in for tolua#'s ToLua: moving C# values onto and off the Lua stack (objects go as userdata).
+// Stand-in for tolua#'s ToLua: moving C# values onto and off the Lua stack (objects go as userdata, vectors and colours as tables).
 using System;
 using System.Collections.Generic;
 using KeraLua;
@@ -25,6 +25,11 @@ namespace LuaInterface
 				case LuaByteBuffer buffer: l.PushBuffer(buffer.buffer); return;
 				case byte[] bytes: l.PushBuffer(bytes); return;
 				case IntPtr p: l.PushLightUserData(p); return;
+				case Vector2 v: PushTable(l, xyzw, v.x, v.y); return;
+				case Vector3 v: PushTable(l, xyzw, v.x, v.y, v.z); return;
+				case Vector4 v: PushTable(l, xyzw, v.x, v.y, v.z, v.w); return;
+				case Quaternion q: PushTable(l, xyzw, q.x, q.y, q.z, q.w); return;
+				case Color c: PushTable(l, rgba, c.r, c.g, c.b, c.a); return;
 			}
 			if (o is IConvertible && o.GetType().IsPrimitive)
 			{
@@ -32,6 +37,16 @@ namespace LuaInterface
 				return;
 			}
 			LuaState.Get(L).PushObject(L, o);
+		}
+
+		static void PushTable(Lua l, string[] fields, params float[] v)
+		{
+			l.CreateTable(0, v.Length);
+			for (int i = 0; i < v.Length; i++)
+			{
+				l.PushNumber(v[i]);
+				l.SetField(-2, fields[i]);
+			}
 		}
 
 		public static void PushObject(IntPtr L, object o) { Push(L, o); }
@@ -89,6 +104,10 @@ namespace LuaInterface
 				if (n == typeof(string)) return l.ToString(stackPos, false);
 				if (n == typeof(LayerMask)) return (LayerMask)(int)l.ToInteger(stackPos);
 			}
+			else if (lt == LuaType.Table && FromTable.ContainsKey(t))
+			{
+				return FromTable[t](L, stackPos);
+			}
 			else if (lt == LuaType.String && t == typeof(byte[]))
 			{
 				return l.ToBuffer(stackPos, false);
@@ -134,6 +153,11 @@ namespace LuaInterface
 		public static Vector4 ToVector4(IntPtr L, int stackPos) { return ToStruct(L, stackPos, xyzw, v => new Vector4(v[0], v[1], v[2], v[3])); }
 		public static Quaternion ToQuaternion(IntPtr L, int stackPos) { return ToStruct(L, stackPos, xyzw, v => new Quaternion(v[0], v[1], v[2], v[3])); }
 		public static Color ToColor(IntPtr L, int stackPos) { return ToStruct(L, stackPos, rgba, v => new Color(v[0], v[1], v[2], v[3])); }
+		static readonly Dictionary<Type, Func<IntPtr, int, object>> FromTable = new Dictionary<Type, Func<IntPtr, int, object>>
+		{
+			{ typeof(Vector2), (L, pos) => ToVector2(L, pos) }, { typeof(Vector3), (L, pos) => ToVector3(L, pos) }, { typeof(Vector4), (L, pos) => ToVector4(L, pos) },
+			{ typeof(Quaternion), (L, pos) => ToQuaternion(L, pos) }, { typeof(Color), (L, pos) => ToColor(L, pos) },
+		};
 		public static Bounds ToBounds(IntPtr L, int stackPos) { object o = ToVarObject(L, stackPos); return o is Bounds ? (Bounds)o : default(Bounds); }
 
 		public static LayerMask ToLayerMask(IntPtr L, int stackPos)

@@ -1,6 +1,7 @@
 // Stand-in for tolua#'s TypeChecker: whether Lua values can be taken as given C# types, to pick an overload.
 using System;
 using KeraLua;
+using UnityEngine;
 
 namespace LuaInterface
 {
@@ -17,11 +18,21 @@ namespace LuaInterface
 				case LuaType.Number: t = Nullable.GetUnderlyingType(t) ?? t; return (t.IsPrimitive && t != typeof(bool)) || t.IsEnum || t == typeof(UnityEngine.LayerMask);
 				case LuaType.String: return t == typeof(string) || t == typeof(byte[]);
 				case LuaType.Boolean: return t == typeof(bool) || t == typeof(bool?);
-				case LuaType.Table: return t == typeof(LuaTable) || (t.IsValueType && t.Namespace == "UnityEngine") || t.IsArray;
+				case LuaType.Table: return t == typeof(LuaTable) || (t.IsValueType && t.Namespace == "UnityEngine" && HasField(l, pos, t)) || t.IsArray;
 				case LuaType.Function: return t == typeof(LuaFunction) || typeof(Delegate).IsAssignableFrom(t);
 				case LuaType.LightUserData: return t == typeof(IntPtr);
 				default: return t.IsInstanceOfType(ToLua.ToVarObject(L, pos));
 			}
+		}
+
+		// A vector or colour table holds the field that sets its type apart: {x, y, z} picks a Vector3 overload, not a Vector4 or Quaternion one.
+		static bool HasField(Lua l, int pos, Type t)
+		{
+			string field = t == typeof(Vector2) ? "y" : t == typeof(Vector3) ? "z" : t == typeof(Vector4) || t == typeof(Quaternion) ? "w" : t == typeof(Color) ? "r" : null;
+			if (field == null) return true;
+			bool has = l.GetField(pos, field) != LuaType.Nil;
+			l.Pop(1);
+			return has;
 		}
 
 		public static bool CheckTypes<T1>(IntPtr L, int pos) { return TypeTraits<T1>.Check(L, pos); }

@@ -67,7 +67,11 @@ end");
 function T.onDown(finger) T.got[#T.got + 1] = finger.HoldTime end
 function T.add() CheapUtil.InputTouch.OnTouchDown = CheapUtil.InputTouch.OnTouchDown + T.onDown end
 function T.sub() CheapUtil.InputTouch.OnTouchDown = CheapUtil.InputTouch.OnTouchDown - T.onDown end
-function T.count() return #T.got end");
+function T.count() return #T.got end
+function T.report()
+	UnityEngine.SocialPlatforms.Impl.Achievement.New('first', 50):ReportProgress(function(ok) T.reported = ok end)
+	return T.reported
+end");
 			var func = (LuaFunction)mgr.lua.DoString("return T.onDown")[0];
 			var handler = (InputTouch.FingerEventHandler)DelegateFactory.CreateDelegate(typeof(InputTouch.FingerEventHandler), func);
 			handler(new InputTouch.Finger(null));
@@ -79,6 +83,7 @@ function T.count() return #T.got end");
 			Assert.Equal(new object[] { 2.0 }, mgr.CallLuaFunction("T.count"));
 			mgr.CallLuaFunction("T.sub");
 			Assert.Null(onTouchDown.GetValue(null));
+			Assert.Equal(new object[] { false }, mgr.CallLuaFunction("T.report"));
 		}
 
 		[Fact]

@@ -34,7 +34,10 @@ function record(...)
 		_G[t] = _G[t] or {}
 		_G[t][f] = function(...)
 			local parts = { name }
-			for i = 1, select('#', ...) do parts[#parts + 1] = tostring((select(i, ...))) end
+			for i = 1, select('#', ...) do
+				local v = select(i, ...)
+				parts[#parts + 1] = type(v) == 'table' and v.x and string.format('(%.1f, %.1f)', v.x, v.y) or tostring(v)
+			end
 			calls[#calls + 1] = table.concat(parts, ' ')
 		end
 	end

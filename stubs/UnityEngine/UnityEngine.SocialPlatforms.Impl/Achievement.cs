@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the Achievement object, which keeps what is set.
+// Stand-in for the Unity engine: the Achievement object, which keeps what is set; with no social platform behind it, a request calls back false.
 namespace UnityEngine.SocialPlatforms.Impl
 {
 	public class Achievement
@@ -11,7 +11,7 @@ namespace UnityEngine.SocialPlatforms.Impl
 		public string id { get; set; }
 		public System.DateTime lastReportedDate { get; set; }
 		public double percentCompleted { get; set; }
-		public void ReportProgress(System.Action<bool> p0) { }
+		public void ReportProgress(System.Action<bool> p0) { if (p0 != null) p0(false); }
 		public void SetCompleted(bool p0) { completed = p0; }
 		public void SetHidden(bool p0) { hidden = p0; }
 		public void SetLastReportedDate(System.DateTime p0) { lastReportedDate = p0; }

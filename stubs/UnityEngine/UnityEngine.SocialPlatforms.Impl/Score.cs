@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the Score object, which keeps what is set.
+// Stand-in for the Unity engine: the Score object, which keeps what is set; with no social platform behind it, a request calls back false.
 namespace UnityEngine.SocialPlatforms.Impl
 {
 	public class Score
@@ -12,7 +12,7 @@ namespace UnityEngine.SocialPlatforms.Impl
 		public int rank { get; set; }
 		public string userID { get; set; }
 		public long value { get; set; }
-		public void ReportScore(System.Action<bool> p0) { }
+		public void ReportScore(System.Action<bool> p0) { if (p0 != null) p0(false); }
 		public void SetDate(System.DateTime p0) { date = p0; }
 		public void SetFormattedValue(string p0) { formattedValue = p0; }
 		public void SetRank(int p0) { rank = p0; }

@@ -3,7 +3,7 @@ namespace UnityEngine
 {
 	public struct GradientAlphaKey
 	{
-		public GradientAlphaKey(float alpha, float time) { alpha = alpha; time = time; }
+		public GradientAlphaKey(float alpha, float time) { this.alpha = alpha; this.time = time; }
 		public float alpha { get; set; }
 		public float time { get; set; }
 	}

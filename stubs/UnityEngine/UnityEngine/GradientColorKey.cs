@@ -3,7 +3,7 @@ namespace UnityEngine
 {
 	public struct GradientColorKey
 	{
-		public GradientColorKey(Color color, float time) { color = color; time = time; }
+		public GradientColorKey(Color color, float time) { this.color = color; this.time = time; }
 		public Color color { get; set; }
 		public float time { get; set; }
 	}

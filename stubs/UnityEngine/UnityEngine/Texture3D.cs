@@ -4,7 +4,7 @@ namespace UnityEngine
 	public class Texture3D : Texture
 	{
 		public Texture3D() { }
-		public Texture3D(int width, int height, int depth, TextureFormat textureFormat, bool mipmap) { width = width; height = height; depth = depth; format = textureFormat; }
+		public Texture3D(int width, int height, int depth, TextureFormat textureFormat, bool mipmap) { this.width = width; this.height = height; this.depth = depth; format = textureFormat; }
 		public int depth { get; set; }
 		public TextureFormat format { get; set; }
 		public void Apply() { }
