@@ -232,5 +232,12 @@ public class UpdateTests : IDisposable
         Assert.Same(ConfigManager.GetInstance(), Singleton<ConfigManager>.Instance);
         Assert.Equal(uaid, Singleton<ConfigManager>.Instance.GetUAID());
         Assert.Equal(uwid, Singleton<ConfigManager>.Instance.GetUWID());
+
+        // A second start reads the prefs again from their file (the ones in memory were deleted) and finds the same ids.
+        EngineLoop.Reset();
+        ConfigManager second = new ConfigManager();
+        second.Init();
+        Assert.Equal(uaid, second.GetUAID());
+        Assert.Equal(uwid, second.GetUWID());
     }
 }

@@ -15,7 +15,7 @@ namespace UnityEngine
 		public static event LowMemoryCallback lowMemory;
 		public static event Action quitting;
 
-		static string Root
+		internal static string Root
 		{
 			get
 			{
@@ -68,6 +68,7 @@ namespace UnityEngine
 			foreach (GameObject go in GameObject.Live.ToArray())
 				foreach (Component c in go.components.ToArray())
 					if (c is MonoBehaviour mb && mb.awoken) mb.Message("OnApplicationQuit", null);
+			PlayerPrefs.Save();
 		}
 		public static void OpenURL(string url) { Debug.Log("OpenURL: " + url); }
 		public static void LoadLevel(string name) { SceneManagement.SceneManager.LoadScene(name); }

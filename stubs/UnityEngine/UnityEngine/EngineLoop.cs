@@ -64,7 +64,7 @@ namespace UnityEngine
 			return predicate();
 		}
 
-		// Destroys every object and clears the loop: a fresh start for the next run or test.
+		// Destroys every object, clears the loop and lets the player prefs be read again from their file: a fresh start for the next run or test.
 		public static void Reset()
 		{
 			foreach (GameObject go in GameObject.Live.ToArray()) if (go) go.DestroyNow();
@@ -72,6 +72,7 @@ namespace UnityEngine
 			doomed.Clear();
 			lock (mainThread) mainThread.Clear();
 			QuitRequested = false;
+			PlayerPrefs.Reload();
 		}
 	}
 }
