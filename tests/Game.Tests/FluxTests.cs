@@ -17,11 +17,20 @@ function SequenceAgent.OnHitEventTrigger(repeatIndex, eventIndex, binding, targe
 end
 function SequenceAgent.OnSequenceFinish(sequence)
 	SequenceAgent.finished[#SequenceAgent.finished + 1] = sequence
+end
+-- Plays the skill under a new object, on the combatants the scene holds.
+function PlaySkill(repeatCount)
+	local find = UnityEngine.GameObject.Find
+	local battle = UnityEngine.GameObject.New('Battle')
+	local sequence = Flux.FSequenceAdapter.CreateSequence(battle.transform, 'skill', repeatCount)
+	sequence.SequeneceBridge:SetRelative(find('Source').transform, find('Target').transform, nil, nil, find('Target1').transform, find('Target2').transform)
+	sequence:Play()
+	return sequence
 end";
 
 		readonly string savedRoot = Environment.GetEnvironmentVariable("GAME_DATA_ROOT");
 		readonly string root = Path.Combine(Path.GetTempPath(), "flux-tests-" + Guid.NewGuid().ToString("N"));
-		readonly Transform parent, source, target, target1, target2;
+		readonly Transform target, target1, target2;
 
 		public FluxTests()
 		{
@@ -30,8 +39,7 @@ end";
 			new LuaScriptMgr().Start();
 			LuaScriptMgr.Instance.lua.DoString(Recorder);
 			FSequenceAdapter.Construct(new SequenceAsset(), new GameAdapter());
-			parent = new GameObject("Battle").transform;
-			source = new GameObject("Source").transform;
+			new GameObject("Source");
 			target = new GameObject("Target").transform;
 			target1 = new GameObject("Target1").transform;
 			target2 = new GameObject("Target2").transform;
@@ -84,12 +92,9 @@ end";
 			return Convert.ToInt32(Lua("return #SequenceAgent.hits")[0]);
 		}
 
-		FSequence Play(int repeatCount)
+		static FSequence Play(int repeatCount)
 		{
-			FSequence sequence = FSequenceAdapter.CreateSequence(parent, "skill", repeatCount);
-			sequence.SequeneceBridge.SetRelative(source, target, null, null, target1, target2);
-			sequence.Play();
-			return sequence;
+			return (FSequence)LuaScriptMgr.Instance.CallLuaFunction("PlaySkill", repeatCount)[0];
 		}
 
 		[Fact]
@@ -98,7 +103,7 @@ end";
 			target.localPosition = new Vector3(5f, 5f, 5f);
 			FSequence sequence = Play(0);
 			GameObject sequenceObject = sequence.gameObject;
-			Assert.Same(parent, sequenceObject.transform.parent);
+			Assert.Equal("Battle", sequenceObject.transform.parent.name);
 			for (int frame = 1; frame <= 20; frame++)
 			{
 				EngineLoop.RunFrame(1f / 30f);
@@ -137,6 +142,7 @@ end";
 		[Fact]
 		public void AMissingDatFileGivesNoSequenceAndTheGameGoesOn()
 		{
+			Transform parent = new GameObject("Battle").transform;
 			Assert.Throws<ArgumentNullException>(() => FSequenceAdapter.CreateSequence(parent, "missing"));
 			Assert.Equal(0, parent.childCount);
 			FSequence sequence = Play(0);

@@ -127,13 +127,13 @@ function allcalls() return table.concat(calls, '|') end
 		public void FlyintoTweensTheIconToTheBagThenTellsLua()
 		{
 			LuaScriptMgr lua = UseLua("FlyToBag.ToActive");
-			UIFlyinto fly = new GameObject("Fly").AddComponent<UIFlyinto>();
 			var coin = new GameObject("Coin");
 			Image image = coin.AddComponent<Image>();
-			var icon = new GameObject("Icon");
 			Vector3 start = new Vector3(1f, 2f, 0f), bag = new Vector3(20f, 0f, 0f);
 
-			fly.LuaInit(start, coin, icon, bag, "coin1", 0.5f, 1f);
+			lua.lua.DoString(@"local fly = UnityEngine.GameObject.New('Fly'):AddComponent(UIFlyinto.GetClassType())
+fly:LuaInit({ x = 1, y = 2, z = 0 }, UnityEngine.GameObject.Find('Coin'), UnityEngine.GameObject.New('Icon'), { x = 20, y = 0, z = 0 }, 'coin1', 0.5, 1)");
+			GameObject icon = GameObject.Find("Icon");
 			Assert.Equal(0f, image.color.a);
 			for (int i = 0; i < 6; i++) EngineLoop.RunFrame(0.1f);
 			// The fade-in and the move to the start take 0.5 s; then the path to the bag begins.
@@ -154,9 +154,9 @@ function allcalls() return table.concat(calls, '|') end
 			Camera cam = new GameObject("BattleCamera").AddComponent<Camera>();
 			cam.backgroundColor = Color.red;
 			cam.cullingMask = 1;
-			CutImage cut = new GameObject("Cut").AddComponent<CutImage>();
-
-			cut.StartCutImage(cam, 1 << 5);
+			lua.lua.DoString(@"Cut = UnityEngine.GameObject.New('Cut'):AddComponent(CutImage.GetClassType())
+Cut:StartCutImage(UnityEngine.GameObject.Find('BattleCamera'):GetComponent('Camera'), 32)");
+			CutImage cut = GameObject.Find("Cut").GetComponent<CutImage>();
 			Assert.Equal(1 << 5, cam.cullingMask);
 			EngineLoop.RunFrame();
 
@@ -167,7 +167,7 @@ function allcalls() return table.concat(calls, '|') end
 			Assert.Equal(1, cam.cullingMask);
 			Assert.Null(cam.targetTexture);
 
-			cut.DestroyCutImage();
+			lua.lua.DoString("Cut:DestroyCutImage()");
 			EngineLoop.RunFrame();
 			Assert.True(shot == null);
 		}
@@ -196,41 +196,37 @@ function allcalls() return table.concat(calls, '|') end
 			finally { Application.logMessageReceived -= collect; }
 		}
 
-		static Body MakeBody(string name, Vector3 at)
-		{
-			var go = new GameObject(name);
-			go.SetActive(false);
-			go.transform.position = at;
-			Body body = go.AddComponent<Body>();
-			body.Center = new GameObject("Center").transform;
-			body.Center.SetParent(go.transform, false);
-			body.Center.localPosition = new Vector3(0f, 1f, 0f);
-			body.Lefthand = new GameObject("Lefthand").transform;
-			body.Lefthand.SetParent(go.transform, false);
-			body.Lefthand.localPosition = new Vector3(-1f, 1f, 0f);
-			go.SetActive(true);
-			return body;
-		}
-
 		[Fact]
 		public void SpriteFliesBetweenBodyMountsThenTriggersDestroysAndGoesBackToThePool()
 		{
 			LuaScriptMgr lua = Lua("SpriteAgent.SpriteTrigger", "SpriteAgent.SpriteDestroy");
 			Transform pool = new GameObject("Pool").AddComponent<PoolManager>().transform;
-			Body from = MakeBody("Hero", Vector3.zero), to = MakeBody("Enemy", new Vector3(10f, 0f, 0f));
-
-			// The prefab's parts, woken together as the pooled prefab is.
+			// The pooled prefab's parts; the script completes it with its root and sends it from one body to the other.
 			var go = new GameObject("Arrow");
 			go.SetActive(false);
 			go.AddComponent<MP_Line>().Speed = 20f;
 			go.AddComponent<STE_ReachTarget>();
 			go.AddComponent<SD_ReachTarget>();
-			SpriteRoot sprite = go.AddComponent<SpriteRoot>();
-			sprite.StartType = Pos_Type.Body_Center;
-			sprite.EndType = Pos_Type.Body_Center;
-			go.SetActive(true);
-
-			sprite.InitWithBody(7, from, Vector3.zero, to, Vector3.zero, false);
+			lua.lua.DoString(@"
+local function body(name, x)
+	local go = UnityEngine.GameObject.New(name)
+	go:SetActive(false)
+	go.transform.position = { x = x, y = 0, z = 0 }
+	local body = go:AddComponent(Body.GetClassType())
+	body.Center = UnityEngine.GameObject.New('Center').transform
+	body.Center:SetParent(go.transform, false)
+	body.Center.localPosition = { x = 0, y = 1, z = 0 }
+	go:SetActive(true)
+	return body
+end
+function Shoot(arrow)
+	local sprite = arrow:AddComponent(SpriteRoot.GetClassType())
+	sprite.StartType = 5 -- Pos_Type.Body_Center
+	sprite.EndType = 5
+	arrow:SetActive(true)
+	sprite:InitWithBody(7, body('Hero', 0), { x = 0, y = 0, z = 0 }, body('Enemy', 10), { x = 0, y = 0, z = 0 }, false)
+end");
+			lua.CallLuaFunction("Shoot", go);
 			Assert.Equal(new Vector3(0f, 1f, 0f), go.transform.position);
 			EngineLoop.RunFrame(0.1f);
 			// 10 units at 20 a second: a fifth of the way after 0.1 s.
