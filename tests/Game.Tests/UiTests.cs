@@ -130,13 +130,14 @@ function allcalls() return table.concat(calls, '|') end
 		public void FlyintoTweensTheIconToTheBagThenTellsLua()
 		{
 			LuaScriptMgr lua = UseLua("FlyToBag.ToActive");
-			var coin = new GameObject("Coin");
-			Image image = coin.AddComponent<Image>();
 			Vector3 start = new Vector3(1f, 2f, 0f), bag = new Vector3(20f, 0f, 0f);
 
-			lua.lua.DoString(@"local fly = UnityEngine.GameObject.New('Fly'):AddComponent(UIFlyinto.GetClassType())
-fly:LuaInit({ x = 1, y = 2, z = 0 }, UnityEngine.GameObject.Find('Coin'), UnityEngine.GameObject.New('Icon'), { x = 20, y = 0, z = 0 }, 'coin1', 0.5, 1)");
-			GameObject icon = GameObject.Find("Icon");
+			lua.lua.DoString(@"local coin = UnityEngine.GameObject.New('Coin')
+coin:AddComponent(UnityEngine.UI.Image.GetClassType())
+local fly = UnityEngine.GameObject.New('Fly'):AddComponent(UIFlyinto.GetClassType())
+fly:LuaInit({ x = 1, y = 2, z = 0 }, coin, UnityEngine.GameObject.New('Icon'), { x = 20, y = 0, z = 0 }, 'coin1', 0.5, 1)");
+			GameObject coin = GameObject.Find("Coin"), icon = GameObject.Find("Icon");
+			Image image = coin.GetComponent<Image>();
 			Assert.Equal(0f, image.color.a);
 			for (int i = 0; i < 6; i++) EngineLoop.RunFrame(0.1f);
 			// The fade-in and the move to the start take 0.5 s; then the path to the bag begins.
@@ -154,20 +155,18 @@ fly:LuaInit({ x = 1, y = 2, z = 0 }, UnityEngine.GameObject.Find('Coin'), UnityE
 		public void CutImageCapturesTheCameraIntoATextureForLuaAndFreesIt()
 		{
 			LuaScriptMgr lua = UseLua("BattleManager.CutImageEnd");
-			Camera cam = new GameObject("BattleCamera").AddComponent<Camera>();
-			cam.backgroundColor = Color.red;
-			cam.cullingMask = 1;
 			lua.lua.DoString(@"Cut = UnityEngine.GameObject.New('Cut'):AddComponent(CutImage.GetClassType())
-Cut:StartCutImage(UnityEngine.GameObject.Find('BattleCamera'):GetComponent('Camera'), 32)");
+Cut:StartCutImage(UnityEngine.GameObject.New('BattleCamera'):AddComponent(UnityEngine.Camera.GetClassType()), 32)");
 			CutImage cut = GameObject.Find("Cut").GetComponent<CutImage>();
+			Camera cam = GameObject.Find("BattleCamera").GetComponent<Camera>();
 			Assert.Equal(1 << 5, cam.cullingMask);
 			EngineLoop.RunFrame();
 
 			Texture2D shot = cut.screenShot;
 			Assert.Equal(new[] { "BattleManager.CutImageEnd " + shot }, Calls(lua));
 			Assert.Equal(Screen.width, shot.width);
-			Assert.Equal(Color.red, shot.GetPixel(Screen.width - 1, Screen.height - 1));
-			Assert.Equal(1, cam.cullingMask);
+			Assert.Equal(cam.backgroundColor, shot.GetPixel(Screen.width - 1, Screen.height - 1));
+			Assert.Equal(-1, cam.cullingMask);
 			Assert.Null(cam.targetTexture);
 
 			lua.lua.DoString("Cut:DestroyCutImage()");
@@ -204,12 +203,6 @@ Cut:StartCutImage(UnityEngine.GameObject.Find('BattleCamera'):GetComponent('Came
 		{
 			LuaScriptMgr lua = Lua("SpriteAgent.SpriteTrigger", "SpriteAgent.SpriteDestroy");
 			Transform pool = new GameObject("Pool").AddComponent<PoolManager>().transform;
-			// The pooled prefab's parts; the script completes it with its root and sends it from one body to the other.
-			var go = new GameObject("Arrow");
-			go.SetActive(false);
-			go.AddComponent<MP_Line>().Speed = 20f;
-			go.AddComponent<STE_ReachTarget>();
-			go.AddComponent<SD_ReachTarget>();
 			lua.lua.DoString(@"
 local function body(name, x)
 	local go = UnityEngine.GameObject.New(name)
@@ -222,14 +215,18 @@ local function body(name, x)
 	go:SetActive(true)
 	return body
 end
-function Shoot(arrow)
-	local sprite = arrow:AddComponent(SpriteRoot.GetClassType())
-	sprite.StartType = 5 -- Pos_Type.Body_Center
-	sprite.EndType = 5
-	arrow:SetActive(true)
-	sprite:InitWithBody(7, body('Hero', 0), { x = 0, y = 0, z = 0 }, body('Enemy', 10), { x = 0, y = 0, z = 0 }, false)
-end");
-			lua.CallLuaFunction("Shoot", go);
+local arrow = UnityEngine.GameObject.New('Arrow')
+arrow:SetActive(false)
+arrow:AddComponent(MP_Line.GetClassType()).Speed = 20
+arrow:AddComponent(STE_ReachTarget.GetClassType())
+arrow:AddComponent(SD_ReachTarget.GetClassType())
+local sprite = arrow:AddComponent(SpriteRoot.GetClassType())
+sprite.StartType = 5 -- Pos_Type.Body_Center
+sprite.EndType = 5
+arrow:SetActive(true)
+sprite:InitWithBody(7, body('Hero', 0), { x = 0, y = 0, z = 0 }, body('Enemy', 10), { x = 0, y = 0, z = 0 }, false)
+");
+			GameObject go = GameObject.Find("Arrow");
 			Assert.Equal(new Vector3(0f, 1f, 0f), go.transform.position);
 			EngineLoop.RunFrame(0.1f);
 			// 10 units at 20 a second: a fifth of the way after 0.1 s.
