@@ -1,44 +1,19 @@
 /// <summary>
-/// Lua binding for the game-server connection: scripts send on Instance and read its status.
+/// Lua binding for the game-server connection: scripts send on Instance, answer the reconnect window and read its status.
 /// </summary>
 public class DorneLix_Network_NetworkManagerWrap
 {
 	public static void Register(LuaInterface.LuaState L)
 	{
 		L.BeginClass(typeof(DorneLix.Network.NetworkManager), typeof(System.Object), null);
-		L.RegFunction("SendMessage", SendMessage);
 		L.RegFunction("SendBuffer", SendBuffer);
+		L.RegFunction("Reconnect", Reconnect);
+		L.RegFunction("ResetState", ResetState);
+		L.RegFunction("CleanUp", CleanUp);
 		L.RegFunction("GetClassType", GetClassType);
 		L.RegVar("Instance", get_Instance, null);
 		L.RegVar("NetStatus", get_NetStatus, null);
 		L.EndClass();
-	}
-
-	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static int SendMessage(System.IntPtr L)
-	{
-		try
-		{
-			int count = LuaInterface.LuaDLL.lua_gettop(L);
-
-			if (count < 2 || count > 4)
-			{
-				return LuaInterface.LuaDLL.luaL_throw(L, "invalid arguments to method: DorneLix.Network.NetworkManager.SendMessage");
-			}
-
-			DorneLix.Network.NetworkManager obj = (DorneLix.Network.NetworkManager)LuaInterface.ToLua.CheckObject<DorneLix.Network.NetworkManager>(L, 1);
-			ProtoBuf.IExtensible arg0 = (ProtoBuf.IExtensible)LuaInterface.ToLua.CheckObject<ProtoBuf.IExtensible>(L, 2);
-			// The flags left out take the method's defaults: wait for a reply, don't force.
-			bool arg1 = count < 3 || LuaInterface.LuaDLL.luaL_checkboolean(L, 3);
-			bool arg2 = count == 4 && LuaInterface.LuaDLL.luaL_checkboolean(L, 4);
-			bool o = obj.SendMessage(arg0, arg1, arg2);
-			LuaInterface.LuaDLL.lua_pushboolean(L, o);
-			return 1;
-		}
-		catch (System.Exception e)
-		{
-			return LuaInterface.LuaDLL.toluaL_exception(L, e);
-		}
 	}
 
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
@@ -62,6 +37,54 @@ public class DorneLix_Network_NetworkManagerWrap
 			bool o = obj.SendBuffer(arg0, arg1, arg2, arg3);
 			LuaInterface.LuaDLL.lua_pushboolean(L, o);
 			return 1;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int Reconnect(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			DorneLix.Network.NetworkManager obj = (DorneLix.Network.NetworkManager)LuaInterface.ToLua.CheckObject<DorneLix.Network.NetworkManager>(L, 1);
+			obj.Reconnect();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int ResetState(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			DorneLix.Network.NetworkManager obj = (DorneLix.Network.NetworkManager)LuaInterface.ToLua.CheckObject<DorneLix.Network.NetworkManager>(L, 1);
+			obj.ResetState();
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int CleanUp(System.IntPtr L)
+	{
+		try
+		{
+			LuaInterface.ToLua.CheckArgsCount(L, 1);
+			DorneLix.Network.NetworkManager obj = (DorneLix.Network.NetworkManager)LuaInterface.ToLua.CheckObject<DorneLix.Network.NetworkManager>(L, 1);
+			obj.CleanUp();
+			return 0;
 		}
 		catch (System.Exception e)
 		{

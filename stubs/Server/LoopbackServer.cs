@@ -11,7 +11,7 @@ namespace Server
 	/// </summary>
 	public abstract class LoopbackServer
 	{
-		readonly TcpListener listener;
+		TcpListener listener;
 
 		protected LoopbackServer(int port)
 		{
@@ -28,7 +28,10 @@ namespace Server
 
 		public virtual void Stop()
 		{
+			int port = Port;
 			listener.Stop();
+			// A later Start listens on the same port again.
+			listener = new TcpListener(IPAddress.Loopback, port);
 		}
 
 		void Accept()

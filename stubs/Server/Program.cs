@@ -2,6 +2,7 @@
 using System;
 using System.IO;
 using System.Threading;
+using proto;
 
 namespace Server
 {
@@ -32,6 +33,16 @@ namespace Server
 			octets.Start();
 			Console.WriteLine("octets server on port " + octets.Port);
 
+			// Lines typed on a redirected input stand in for the game server's operator: "stop" takes it away
+			// (its links dropped), "start" brings it back, "kick TYPE [text]" kicks every player.
+			string line;
+			while (Console.IsInputRedirected && (line = Console.ReadLine()) != null)
+			{
+				string[] words = line.Trim().Split(' ', 3);
+				if (words[0] == "stop") game.Stop();
+				else if (words[0] == "start") game.Start();
+				else if (words[0] == "kick" && words.Length > 1) game.Send(new MSG_SC_Kick { type = int.Parse(words[1]), msg = words.Length > 2 ? words[2] : "" });
+			}
 			Thread.Sleep(Timeout.Infinite);
 		}
 	}

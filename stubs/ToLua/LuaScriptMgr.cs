@@ -24,10 +24,10 @@ public class LuaScriptMgr
 		lua.DoString("package.path = [==[" + dirs + "]==] .. ';' .. package.path", "path");
 	}
 
-	// Scripts are looked for in the data root's Lua folder, then in the Lua folder beside the program.
+	// Scripts are looked for in the persistent Lua folder (the update's), the data root's Lua folder, then the Lua folder beside the program.
 	static string[] Folders()
 	{
-		return new[] { Path.Combine(Application.dataPath, "Lua"), Path.Combine(AppContext.BaseDirectory, "Lua") };
+		return new[] { Path.Combine(Application.persistentDataPath, "Lua"), Path.Combine(Application.dataPath, "Lua"), Path.Combine(AppContext.BaseDirectory, "Lua") };
 	}
 
 	public static string FindFile(string fileName)

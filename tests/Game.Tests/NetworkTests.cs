@@ -79,6 +79,8 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
         return EngineLoop.RunUntil(() => { if (done()) return true; Thread.Sleep(10); return DateTime.Now > end; }, int.MaxValue, 0.01f) && done();
     }
 
+    static int Shown() { return Convert.ToInt32(Lua("return #shown")[0]); }
+
     static NetworkManager.Status Status { get { return Enum.Parse<NetworkManager.Status>((string)Lua("return tostring(DorneLix.Network.NetworkManager.Instance.NetStatus)")[0]); } }
 
     // What Lua does on the login screen: account login, login-server session, zone pick.
@@ -116,8 +118,9 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
     [Fact]
     public void AccountLoginAndRegisterRepliesReachLua()
     {
-        Lua("local login = DorneLix.Login.LoginModuleManager.Instance login:DorneLixLogin('ann', 'pw') login:DorneLixRegister('bob', 'pw', '1234')");
-        Assert.True(Until(() => Count("LuaProtocolManager.DorneLixLogin") == 1 && Count("LuaProtocolManager.DorneLixRegister") == 1));
+        // Two calls of one kind in one tick: each reply comes back.
+        Lua("local login = DorneLix.Login.LoginModuleManager.Instance login:DorneLixLogin('cat', 'pw') login:DorneLixLogin('ann', 'pw') login:DorneLixRegister('bob', 'pw', '1234')");
+        Assert.True(Until(() => Count("LuaProtocolManager.DorneLixLogin") == 2 && Count("LuaProtocolManager.DorneLixRegister") == 1));
         Assert.Contains("\"account\":\"ann\"", (string)Last("LuaProtocolManager.DorneLixLogin")[0]);
         Assert.Contains("\"account\":\"bob\"", (string)Last("LuaProtocolManager.DorneLixRegister")[0]);
     }
@@ -154,11 +157,32 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
     }
 
     [Fact]
-    public void ADroppedLinkReconnectsAndEntersAgainAndAKickOpensTheWindowOfItsType()
+    public void ADroppedLinkReconnectsAndTheScriptAnswersTheWindowOfADropOrAKick()
     {
+        // The script's answers, given on the tick after the window opens.
+        Lua(@"local popup = GameMain.PopupReconnectWindow
+shown = {}
+function GameMain.PopupReconnectWindow(hide, msg, onlyLogin, toLogin)
+    popup(hide, msg, onlyLogin, toLogin)
+    if not hide then answer = onlyLogin and 'login' or 'reconnect' shown[#shown + 1] = { msg, onlyLogin } end
+end
+function GameMain.Tick()
+    local net = DorneLix.Network.NetworkManager.Instance
+    if answer == 'reconnect' then net:Reconnect() elseif answer == 'login' then net:ResetState() net:CleanUp() end
+    answer = nil
+end");
         CreateCharacterAndEnter("dan");
         game.Drop();
         Assert.True(Until(() => Count("GameMain.EnterGame") == 2));
+        Assert.Equal(NetworkManager.Status.ENTER_GAME_FINISH, Status);
+
+        // The server goes away: the silent reconnect fails and the window offers a reconnect, which the
+        // script takes until the server is back.
+        game.Stop();
+        Assert.True(Until(() => Shown() > 0));
+        Assert.Equal(false, Lua("return shown[1][2]")[0]);
+        game.Start();
+        Assert.True(Until(() => Count("GameMain.EnterGame") == 3));
         Assert.Equal(NetworkManager.Status.ENTER_GAME_FINISH, Status);
 
         game.Send(new MSG_SC_Kick { type = (int)DorneLix.Network.KickType.LOGIN_ANOTHER, enable_change_account = true, msg = "elsewhere" });
@@ -166,13 +190,14 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
         Assert.Equal("elsewhere", Last("GameMain.PopupQuitWindow")[1]);
         Assert.Equal(NetworkManager.Status.ENTER_GAME_FINISH, Status);
 
+        // The window offers only the way back to the menu, where another account signs in.
+        int windows = Shown();
         game.Send(new MSG_SC_Kick { type = (int)DorneLix.Network.KickType.GM, msg = "ignored" });
-        Assert.True(Until(() => Status == NetworkManager.Status.WAIT_FOR_RECONNECT));
-        // show, text, only the way back to login
-        object[] window = Last("GameMain.PopupReconnectWindow");
-        Assert.Equal(false, window[0]);
-        Assert.Equal(UTF8Dictionary.Get("D_SYSTEM_TIPS05"), window[1]);
-        Assert.Equal(true, window[2]);
+        Assert.True(Until(() => Shown() == windows + 1));
+        Assert.Equal(new object[] { UTF8Dictionary.Get("D_SYSTEM_TIPS05"), true }, Lua("return table.unpack(shown[#shown])"));
+        SignIn("bob");
+        Assert.True(Until(() => Count("LuaProtocolManager.OnGSLoginOK") == 2));
+        Assert.Equal(NetworkManager.Status.CREATE_CHAR, Status);
     }
 
     [Fact]

@@ -69,6 +69,8 @@ public class UpdateTests : IDisposable
         EngineLoop.Reset();
         server.Stop();
         Directory.Delete(served, true);
+        // A delivered script would win over the shipped one in the other tests.
+        if (Directory.Exists(persistent + "/Lua")) Directory.Delete(persistent + "/Lua", true);
     }
 
     static string RepoRoot([CallerFilePath] string thisFile = null)
@@ -88,14 +90,14 @@ public class UpdateTests : IDisposable
         File.WriteAllText(file, text);
     }
 
-    // Serves the version, the gzip manifest of files and the files themselves; a corrupt file's content no longer matches its md5.
+    // Serves the version, the gzip manifest of files (a .lua one as a LuaFile entry) and the files themselves; a corrupt file's content no longer matches its md5.
     void ServeRelease(int tiny, string corrupt = null)
     {
         Serve("res/" + ResOper.DownloadDataFolder + ResOper.VersionDataPath + "/" + ResOper.VersionFileName, JsonMapper.ToJson(new VersionInfo(shippedVersion.big, shippedVersion.small, tiny, shippedVersion.platform, string.Empty)));
         var manifest = new Dictionary<string, FileInfo>();
         foreach (var f in files)
         {
-            manifest[f.Key] = new FileInfo { md5 = Md5(f.Value), size = Encoding.UTF8.GetByteCount(f.Value) };
+            manifest[f.Key] = new FileInfo { md5 = Md5(f.Value), size = Encoding.UTF8.GetByteCount(f.Value), type = f.Key.EndsWith(".lua") ? ResOper.FileInfoType.LuaFile : ResOper.FileInfoType.Normal };
             Serve("res/" + f.Key, f.Key == corrupt ? f.Value + "!" : f.Value);
         }
         string manifestFile = Path.Combine(served, "res", ResOper.DownloadDataFolder, "VersionData", ResOper.ResFileListName);
@@ -132,6 +134,15 @@ public class UpdateTests : IDisposable
         return obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(obj);
     }
 
+    // Scene Game's Lua start: what the GameMain.lua found sets as Delivered.
+    static object RunGameMain()
+    {
+        var mgr = new LuaScriptMgr();
+        mgr.Start();
+        mgr.DoFile("GameMain.lua");
+        return mgr.lua.DoString("return Delivered")[0];
+    }
+
     UpdateRes Updater { get { return (UpdateRes)Field(CheckResManager.Instance, "mRes"); } }
     UpdateResult Result { get { return (UpdateResult)Field(Updater, "m_curUpdateResult"); } }
 
@@ -154,6 +165,7 @@ public class UpdateTests : IDisposable
     [Fact]
     public void TinyStepDownloadsChangedFilesAfterConfirmAndStoresNewVersion()
     {
+        files["Lua/GameMain.lua"] = "Delivered = true";
         ServeRelease(shippedVersion.tiny + 1);
         StartUpdate();
         Assert.True(RunUntil(() => panel.ConfirmPanel.activeSelf));
@@ -167,6 +179,16 @@ public class UpdateTests : IDisposable
         Assert.Equal(shippedVersion.tiny + 1, ResOper.ReadVersionFileToVersionInfo(UpdateRes.GetLocalVersionPath + "/" + ResOper.VersionFileName).tiny);
         Assert.True(File.Exists(UpdateRes.GetLocalVersionPath + "/" + ResOper.ResFileListName));
         Assert.Empty(Directory.GetFiles(ResOper.ResCachePath + "/" + ResOper.DownloadDataFolder, "*", SearchOption.AllDirectories));
+        Assert.Equal(true, RunGameMain());
+
+        // The next start asks nothing and runs the delivered script again.
+        EngineLoop.Reset();
+        gameLoaded = false;
+        StartUpdate();
+        bool dialog = false;
+        Assert.True(RunUntil(() => { dialog |= panel.ConfirmPanel.activeSelf; return gameLoaded; }));
+        Assert.False(dialog);
+        Assert.Equal(true, RunGameMain());
     }
 
     [Fact]

@@ -13,7 +13,7 @@ namespace UnityEngine
 		float resumeAt;
 		internal bool done;
 		internal readonly IEnumerator Routine;
-		internal string MethodName { get { return Routine.GetType().Name.TrimStart('<').Split('>')[0]; } }
+		internal string MethodName;
 
 		internal Coroutine(MonoBehaviour owner, IEnumerator routine)
 		{
