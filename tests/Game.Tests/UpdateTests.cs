@@ -134,13 +134,14 @@ public class UpdateTests : IDisposable
         return obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(obj);
     }
 
-    // Scene Game's Lua start: what the GameMain.lua found sets as Delivered.
-    static object RunGameMain()
+    // Scene Game as the host builds it: what the GameMain.lua its Lua state found sets as Delivered.
+    object RunGameMain()
     {
-        var mgr = new LuaScriptMgr();
-        mgr.Start();
-        mgr.DoFile("GameMain.lua");
-        return mgr.lua.DoString("return Delivered")[0];
+        Host.Scenes.Register();
+        SceneManager.LoadScene(Host.Scenes.Game);
+        EngineLoop.RunFrame(0.01f);
+        SceneManager.RegisterScene(Host.Scenes.Game, () => gameLoaded = true);
+        return LuaScriptMgr.Instance.lua.DoString("return Delivered")[0];
     }
 
     UpdateRes Updater { get { return (UpdateRes)Field(CheckResManager.Instance, "mRes"); } }
