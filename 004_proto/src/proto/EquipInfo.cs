@@ -259,10 +259,10 @@ namespace proto
 
 		private ulong _timeLimit = default(ulong);
 		/// <summary>
-		/// ZigZag on an unsigned type encodes the value as-is; 0 is skipped because the field is
+		/// A plain varint encodes the unsigned value as-is; 0 is skipped because the field is
 		/// optional.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(60, IsRequired = false, Name=@"timeLimit", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(60, IsRequired = false, Name=@"timeLimit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong timeLimit
 		{
