@@ -20,8 +20,8 @@ namespace Assets.ExternalFramework.Client.UI.EasyTouch
 
         public void Start()
         {
-            // Start calls the subscribe method directly, and Unity may also call OnEnable, so the
-            // same handler can be added twice; each removal drops only one copy.
+            // Start calls the subscribe method directly, and Unity may also call OnEnable; the
+            // subscribe method removes any existing copy first, so each handler is added only once.
             OnEnable();
         }
 
@@ -36,6 +36,8 @@ namespace Assets.ExternalFramework.Client.UI.EasyTouch
         #region Monobehaviour 函数
         static void OnEnable()
         {
+            EasyJoystick.On_JoystickMove -= On_JoystickMove;
+            EasyJoystick.On_JoystickMoveEnd -= On_JoystickMoveEnd;
             EasyJoystick.On_JoystickMove += On_JoystickMove;
             EasyJoystick.On_JoystickMoveEnd += On_JoystickMoveEnd;
         }
