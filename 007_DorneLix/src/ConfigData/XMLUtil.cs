@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.IO;
+using System.Globalization;
 using UnityEngine;
 
 namespace ConfigData
@@ -42,8 +43,8 @@ namespace ConfigData
 
             string attribute = xmlElement.GetAttribute(attributeName);
             float rt = 0;
-            // Parsing without a format provider follows the current culture's number format.
-            if (float.TryParse(attribute, out rt))
+            // Parsing uses the invariant culture's number format, whatever the device locale.
+            if (float.TryParse(attribute, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out rt))
                 return rt;
 
             return -1;
@@ -60,7 +61,7 @@ namespace ConfigData
 
             string attribute = xmlElement.GetAttribute(attributeName);
             double rt = 0;
-            if (double.TryParse(attribute, out rt))
+            if (double.TryParse(attribute, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out rt))
                 return rt;
 
             return -1;
@@ -124,7 +125,7 @@ namespace ConfigData
 
             string attribute = node.InnerText;
             float rt = 0;
-            if (float.TryParse(attribute, out rt))
+            if (float.TryParse(attribute, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out rt))
                 return rt;
 
             return -1;
@@ -138,7 +139,7 @@ namespace ConfigData
 
             string attribute = node.InnerText;
             double rt = 0;
-            if (double.TryParse(attribute, out rt))
+            if (double.TryParse(attribute, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out rt))
                 return rt;
 
             return -1;
@@ -222,7 +223,7 @@ namespace ConfigData
                 for (int i = 0; i < strArray.Length; ++i)
                 {
                     float c = 0;
-                    if (float.TryParse(strArray[i], out c))
+                    if (float.TryParse(strArray[i], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out c))
                     {
                         rt.Add(c);
                     }
@@ -252,7 +253,7 @@ namespace ConfigData
                 for (int i = 0; i < strArray.Length; ++i)
                 {
                     double c = 0;
-                    if (double.TryParse(strArray[i], out c))
+                    if (double.TryParse(strArray[i], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out c))
                     {
                         rt.Add(c);
                     }
@@ -342,7 +343,7 @@ namespace ConfigData
                 return -1;
             
             float rt = 0;
-            if (float.TryParse(attribute, out rt))
+            if (float.TryParse(attribute, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out rt))
                 return rt;
 
             return -1;
@@ -354,7 +355,7 @@ namespace ConfigData
                 return -1;
             
             double rt = 0;
-            if (double.TryParse(attribute, out rt))
+            if (double.TryParse(attribute, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out rt))
                 return rt;
 
             return -1;
@@ -425,7 +426,7 @@ namespace ConfigData
                 for (int i = 0; i < strArray.Length; ++i)
                 {
                     float c = 0;
-                    if (float.TryParse(strArray[i], out c))
+                    if (float.TryParse(strArray[i], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out c))
                     {
                         rt.Add(c);
                     }
@@ -449,7 +450,7 @@ namespace ConfigData
                 for (int i = 0; i < strArray.Length; ++i)
                 {
                     double c = 0;
-                    if (double.TryParse(strArray[i], out c))
+                    if (double.TryParse(strArray[i], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out c))
                     {
                         rt.Add(c);
                     }
