@@ -458,7 +458,10 @@ namespace DorneLix
                                 yield return null;
                             }
                         }
-                        m_back_down_group.RemoveFile(dfg.downloadUrlList[i]);
+                        if (m_back_down_group != null)
+                        {
+                            m_back_down_group.RemoveFile(dfg.downloadUrlList[i]);
+                        }
                         if (m_back_down_failed_group != null)
                         {
                             m_back_down_failed_group.AddFile(dfg.downloadUrlList[i], dfg.downloadPathList[i]);
