@@ -123,6 +123,11 @@ function last(path) for i = #calls, 1, -1 do if calls[i][1] == path then return 
         Assert.True(Until(() => Count("LuaProtocolManager.DorneLixLogin") == 2 && Count("LuaProtocolManager.DorneLixRegister") == 1));
         Assert.Contains("\"account\":\"ann\"", (string)Last("LuaProtocolManager.DorneLixLogin")[0]);
         Assert.Contains("\"account\":\"bob\"", (string)Last("LuaProtocolManager.DorneLixRegister")[0]);
+
+        // With the login server away the request fails, and the wait circle it showed closes.
+        login.Stop();
+        Lua("DorneLix.Login.LoginModuleManager.Instance:DorneLixLogin('dan', 'pw')");
+        Assert.True(Until(() => Count("WaitManager.CloseWaitCircle") == Count("WaitManager.ShowWaitCircle")));
     }
 
     [Fact]

@@ -49,6 +49,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
 
         }
@@ -73,6 +74,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
 
         }
@@ -101,6 +103,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
 
         }
@@ -123,6 +126,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
 
         }
@@ -151,6 +155,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
         }
 
@@ -178,6 +183,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
         }
 
@@ -205,6 +211,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
         }
 
@@ -394,6 +401,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
         }
 
@@ -425,6 +433,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
         }
 
@@ -454,6 +463,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
         }
 
@@ -483,6 +493,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
         }
 
@@ -512,6 +523,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
         }
 
@@ -541,6 +553,7 @@ namespace DorneLix.Login
             else
             {
                 Debug.LogError(www.error);
+                NetworkManager.HideWaitCircle(true);
             }
         }
 
