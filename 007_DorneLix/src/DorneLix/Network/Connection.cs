@@ -163,7 +163,14 @@ namespace DorneLix.Network
                 if (socket_session_ != null)
                 {
 					socket_session_.closed = true;
-                    socket_session_.socket.Shutdown(SocketShutdown.Both);
+                    try
+                    {
+                        socket_session_.socket.Shutdown(SocketShutdown.Both);
+                    }
+                    catch (Exception e)
+                    {
+                        NetLog.Log("connection shutdown exception:" + e.ToString());
+                    }
                     socket_session_.socket.Close();
                     socket_session_ = null;
                 }
@@ -215,8 +222,7 @@ namespace DorneLix.Network
         // 获取下一个接收的包
         public PacketInfo NextReceived()
         {
-            // Call from the main thread: this touches NetworkManager and wait_dict_ without
-            // locking against the send callback.
+            // Call from the main thread: this touches NetworkManager without locking.
             if (recv_queue_.Count > 0)
             {
                 PacketInfo packet = null;
@@ -247,7 +253,12 @@ namespace DorneLix.Network
                 
                 // A reply matching a tracked seq ends the wait: it clears the cached request, the
                 // reconnect count and the waiting UI.
-                if (wait_dict_.Remove(packet.Seq))
+                bool replied;
+                lock (wait_dict_)
+                {
+                    replied = wait_dict_.Remove(packet.Seq);
+                }
+                if (replied)
                 {
                     ClearCache();
                     NetworkManager.Instance.CleanReconnectTimes();
@@ -279,6 +290,7 @@ namespace DorneLix.Network
             {
                 Type t = packet.message.GetType();
                 UInt16 msg_id = (UInt16)MessageMapping.Query(t);
+                packet.messageId = msg_id;
             }
 
             // With no network the packet is dropped, not queued; only requests that wait for a
@@ -553,7 +565,12 @@ namespace DorneLix.Network
             if (packet != null)
             {
                 if (packet.Seq > 0)
-                    wait_dict_[packet.Seq] = packet;
+                {
+                    lock (wait_dict_)
+                    {
+                        wait_dict_[packet.Seq] = packet;
+                    }
+                }
                 
                 socket_session_.sendAsyncState.sending = true;
 
@@ -594,9 +611,12 @@ namespace DorneLix.Network
                 }
                 ++send_count_;
                 
-                if (!PostAsyncSend(false, send_async_state.socketSession))
+                lock (send_queue_lock_)
                 {
-                    send_async_state.sending = false;
+                    if (!PostAsyncSend(true, send_async_state.socketSession))
+                    {
+                        send_async_state.sending = false;
+                    }
                 }
             }
             catch (Exception e)
