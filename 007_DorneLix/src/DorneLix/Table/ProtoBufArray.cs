@@ -118,10 +118,10 @@ namespace DorneLix.Table
                 int oid = (int)record_type.InvokeMember("record_key"
                     , BindingFlags.InvokeMethod | BindingFlags.GetProperty | BindingFlags.Public | BindingFlags.Instance
                     , null, records_[i], null);
-                // Out-of-range or duplicate keys abort the load with status left at 1, so later
-                // lookups wait in CheckLoaded.
+                // Out-of-range or duplicate keys are logged and skipped, so the load still
+                // completes and later lookups do not wait in CheckLoaded.
                 if (oid < 0 || (uint)oid > max_id_ || (array_[oid] != null))
-                { UnityEngine.Debug.LogError("invalid key|line=" + i + ",key=" + oid); input.SafeCloseStream(); return; }
+                { UnityEngine.Debug.LogError("invalid key|line=" + i + ",key=" + oid); continue; }
                 array_[oid] = records_[i];
             }
             // Loaded
