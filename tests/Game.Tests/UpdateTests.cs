@@ -167,6 +167,10 @@ public class UpdateTests : IDisposable
     public void TinyStepDownloadsChangedFilesAfterConfirmAndStoresNewVersion()
     {
         files["Lua/GameMain.lua"] = "Delivered = true";
+        // A stale copy of a script that the shipped file list doesn't name is fetched again.
+        files["Lua/Other.lua"] = "Other = 2";
+        Directory.CreateDirectory(persistent + "/Lua");
+        File.WriteAllText(persistent + "/Lua/Other.lua", "Other = 1");
         ServeRelease(shippedVersion.tiny + 1);
         StartUpdate();
         Assert.True(RunUntil(() => panel.ConfirmPanel.activeSelf));

@@ -447,9 +447,10 @@ namespace DorneLix
                 // they are always queued for download.
                 if (!PakFileListNotExist.Contains(curPair.Key))
                 {
-                    // A Lua file is queued only when it is listed in the embedded update info with
-                    // a different md5. A Lua file with no embedded record is never queued here,
-                    // even when the local copy was missing or has just been deleted.
+                    // A Lua file is queued when it is listed in the embedded update info with a
+                    // different md5, or when its mismatched local copy has just been deleted and it
+                    // has no embedded record. A missing Lua file with no embedded record is not
+                    // queued here.
                     if (curPair.Value.type == FileInfoType.LuaFile)
                     {
                         // lua允许替换中间文件
@@ -470,11 +471,11 @@ namespace DorneLix
                         }
                         
                         // 再检查内嵌的md5值
-                        if (!embedUpdateInfoFile)
+                        if (!embedUpdateInfoFile && !localFileExist)
                         {
                             continue;
                         }
-                        if (DicEmbedUpdateInfoFiles[curPair.Key].md5.Equals(curPair.Value.md5))
+                        if (embedUpdateInfoFile && DicEmbedUpdateInfoFiles[curPair.Key].md5.Equals(curPair.Value.md5))
                         {
                             continue;
                         }
