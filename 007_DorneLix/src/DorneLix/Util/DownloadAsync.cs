@@ -220,9 +220,8 @@ namespace DorneLix.Util
             {
                 AsyncDownloadState state = new AsyncDownloadState();
                 FileSystem.CheckTargetPath(info.path, false);
-                // OpenOrCreate opens an existing file without truncating it, and writing starts at
-                // offset 0.
-                fs = new FileStream(info.path, FileMode.OpenOrCreate);
+                // Create truncates an existing file, and writing starts at offset 0.
+                fs = new FileStream(info.path, FileMode.Create);
                 hwq = (HttpWebRequest)WebRequest.Create(info.url);
 
                 hwq.ReadWriteTimeout = WebRequest_ReadWriteTimeout;
@@ -249,7 +248,8 @@ namespace DorneLix.Util
                 // If no response arrives within WebRequest_Timeout (100000 ms), TimeoutCallback
                 // aborts the request. The wait fires at most once.
                 ThreadPool.RegisterWaitForSingleObject(iar.AsyncWaitHandle, TimeoutCallback, hwq, WebRequest_Timeout, true);
-                if (state.httpResponse != null)
+                // The read chain owns the response until it has ended.
+                if (state.httpResponse != null && download_state == (int)eDownloadState.Cancel)
                 {
                     state.httpResponse.Close();
                 }
@@ -257,10 +257,14 @@ namespace DorneLix.Util
             catch (System.InvalidOperationException e)
             {
                 Debug.LogException(e);
+                if (fs != null) fs.Close();
+                NotifyFailed();
             }
             catch (Exception e)
             {
                 Debug.LogException(e);
+                if (fs != null) fs.Close();
+                NotifyFailed();
             }
         }
 
@@ -294,9 +298,11 @@ namespace DorneLix.Util
             catch (Exception e)
             {
                 Debug.LogException(e);
+                CloseState((AsyncDownloadState)ar.AsyncState);
+                NotifyFailed();
             }
-            // download_state changes from Downloading to Finish once this callback returns,
-            // whether the first read was issued or the response failed.
+            // download_state changes from Downloading to Finish once this callback returns
+            // after the first read was issued; a failed response is recorded as Failed.
             if (download_state == (int)eDownloadState.Downloading)
             {
                 Interlocked.Exchange(ref download_state, (int)eDownloadState.Finish);
@@ -332,11 +338,13 @@ namespace DorneLix.Util
                     {
                         //停止下载
                         Interlocked.Exchange(ref download_state, (int)eDownloadState.Cancel);
+                        CloseState(state);
                         return;
                     }
                     else if (mControlState == (int)eControlState.Cancel)
                     {//取消下载
                         Interlocked.Exchange(ref download_state, (int)eDownloadState.Cancel);
+                        CloseState(state);
                         return;
                     }
                     else
@@ -362,6 +370,7 @@ namespace DorneLix.Util
                 else
                 {
                     DebugLog(" finish read file : DoawnLoadAsync()");
+                    CloseState(state);
                     if (mDownLoadDelegate.delegate_finish != null)
                     {
                         // Reports the current download_state value, which may not be Finish.
@@ -373,6 +382,24 @@ namespace DorneLix.Util
             catch (Exception e)
             {
                 Debug.LogException(e);
+                CloseState((AsyncDownloadState)ar.AsyncState);
+                NotifyFailed();
+            }
+        }
+
+        private void CloseState(AsyncDownloadState state)
+        {
+            if (state.stream != null) state.stream.Close();
+            if (state.httpResponse != null) state.httpResponse.Close();
+            if (state.fileStream != null) state.fileStream.Close();
+        }
+
+        private void NotifyFailed()
+        {
+            Interlocked.Exchange(ref download_state, (int)eDownloadState.Failed);
+            if (mDownLoadDelegate.delegate_finish != null)
+            {
+                mDownLoadDelegate.delegate_finish(eDownloadState.Failed, info, this);
             }
         }
 
