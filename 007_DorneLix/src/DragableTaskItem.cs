@@ -64,7 +64,7 @@ public class DragableTaskItem : MonoBehaviour,IDragHandler,IEndDragHandler,IBegi
                     if (child1trans.anchoredPosition.x == -41 && !isInAreaBtnGiveUp)
                     {
                         
-                        child1trans.anchoredPosition = new Vector2(0, 0);
+                        child1trans.anchoredPosition = new Vector2(0, child1trans.anchoredPosition.y);
                     }
                 }
             }
@@ -80,7 +80,7 @@ public class DragableTaskItem : MonoBehaviour,IDragHandler,IEndDragHandler,IBegi
             Transform parent = eventData.selectedObject.transform.parent.parent;
             if (trans)
             {
-                if(trans.name != parent.name) //不同item滑出来
+                if(trans.transform != parent) //不同item滑出来
                 {
                     trans.anchoredPosition = new Vector2(0, trans.anchoredPosition.y);
                 }
