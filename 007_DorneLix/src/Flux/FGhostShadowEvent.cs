@@ -149,6 +149,19 @@ namespace Flux
         {
             if (null != _ghostObject)
             {
+                MeshFilter ghostFilter = _ghostObject.GetComponent<MeshFilter>();
+                if (null != ghostFilter)
+                {
+                    DestroyGhostAsset(ghostFilter.sharedMesh);
+                }
+                MeshRenderer ghostRender = _ghostObject.GetComponent<MeshRenderer>();
+                if (null != ghostRender)
+                {
+                    foreach (var mat in ghostRender.sharedMaterials)
+                    {
+                        DestroyGhostAsset(mat);
+                    }
+                }
                 // Destroy is deferred and only allowed in play mode, so editor previews need
                 // DestroyImmediate. A destroyed object compares equal to null in Unity, so the
                 // next trigger builds a fresh ghost.
@@ -160,6 +173,22 @@ namespace Flux
                 {
                     GameObject.DestroyImmediate(_ghostObject);
                 }
+            }
+        }
+
+        private static void DestroyGhostAsset(UnityEngine.Object asset)
+        {
+            if (null == asset)
+            {
+                return;
+            }
+            if (Application.isPlaying)
+            {
+                UnityEngine.Object.Destroy(asset);
+            }
+            else
+            {
+                UnityEngine.Object.DestroyImmediate(asset);
             }
         }
 
