@@ -94,8 +94,8 @@ namespace Flux
                 if (parent != null)
                     _instanceObject.transform.SetParent(parent, false);
 
-                // The search runs under Owner; if nothing is found, any earlier system is kept.
-                var ps = Owner.GetComponentInChildren<ParticleSystem>();
+                // The search runs under the instance; if nothing is found, any earlier system is kept.
+                var ps = _instanceObject.GetComponentInChildren<ParticleSystem>();
                 if (ps != null)
                     _particleSystem = ps;
             }
@@ -173,7 +173,10 @@ namespace Flux
             }
 
             if (_instanceObject != null && Application.isPlaying)
+            {
                 FSequenceAdapter.RecycleInstance(_instanceObject);
+                _instanceObject = null;
+            }
         }
 
         protected override void OnPause()
