@@ -56,6 +56,7 @@ namespace Flux
 
                     resultTimeline.total_duration = pTimeline.total_duration;
                     resultTimeline.repeat_type = pTimeline.repeat_type;
+                    resultTimeline.repeat_interval = pTimeline.repeat_interval;
                     foreach (PTrack pTrack in pTempalteTimeline.tracks)
                     {
                         resultTimeline.tracks.Add(pTrack);
