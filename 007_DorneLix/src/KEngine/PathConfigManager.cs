@@ -203,7 +203,7 @@ namespace KEngine
 					// on an unknown name.
 					string[] data = GetArrayData("EditorBuildAssetBundlePath", "AssetBundleGroupFolders");
 					mAssetBundleGroupFolders = new List<AssetGroupFolderData>();
-					for (int i = 0; i < data.Length; i++)
+					for (int i = 0; data != null && i < data.Length; i++)
 					{
 						string str = data[i];
 						string[] strs = str.Split('&');
