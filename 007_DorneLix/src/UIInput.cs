@@ -7,6 +7,7 @@ using UnityEngine;
 public class UIInput : MonoBehaviour {
     private string thisname;
     private Vector3 pos;
+    private int lastCallFrame = -1;
     void Start () {
 	
 	}
@@ -19,6 +20,8 @@ public class UIInput : MonoBehaviour {
     }
     void CallMethond(Vector3 pos)
     {
+        if (lastCallFrame == Time.frameCount) return;
+        lastCallFrame = Time.frameCount;
         if (ioo.gameMain.uluaMgr != null)
         {
             string cmd = thisname + ".DownPosition";
