@@ -20,7 +20,7 @@ namespace DorneLix.UI
             string text = UTF8Dictionary.Get(key);
             for (; text != key; text = UTF8Dictionary.Get(key))
             {
-                GameObject row = GameObject.Instantiate(entry, transform) as GameObject;
+                GameObject row = GameObject.Instantiate(entry, transform);
                 if (null == row)
                     break;
                 row.SetActive(true);
