@@ -288,9 +288,7 @@ namespace DorneLix.Network
         {
             if (packet.messageId == 0 && packet.message != null)
             {
-                Type t = packet.message.GetType();
-                UInt16 msg_id = (UInt16)MessageMapping.Query(t);
-                packet.messageId = msg_id;
+                packet.messageId = (UInt16)MessageMapping.Query(packet.message.GetType());
             }
 
             // With no network the packet is dropped, not queued; only requests that wait for a
