@@ -491,8 +491,8 @@ namespace DorneLix.Network
             while (true)
             {
                 int availableLength;
-                int stringBeginPos;
-                byte[] buffer = channel_buffer_.GetBuffer(out availableLength, out stringBeginPos);
+                int beginPos;
+                byte[] buffer = channel_buffer_.GetBuffer(out availableLength, out beginPos);
 
                 int processed = 0;
                 
@@ -503,7 +503,7 @@ namespace DorneLix.Network
                     byte[] PacketBytes;
                     
                     bool decoded = false;
-                    decoded = codec_.Decode(buffer, availableLength, stringBeginPos, out processed, out header, out impliedMessage, out PacketBytes);
+                    decoded = codec_.Decode(buffer, availableLength, beginPos, out processed, out header, out impliedMessage, out PacketBytes);
                     
                     if (!decoded)
                         break;
