@@ -585,9 +585,8 @@ namespace DorneLix.Network
         */
         public bool SendMessage(ProtoBuf.IExtensible message, bool wait_replay = true, bool forceSend = false)
         {
-            Type type = message.GetType();
             // The message id is looked up by the runtime type and narrowed to 16 bits.
-            ushort message_id = (ushort)MessageMapping.Query(type);
+            ushort message_id = (ushort)MessageMapping.Query(message.GetType());
 
             PacketInfo packet = new PacketInfo();
             packet.messageId = message_id;
