@@ -619,8 +619,7 @@ namespace DorneLix.Login
         private void SC_Login(string json)
         {
             NetworkManager.HideWaitCircle(true);
-            string jsonStr = json;
-            MyJson.JsonNode_Object node = MyJson.Parse(jsonStr) as MyJson.JsonNode_Object;
+            MyJson.JsonNode_Object node = MyJson.Parse(json) as MyJson.JsonNode_Object;
             int ret = -1;
             int.TryParse((node["ret"] as MyJson.JsonNode_ValueString).AsString(), out ret);
             if (ret != 0)
@@ -671,8 +670,7 @@ namespace DorneLix.Login
         private void SC_PublicY(string json)
         {
             NetworkManager.HideWaitCircle(true);
-            string jsonStr = json;
-            MyJson.JsonNode_Object node = MyJson.Parse(jsonStr) as MyJson.JsonNode_Object;
+            MyJson.JsonNode_Object node = MyJson.Parse(json) as MyJson.JsonNode_Object;
             {
                 MyJson.JsonNode_ValueString node2 = node["session_key"] as MyJson.JsonNode_ValueString;
                 NetworkManager.Instance.session_key_ = node2.AsString();
@@ -681,30 +679,28 @@ namespace DorneLix.Login
             MyJson.JsonNode_Array node2w = node["part_list"] as MyJson.JsonNode_Array;
             MyJson.JsonNode_Array node3w = node["history_part_id_list"] as MyJson.JsonNode_Array;
 
-            LuaScriptMgr.Instance.CallLuaFunction("LuaProtocolManager.OnPublicYOK", jsonStr);
+            LuaScriptMgr.Instance.CallLuaFunction("LuaProtocolManager.OnPublicYOK", json);
             StopCoroutine("CS_PublicY");
         }
 
         private void SC_DEL_ROLE(string json)
         {
             NetworkManager.HideWaitCircle(true);
-            string jsonStr = json;
-            MyJson.JsonNode_Object node = MyJson.Parse(jsonStr) as MyJson.JsonNode_Object;
+            MyJson.JsonNode_Object node = MyJson.Parse(json) as MyJson.JsonNode_Object;
             int ret = int.Parse((node["ret"] as MyJson.JsonNode_ValueString).AsString());
             if (ret != 0)
             {
                 return;
             }
 
-            LuaScriptMgr.Instance.CallLuaFunction("LuaProtocolManager.OnDleRoleOK", jsonStr);
+            LuaScriptMgr.Instance.CallLuaFunction("LuaProtocolManager.OnDleRoleOK", json);
             StopCoroutine("CS_DEL_ROLE");
         }
 
         private void SC_CANCEL_DEL_ROLE(string json)
         {
             NetworkManager.HideWaitCircle(true);
-            string jsonStr = json;
-            MyJson.JsonNode_Object node = MyJson.Parse(jsonStr) as MyJson.JsonNode_Object;
+            MyJson.JsonNode_Object node = MyJson.Parse(json) as MyJson.JsonNode_Object;
             int ret = int.Parse((node["ret"] as MyJson.JsonNode_ValueString).AsString());
             if (ret != 0)
             {
@@ -718,8 +714,7 @@ namespace DorneLix.Login
         private void SC_DEL_ROLE_CONFIRM(string json)
         {
             NetworkManager.HideWaitCircle(true);
-            string jsonStr = json;
-            MyJson.JsonNode_Object node = MyJson.Parse(jsonStr) as MyJson.JsonNode_Object;
+            MyJson.JsonNode_Object node = MyJson.Parse(json) as MyJson.JsonNode_Object;
             int ret = int.Parse((node["ret"] as MyJson.JsonNode_ValueString).AsString());
             if (ret != 0)
             {
@@ -732,8 +727,7 @@ namespace DorneLix.Login
 
         private void SC_Dispatch(string json)
         {
-            string jsonStr = json;
-            MyJson.JsonNode_Object node = MyJson.Parse(jsonStr) as MyJson.JsonNode_Object;
+            MyJson.JsonNode_Object node = MyJson.Parse(json) as MyJson.JsonNode_Object;
             if (node == null || node["ret"] == null || node["guid"] == null)
                 return;
 
@@ -766,7 +760,7 @@ namespace DorneLix.Login
                 beginState.ChangeNetStatus();
             }
 
-            LuaScriptMgr.Instance.CallLuaFunction("LuaProtocolManager.OnDispatchOK",jsonStr);
+            LuaScriptMgr.Instance.CallLuaFunction("LuaProtocolManager.OnDispatchOK",json);
             StopCoroutine("CS_Dispatch");
         }
 
