@@ -672,8 +672,7 @@ namespace DorneLix.Login
             NetworkManager.HideWaitCircle(true);
             MyJson.JsonNode_Object node = MyJson.Parse(json) as MyJson.JsonNode_Object;
             {
-                MyJson.JsonNode_ValueString node2 = node["session_key"] as MyJson.JsonNode_ValueString;
-                NetworkManager.Instance.session_key_ = node2.AsString();
+                NetworkManager.Instance.session_key_ = (node["session_key"] as MyJson.JsonNode_ValueString).AsString();
             }
 
             MyJson.JsonNode_Array node2w = node["part_list"] as MyJson.JsonNode_Array;
