@@ -659,8 +659,8 @@ namespace DorneLix
                         {
                             try
                             {
-                                var transform = saveFilePath.EndsWith(PathTools.AssetBunldeDir);
-                                FileSystem.CheckTargetPath(saveFilePath, transform);
+                                var isCreatePathIfNoExist = saveFilePath.EndsWith(PathTools.AssetBunldeDir);
+                                FileSystem.CheckTargetPath(saveFilePath, isCreatePathIfNoExist);
                                 var to = m_cacheDataPath + "/" + localFileName;
                                 // Copies from the cache root plus the relative name, not from
                                 // cbInfo.path. The two are the same only for paths built the way
