@@ -661,11 +661,11 @@ namespace DorneLix
                             {
                                 var isCreatePathIfNoExist = saveFilePath.EndsWith(PathTools.AssetBunldeDir);
                                 FileSystem.CheckTargetPath(saveFilePath, isCreatePathIfNoExist);
-                                var to = m_cacheDataPath + "/" + localFileName;
+                                var sourcePath = m_cacheDataPath + "/" + localFileName;
                                 // Copies from the cache root plus the relative name, not from
                                 // cbInfo.path. The two are the same only for paths built the way
                                 // AddBackGroundDownloadFiles builds them.
-                                File.Copy(to, saveFilePath, true);
+                                File.Copy(sourcePath, saveFilePath, true);
                             }
                             catch (Exception)
                             {
