@@ -12,22 +12,22 @@ using ManualResetEvent = System.Threading.ManualResetEvent;
 
 namespace DorneLix.Util {
 	public class DownloadThread : DownloadBase {
-		private const int CONTROL_STATE_START = 0;
-		private const int CONTROL_STATE_SUSPEND = 1;
-		private const int CONTROL_STATE_CANCEL = 2;
-		private const int CONTROL_STATE_STOP = 3;
+		private const int CONTROL_STATE_START = (int)eControlState.Start;
+		private const int CONTROL_STATE_SUSPEND = (int)eControlState.Suspend;
+		private const int CONTROL_STATE_CANCEL = (int)eControlState.Cancel;
+		private const int CONTROL_STATE_STOP = (int)eControlState.Stop;
 
-		private const int WORK_STATE_RUN = 1;
-		private const int WORK_STATE_WAIT = 2;
-		private const int WORK_STATE_END = 3;
-		private const int WORK_STATE_STOP = 4;
+		private const int WORK_STATE_RUN = (int)eWorkState.Running;
+		private const int WORK_STATE_WAIT = (int)eWorkState.Waiting;
+		private const int WORK_STATE_END = (int)eWorkState.Complete;
+		private const int WORK_STATE_STOP = (int)eWorkState.Stop;
 
-		private const int DOWNLOAD_STATE_DOWNLOADING = 0;
+		private const int DOWNLOAD_STATE_DOWNLOADING = (int)eDownloadState.Downloading;
 		private const int DOWNLOAD_STATE_CONNECTING = 1;
 		private const int DOWNLOAD_STATE_IOERROR = (int)eDownloadState.Failed;
 		private const int DOWNLOAD_STATE_ERROR = (int)eDownloadState.Failed;
-		private const int DOWNLOAD_STATE_STOPPED = 4;
-		private const int DOWNLOAD_STATE_COMPLETE = 5;
+		private const int DOWNLOAD_STATE_STOPPED = (int)eDownloadState.Cancel;
+		private const int DOWNLOAD_STATE_COMPLETE = (int)eDownloadState.Finish;
 
 		private int control_state; // 0 start, 1 suspend, 2 cancel, 3 stop
 
