@@ -215,11 +215,11 @@ namespace DorneLix.Util {
 						stream = response.GetResponseStream();
 
 
-						int temp = buff.Length;
+						int readSize = buff.Length;
 						int size = 0;
 						donwload_length = 0;
 
-						int readLength = stream.Read(buff, 0, temp);
+						int readLength = stream.Read(buff, 0, readSize);
 						Interlocked.Exchange(ref download_state, DOWNLOAD_STATE_DOWNLOADING);
 
 
@@ -270,7 +270,7 @@ namespace DorneLix.Util {
 								mDownLoadDelegate.delegate_loading(info, this);
 							}
 
-							readLength = stream.Read(buff, 0, temp);
+							readLength = stream.Read(buff, 0, readSize);
 						}
 
 
