@@ -643,36 +643,36 @@ namespace DorneLix
                 case UpdateResult.CommonNeedUpdateData:
                     {
                         var desc = "需要更新部分内容才可继续游戏。";
-                        string str1 = string.Format("资源包大小为<color=#ffd33a>{0}</color>，建议使用无线网络下载。", CalcSizeReadable(m_down_total_size));
+                        string sizeTip = string.Format("资源包大小为<color=#ffd33a>{0}</color>，建议使用无线网络下载。", CalcSizeReadable(m_down_total_size));
 
-                        UpdatePanel.Instance.ShowConfrim(desc + "\n" + str1, "退出游戏", ExitApp, "更新", UpdateFixConfirm);
+                        UpdatePanel.Instance.ShowConfrim(desc + "\n" + sizeTip, "退出游戏", ExitApp, "更新", UpdateFixConfirm);
                     }
                     break;
                 case UpdateResult.ErrorNeedUpdate:
                     {
-                        string sz1 = string.Format("{0}.{1}.{2}", m_remoteVersion.big, m_remoteVersion.small, m_remoteVersion.tiny);
-                        string str1 = string.Format("发现{0}新版本，请进行更新。", sz1);
+                        string remoteVersionStr = string.Format("{0}.{1}.{2}", m_remoteVersion.big, m_remoteVersion.small, m_remoteVersion.tiny);
+                        string newVersionTip = string.Format("发现{0}新版本，请进行更新。", remoteVersionStr);
 
-                        string str2 = string.Format("（当前版本{0})", ManifestManager.Instance.VersionStr);
+                        string curVersionTip = string.Format("（当前版本{0})", ManifestManager.Instance.VersionStr);
 
                         
-                        UpdatePanel.Instance.ShowConfrim(str1 + "\n" + str2, "退出游戏", ExitApp, "更新", Jump2PackageWeb);
+                        UpdatePanel.Instance.ShowConfrim(newVersionTip + "\n" + curVersionTip, "退出游戏", ExitApp, "更新", Jump2PackageWeb);
                     }
                     break;
                 case UpdateResult.ErrorNeedApkRestartUpdate:
                     {
                         var desc = "需要更新部分内容才可继续游戏。";
-                        string str1 = string.Format("资源包大小为<color=#ffd33a>{0}</color>，建议使用无线网络下载。", CalcSizeReadable(m_down_total_size));
+                        string sizeTip = string.Format("资源包大小为<color=#ffd33a>{0}</color>，建议使用无线网络下载。", CalcSizeReadable(m_down_total_size));
 
-                        UpdatePanel.Instance.ShowConfrim(desc + "\n" + str1, "取消", ExitApp, "更新", UpdateResConfirm);
+                        UpdatePanel.Instance.ShowConfrim(desc + "\n" + sizeTip, "取消", ExitApp, "更新", UpdateResConfirm);
                     }
                     break;
                 case UpdateResult.ErrorCanSkipUpdateData:
                     {
                         var desc = "需要更新部分内容才可继续游戏。";
-                        string str1 = string.Format("资源包大小为<color=#ffd33a>{0}</color>，建议使用无线网络下载。", CalcSizeReadable(m_down_total_size));
+                        string sizeTip = string.Format("资源包大小为<color=#ffd33a>{0}</color>，建议使用无线网络下载。", CalcSizeReadable(m_down_total_size));
 
-                        UpdatePanel.Instance.ShowConfrim(desc + "\n" + str1, "暂不更新", UpdateResCancel, "更新", UpdateResConfirm);
+                        UpdatePanel.Instance.ShowConfrim(desc + "\n" + sizeTip, "暂不更新", UpdateResCancel, "更新", UpdateResConfirm);
                     }
                     break;
                 case UpdateResult.ErrorNeedUpdateToken:
