@@ -95,7 +95,7 @@ namespace DorneLix.UI
                     int count;
                     if (int.TryParse(sArr[0], out count))
                     {
-                        int cc = 0;
+                        int matchCount = 0;
                         Transform childTrans = null;
                         for (int c = 0; c < target.childCount; ++c)
                         {
@@ -104,8 +104,8 @@ namespace DorneLix.UI
                             {
                                 continue;
                             }
-                            ++cc;
-                            if (count == cc)
+                            ++matchCount;
+                            if (count == matchCount)
                             {
                                 target = childTrans;
                                 break;
