@@ -73,8 +73,7 @@ namespace DorneLix.Util
         public override void SetSpeed(int speed)
         {
             this.info.speed = speed;
-            var speed_kb = speed * 1024;
-            Interlocked.Exchange(ref mCurLimitSizePerUnit, speed_kb);
+            Interlocked.Exchange(ref mCurLimitSizePerUnit, speed * 1024);
         }
 
         /// <summary>
