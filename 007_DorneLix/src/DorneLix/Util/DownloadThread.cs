@@ -55,8 +55,7 @@ namespace DorneLix.Util {
 		/// </summary>
 		public override void SetSpeed(int speed = 0) {
 			info.speed = speed;
-			int limitsize = speed * 1024;
-			Interlocked.Exchange(ref m_cur_limit_size_per_unit, limitsize);
+			Interlocked.Exchange(ref m_cur_limit_size_per_unit, speed * 1024);
 		}
 
 		protected override void DoStart() {
