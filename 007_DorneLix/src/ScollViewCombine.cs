@@ -23,17 +23,17 @@ public class ScollViewCombine: MonoBehaviour
     {
         // Bottom (y at or below 0) fires every time; top (y at or above 1) fires at most once per
         // second.
-        var time2 = Time.realtimeSinceStartup;
+        var now = Time.realtimeSinceStartup;
         //在下边
         if (v.y <= 0)
         {
             CallChangeMethond(0);
         }
-        else if (v.y >=1 && time2-time >1)
+        else if (v.y >=1 && now-time >1)
         {
             //在上边
             CallChangeMethond(1);
-            time = time2;
+            time = now;
         }
     }
 
