@@ -28,9 +28,9 @@ public class UIUnderLine : MonoBehaviour
             return;
         }
 
-        GameObject gmj = new GameObject();
-        gmj.AddComponent<Text>();
-        Text txt = gmj.GetComponent<Text>();
+        GameObject lineObject = new GameObject();
+        lineObject.AddComponent<Text>();
+        Text txt = lineObject.GetComponent<Text>();
         txt.name = "UnderLine";
         txt.font = hyText.font;
         txt.fontSize = hyText.fontSize;
@@ -50,10 +50,10 @@ public class UIUnderLine : MonoBehaviour
         string text = string.Empty;
         float width = txt.preferredWidth;
         Debug.Log(width);
-        float length2 = hyText.preferredWidth;
-        Debug.Log(length2);
+        float textWidth = hyText.preferredWidth;
+        Debug.Log(textWidth);
         // This is the underscore count needed to cover the text. For example, 200 / 10 = 20.
-        int length = Mathf.RoundToInt(length2 / width);
+        int length = Mathf.RoundToInt(textWidth / width);
 
         // Above four underscores, two are dropped, so 20 becomes 18. Four or fewer are used as
         // computed.
