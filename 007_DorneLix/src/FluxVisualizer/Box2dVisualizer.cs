@@ -36,11 +36,11 @@ namespace FluxVisualizer
 			Matrix4x4 matrix = this.GetMatrix();
 			for (int i = 0; i < this.Points.Length; i++)
 			{
-				Vector2 vector = this.Points[i] + this.Offset;
+				Vector2 point = this.Points[i] + this.Offset;
 				// The 2D y maps to world z, and the result keeps x and z, flattening onto the XZ
 				// plane.
-				Vector3 vector2 = matrix.MultiplyPoint(new Vector3(vector.x, 0f, vector.y));
-				this.MultipliedPoints[i] = new Vector2(vector2.x, vector2.z);
+				Vector3 multiplied = matrix.MultiplyPoint(new Vector3(point.x, 0f, point.y));
+				this.MultipliedPoints[i] = new Vector2(multiplied.x, multiplied.z);
 			}
 		}
 	}
