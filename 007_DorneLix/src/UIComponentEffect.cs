@@ -93,12 +93,12 @@ public class UIComponentEffect : UIComponentSprite
             return;
         }
 
-        Canvas canvas1 = this.GetComponentInParent<Canvas>();
-        while (canvas1 != null && canvas != canvas1)
+        Canvas parentCanvas = this.GetComponentInParent<Canvas>();
+        while (parentCanvas != null && canvas != parentCanvas)
         {
-            canvas = canvas1;
+            canvas = parentCanvas;
 
-            canvas1 = canvas1.GetComponentInParent<Canvas>();
+            parentCanvas = parentCanvas.GetComponentInParent<Canvas>();
         }
         // With no canvas above, there is nothing to sort against.
         if (canvas == null)
