@@ -110,9 +110,7 @@ public class UIComponentEffect : UIComponentSprite
         CanvasScaler scaler = this.GetComponentInParent<CanvasScaler>();
         // Reference height over actual canvas height; e.g. a reference of 1080 over a 720-high
         // rect gives 1.5.
-        float height = scaler != null ? scaler.referenceResolution.y / canvasRect.rect.height : this.scaleFactor;
-        float fScale = this.scaleFactor;
-        fScale = height;
+        float fScale = scaler != null ? scaler.referenceResolution.y / canvasRect.rect.height : this.scaleFactor;
         // Refresh skips the renderer pass when neither sorting order nor scale changed; Init
         // always reapplies.
         if (!reset && baseOrderInLayer == canvas.sortingOrder && fScale == this.scaleFactor)
