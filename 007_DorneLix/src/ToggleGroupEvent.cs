@@ -35,8 +35,7 @@ public class ToggleGroupEvent : MonoBehaviour
 
     protected void OnChange(bool ison)
     {
-        bool flag = ison;
-        CallMethond(flag);
+        CallMethond(ison);
         
     }
 
