@@ -17,8 +17,7 @@ public class SliderOnValueChanged : MonoBehaviour
 
     protected void OnChange(float vPos)
     {
-        var pos = slider.value;
-        CallMethond(pos);
+        CallMethond(slider.value);
       }
 
     private void CallMethond(float v)
