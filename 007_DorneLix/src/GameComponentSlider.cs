@@ -23,8 +23,7 @@ public class GameComponentSlider : MonoBehaviour
 
     protected void OnChangeEvent(float vPos)
     {
-        var pos = slider.value;
-        CallMethod(pos, gameObject);
+        CallMethod(slider.value, gameObject);
     }
 
     protected void CallMethod(float vPos, GameObject go)
