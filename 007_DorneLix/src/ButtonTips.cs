@@ -69,15 +69,13 @@ public class ButtonTips : MonoBehaviour
     {
         if (uluaMgr == null) return null;
         // Only the press passes the delay; the release call sends just the text and this object.
-        object[] objs = umgr.CallLuaFunction("BtnUpAndDownTipsEvent.OnPointerDownFromCS", tipsContent, gameObject,delay);
-        return objs;
+        return umgr.CallLuaFunction("BtnUpAndDownTipsEvent.OnPointerDownFromCS", tipsContent, gameObject,delay);
     }
 
     protected object[] CallMethodUp(string func, GameObject go)
     {
         if (uluaMgr == null) return null;
-        object[] objs = umgr.CallLuaFunction("BtnUpAndDownTipsEvent.OnPointerUpFromCS", tipsContent, gameObject);
-        return objs;
+        return umgr.CallLuaFunction("BtnUpAndDownTipsEvent.OnPointerUpFromCS", tipsContent, gameObject);
     }
 
     protected void OnDestroy()
