@@ -154,8 +154,7 @@ namespace UIAssistant
 		public static T GetAsset<T> ( string _Path ) where T : Object {
 			if( string.IsNullOrEmpty(_Path) )  return null;
 			
-            T dt = null;
-			return dt;
+			return null;
 		}
 
 		internal class StyleSaveData
