@@ -81,8 +81,8 @@ namespace Flux
         /// </summary>
         public void RebuildInstance()
         {
-            FSequenceBridge sbgt = Sequence.SequeneceBridge;
-            Transform parent = sbgt.GetRelative(_track.RelativeBinding);
+            FSequenceBridge bridge = Sequence.SequeneceBridge;
+            Transform parent = bridge.GetRelative(_track.RelativeBinding);
 
             if (Application.isPlaying && _instanceObject == null && _prefabPath != string.Empty)
                 _instanceObject = FSequenceAdapter.LoadEffectInstance(_prefabPath);
