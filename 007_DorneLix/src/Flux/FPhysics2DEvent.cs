@@ -635,8 +635,8 @@ namespace Flux
         public void RebuildInstance()
         {
             // Resolved even outside play mode, because the reparenting below runs in both modes.
-            FSequenceBridge tSequence = Sequence.SequeneceBridge;
-            Transform tRelativeBinding = tSequence.GetRelative(PRelativeBinding.TARGET);
+            FSequenceBridge tBridge = Sequence.SequeneceBridge;
+            Transform tRelativeBinding = tBridge.GetRelative(PRelativeBinding.TARGET);
 
             // Loading happens only in play mode, only when no instance exists yet, and only for a
             // non-empty path. In edit mode this method just reparents an instance that was
