@@ -42,8 +42,8 @@ public class DragableTaskItem : MonoBehaviour,IDragHandler,IEndDragHandler,IBegi
         {
             if (trans)
             {
-                RectTransform trans1 = trans.Find("ebtn_giveUp").GetComponent<RectTransform>();
-                isInAreaBtnGiveUp = RectTransformUtility.RectangleContainsScreenPoint(trans1, Input.mousePosition, uiCamera);
+                RectTransform giveUpRect = trans.Find("ebtn_giveUp").GetComponent<RectTransform>();
+                isInAreaBtnGiveUp = RectTransformUtility.RectangleContainsScreenPoint(giveUpRect, Input.mousePosition, uiCamera);
                 if (!isInAreaBtnGiveUp)
                 {
                     trans.anchoredPosition = new Vector2(0, trans.anchoredPosition.y);
@@ -57,14 +57,14 @@ public class DragableTaskItem : MonoBehaviour,IDragHandler,IEndDragHandler,IBegi
                 for (int i = 0; i < childCount; i++)
                 {
                     Transform child = transform.Find("esl_Module_Task_Details").GetChild(i);
-                    RectTransform child1trans = child.GetComponent<RectTransform>();
-                    RectTransform trans1 = child.Find("ebtn_giveUp").GetComponent<RectTransform>();
-                    isInAreaBtnGiveUp = RectTransformUtility.RectangleContainsScreenPoint(trans1, Input.mousePosition, uiCamera);
+                    RectTransform childRect = child.GetComponent<RectTransform>();
+                    RectTransform giveUpRect = child.Find("ebtn_giveUp").GetComponent<RectTransform>();
+                    isInAreaBtnGiveUp = RectTransformUtility.RectangleContainsScreenPoint(giveUpRect, Input.mousePosition, uiCamera);
                     // An exact compare is enough because OnEndDrag snaps rows to exactly -41 or 0.
-                    if (child1trans.anchoredPosition.x == -41 && !isInAreaBtnGiveUp)
+                    if (childRect.anchoredPosition.x == -41 && !isInAreaBtnGiveUp)
                     {
                         
-                        child1trans.anchoredPosition = new Vector2(0, child1trans.anchoredPosition.y);
+                        childRect.anchoredPosition = new Vector2(0, childRect.anchoredPosition.y);
                     }
                 }
             }
