@@ -46,12 +46,12 @@ public class UIFlyinto : MonoBehaviour {
         DOTween.ToAlpha(() => image.color, x => image.color = x, 1, gouptiem);
         // The path passes through a point 4 units right of pos before heading to bag.
         Vector3 hight = new Vector3(pos.x + 4f, pos.y, pos.z);
-        Vector3[] v3 = new Vector3[3];
-        v3[0] = pos;
-        v3[1] = hight;
-        v3[2] = bag;
-        Color goz = Color.white;
-        PathType pa = PathType.CatmullRom;
+        Vector3[] waypoints = new Vector3[3];
+        waypoints[0] = pos;
+        waypoints[1] = hight;
+        waypoints[2] = bag;
+        Color gizmoColor = Color.white;
+        PathType pathType = PathType.CatmullRom;
         // Ignore leaves rotation untouched along the path; resolution is 5 per segment, and the
         // colour only shows as an editor gizmo.
         PathMode mode = PathMode.Ignore;
@@ -59,7 +59,7 @@ public class UIFlyinto : MonoBehaviour {
         // The path starts only after goal reaches pos; CallMethond runs when the sprite arrives at
         // bag.
         goal.transform.DOMove(pos, gouptiem, false).OnComplete(() => {
-            sprite.transform.DOPath(v3, flytiem, pa, mode,5, goz).OnComplete(() => {
+            sprite.transform.DOPath(waypoints, flytiem, pathType, mode,5, gizmoColor).OnComplete(() => {
                 CallMethond();
             });
             });
