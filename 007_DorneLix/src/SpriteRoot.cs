@@ -38,7 +38,7 @@ public class SpriteRoot : MonoBehaviour
     {
        // Pos_Type values below 4 are treated as fixed battlefield points rather than mounts on a
        // character.
-       return (int)pt < 4;
+       return (int)pt < (int)Pos_Type.Body_Bottom;
     }
 
     void Awake()
