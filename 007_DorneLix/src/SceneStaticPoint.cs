@@ -46,7 +46,7 @@ public static class SceneStaticPoint
         {
             // Enum values up to 3 are reported as the setup call being missing, and larger values
             // as an invalid type.
-            if ((int)pt<= 3)
+            if ((int)pt<= (int)Pos_Type.EnemyCenter)
             {
                 UluaDebugger.LogError("还没有初始化数据,请调用SceneStaticPoint.SetCenterData(...)方法初始化数据");
             }
