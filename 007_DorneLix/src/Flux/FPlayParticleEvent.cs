@@ -138,16 +138,16 @@ namespace Flux
         private void PlayAnimator(GameObject root)
         {
             var animators = root.GetComponentsInChildren<Animator>();
-            foreach (var u in animators)
+            foreach (var animator in animators)
             {
-                u.enabled = false;
-                u.enabled = true;
+                animator.enabled = false;
+                animator.enabled = true;
             }
 
             var animations = root.GetComponentsInChildren<Animation>();
-            foreach (var u in animations)
+            foreach (var animation in animations)
             {
-                u.Play();
+                animation.Play();
             }
         }
 
