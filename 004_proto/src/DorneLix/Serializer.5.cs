@@ -162,7 +162,7 @@ namespace DorneLix
         {
             // Only the exact type is accepted. This writer knows just the fields of OtherUserInfo,
             // so a derived instance would lose its own members.
-            if (((object)instance).GetType() != typeof(proto.OtherUserInfo)) Serializer.ThrowUnexpectedSubtype(typeof(proto.OtherUserInfo), ((object)instance).GetType());
+            if (instance.GetType() != typeof(proto.OtherUserInfo)) Serializer.ThrowUnexpectedSubtype(typeof(proto.OtherUserInfo), instance.GetType());
             if (instance.guidSpecified)
             {
                 ulong value = instance.guid;
@@ -210,7 +210,7 @@ namespace DorneLix
         /// </summary>
         private static void Write(proto.PartInfo instance, ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(proto.PartInfo)) Serializer.ThrowUnexpectedSubtype(typeof(proto.PartInfo), ((object)instance).GetType());
+            if (instance.GetType() != typeof(proto.PartInfo)) Serializer.ThrowUnexpectedSubtype(typeof(proto.PartInfo), instance.GetType());
             if (instance.idSpecified)
             {
                 uint value = instance.id;
