@@ -188,8 +188,7 @@ namespace DorneLix
                 if (fieldNumber == 1)
                 {
                     if (instance == null) { instance = new proto.OtherUserInfo(); ProtoReader.NoteObject(instance, source); }
-                    ulong x = source.ReadUInt64();
-                    instance.guid = x;
+                    instance.guid = source.ReadUInt64();
                     // Setting the flag records presence, so a guid of 0 read from the wire is
                     // written back rather than dropped.
                     instance.guidSpecified = true;
@@ -283,8 +282,7 @@ namespace DorneLix
                 if (fieldNumber == 1)
                 {
                     if (instance == null) { instance = new proto.PartInfo(); ProtoReader.NoteObject(instance, source); }
-                    uint num = source.ReadUInt32();
-                    instance.id = num;
+                    instance.id = source.ReadUInt32();
                     instance.idSpecified = true;
                     continue;
                 }
@@ -301,32 +299,28 @@ namespace DorneLix
                 else if (fieldNumber == 3)
                 {
                     if (instance == null) { instance = new proto.PartInfo(); ProtoReader.NoteObject(instance, source); }
-                    int num = source.ReadInt32();
-                    instance.status = num;
+                    instance.status = source.ReadInt32();
                     instance.statusSpecified = true;
                     continue;
                 }
                 else if (fieldNumber == 4)
                 {
                     if (instance == null) { instance = new proto.PartInfo(); ProtoReader.NoteObject(instance, source); }
-                    bool flag = source.ReadBoolean();
-                    instance.is_new = flag;
+                    instance.is_new = source.ReadBoolean();
                     instance.is_newSpecified = true;
                     continue;
                 }
                 else if (fieldNumber == 5)
                 {
                     if (instance == null) { instance = new proto.PartInfo(); ProtoReader.NoteObject(instance, source); }
-                    bool flag = source.ReadBoolean();
-                    instance.recommend = flag;
+                    instance.recommend = source.ReadBoolean();
                     instance.recommendSpecified = true;
                     continue;
                 }
                 else if (fieldNumber == 6)
                 {
                     if (instance == null) { instance = new proto.PartInfo(); ProtoReader.NoteObject(instance, source); }
-                    bool flag = source.ReadBoolean();
-                    instance.has_char = flag;
+                    instance.has_char = source.ReadBoolean();
                     instance.has_charSpecified = true;
                     continue;
                 }
