@@ -254,17 +254,17 @@ namespace DorneLix
             // roles is a repeated, unpacked field: each element gets its own field 7 header and
             // its own length-prefixed sub-message. A null list and an empty list both write
             // nothing, so the reader cannot tell them apart.
-            List<proto.LoginUserInfo> a2 = instance.roles;
-            if (a2 != null)
+            List<proto.LoginUserInfo> roles = instance.roles;
+            if (roles != null)
             {
-                foreach (proto.LoginUserInfo current in a2)
+                foreach (proto.LoginUserInfo current in roles)
                 {
                     ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
                     // The token from StartSubItem must be passed back to EndSubItem, which fills
                     // in the length of what Write produced in between.
-                    SubItemToken value = ProtoWriter.StartSubItem(current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     Serializer.Write(current, dest);
-                    ProtoWriter.EndSubItem(value, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
             ProtoWriter.AppendExtensionData(instance, dest);
