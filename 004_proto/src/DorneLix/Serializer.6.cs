@@ -6,54 +6,54 @@ namespace DorneLix
 {
 	public sealed partial class Serializer : TypeModel
 	{
-		private static void Write(proto.UserAwardInfo a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(proto.UserAwardInfo instance, global::ProtoBuf.ProtoWriter dest)
 		{
 			// The exact runtime type must match. A derived instance would otherwise be written
 			// with only the fields this method knows about and would come back as the base type.
-			if (((object)(global::proto.UserAwardInfo)a).GetType() != typeof(global::proto.UserAwardInfo))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.UserAwardInfo), ((object)(global::proto.UserAwardInfo)a).GetType());
+			if (((object)(global::proto.UserAwardInfo)instance).GetType() != typeof(global::proto.UserAwardInfo))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.UserAwardInfo), ((object)(global::proto.UserAwardInfo)instance).GetType());
 			// Only flagged fields are written. A value of 0 with its flag set is still emitted,
 			// and an unflagged field is omitted whatever its value. Field 1 as a varint gives tag
 			// byte (1 << 3) | 0 = 0x08.
-			if (a.typeSpecified)
+			if (instance.typeSpecified)
 			{
-				int num = a.type;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)b);
+				int num = instance.type;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
-			if (a.idSpecified)
+			if (instance.idSpecified)
 			{
-				int num = a.id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)b);
+				int num = instance.id;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
-			if (a.numSpecified)
+			if (instance.numSpecified)
 			{
-				int num = a.num;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)b);
+				int num = instance.num;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
-			if (a.paramSpecified)
+			if (instance.paramSpecified)
 			{
-				int num = a.param;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)b);
+				int num = instance.param;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
 			// Unknown fields captured on read are written back after the known fields, so a
 			// message passes through this client without losing data from a newer schema.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.UserAwardInfo)a, (global::ProtoBuf.ProtoWriter)b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.UserAwardInfo)instance, (global::ProtoBuf.ProtoWriter)dest);
 		}
 
 		/// <summary>
-		/// a may be null. The instance is then created on the first field, or at the end for an
+		/// instance may be null. The instance is then created on the first field, or at the end for an
 		/// empty message, so the caller never gets null back.
 		/// </summary>
-		private static global::proto.UserAwardInfo Read(global::proto.UserAwardInfo a, global::ProtoBuf.ProtoReader b)
+		private static global::proto.UserAwardInfo Read(global::proto.UserAwardInfo instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
 			// ReadFieldHeader returns 0 at the end of the message or the current sub-item, which
 			// ends the loop.
-			while ((num = ((global::ProtoBuf.ProtoReader)b).ReadFieldHeader()) > 0)
+			while ((num = ((global::ProtoBuf.ProtoReader)source).ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
@@ -61,85 +61,85 @@ namespace DorneLix
 						// NoteObject registers the new instance with the reader straight after
 						// creation, before any field is assigned, so reference tracking sees the
 						// same object the caller gets back.
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)b);
-						int num2 = ((global::ProtoBuf.ProtoReader)b).ReadInt32();
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
+						int num2 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
 						// If a field number repeats, the later value overwrites the earlier one.
-						a.type = num2;
+						instance.type = num2;
 						// Setting the flag makes a read-then-write round trip emit the field
 						// again, even when its value is 0.
-						a.typeSpecified = true;
+						instance.typeSpecified = true;
 						continue;
 					case 2:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)b);
-						int num3 = ((global::ProtoBuf.ProtoReader)b).ReadInt32();
-						a.id = num3;
-						a.idSpecified = true;
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
+						int num3 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+						instance.id = num3;
+						instance.idSpecified = true;
 						continue;
 					case 3:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)b);
-						int num4 = ((global::ProtoBuf.ProtoReader)b).ReadInt32();
-						a.num = num4;
-						a.numSpecified = true;
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
+						int num4 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+						instance.num = num4;
+						instance.numSpecified = true;
 						continue;
 					case 4:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)b);
-						int num5 = ((global::ProtoBuf.ProtoReader)b).ReadInt32();
-						a.param = num5;
-						a.paramSpecified = true;
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
+						int num5 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+						instance.param = num5;
+						instance.paramSpecified = true;
 						continue;
 					default:
 						// Unrecognised field numbers are kept as extension data, not dropped, so
 						// they can be re-emitted on write.
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)b);
-						((global::ProtoBuf.ProtoReader)b).AppendExtensionData((IExtensible)(object)a);
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
+						((global::ProtoBuf.ProtoReader)source).AppendExtensionData((IExtensible)(object)instance);
 						continue;
 				}
 			}
 			// An empty payload has no field headers, yet it still yields a fresh, registered
 			// instance with every Specified flag false.
-			if (a == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)b);
-			return a;
+			if (instance == null)
+				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
+			return instance;
 		}
 
-		private static void Write(global::proto.UserInfoSynFlag a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::proto.UserInfoSynFlag value, global::ProtoBuf.ProtoWriter dest)
 		{
 			// The enum is written as varint field 1 of its own wrapper. The header comes before
 			// the switch, so an unknown value throws after the header has already been written.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+			switch (value)
 			{
 				case proto.UserInfoSynFlag.USER_INFO_SYN_BASE:
-					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.UserInfoSynFlag.USER_INFO_SYN_HERO_TREE:
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.UserInfoSynFlag.USER_INFO_SYN_EQUIP_TREE:
-					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.UserInfoSynFlag.MAX_USER_INFO_SYN_FLAG:
-					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				// Only the listed members have a wire value. Any other cast integer throws here
 				// instead of sending a code the peer cannot map.
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)b, (object)a);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)dest, (object)value);
 					break;
 			}
 		}
 
-		private static global::proto.UserInfoSynFlag Read(global::proto.UserInfoSynFlag a, global::ProtoBuf.ProtoReader b)
+		private static global::proto.UserInfoSynFlag Read(global::proto.UserInfoSynFlag value, global::ProtoBuf.ProtoReader source)
 		{
 			// The switch maps each code to a member explicitly instead of casting. Any code
 			// outside 0..3 reaches ThrowEnumException.
 			global::proto.UserInfoSynFlag result = default(global::proto.UserInfoSynFlag);
-			int num = ((global::ProtoBuf.ProtoReader)b).ReadInt32();
+			int num = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
 			switch (num)
 			{
 				case 0:
@@ -155,7 +155,7 @@ namespace DorneLix
 					result = global::proto.UserInfoSynFlag.MAX_USER_INFO_SYN_FLAG;
 					break;
 				default:
-					((global::ProtoBuf.ProtoReader)b).ThrowEnumException(typeof(global::proto.UserInfoSynFlag), num);
+					((global::ProtoBuf.ProtoReader)source).ThrowEnumException(typeof(global::proto.UserInfoSynFlag), num);
 					break;
 			}
 			return result;
@@ -165,36 +165,36 @@ namespace DorneLix
 		/// The wire codes 0..4 follow member order. Keep this switch and the matching Read switch
 		/// in step when members are added.
 		/// </summary>
-		private static void Write(global::proto.UserRelationType a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::proto.UserRelationType value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+			switch (value)
 			{
 				case proto.UserRelationType.eUserRelationNone:
-					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.UserRelationType.eUserRelationFriend:
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.UserRelationType.eUserRelationMaster:
-					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.UserRelationType.eUserRelationApprentice:
-					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.UserRelationType.eUserRelationCouple:
-					global::ProtoBuf.ProtoWriter.WriteInt32(4, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(4, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)b, (object)a);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)dest, (object)value);
 					break;
 			}
 		}
 
-		private static global::proto.UserRelationType Read(global::proto.UserRelationType a, global::ProtoBuf.ProtoReader b)
+		private static global::proto.UserRelationType Read(global::proto.UserRelationType value, global::ProtoBuf.ProtoReader source)
 		{
 			global::proto.UserRelationType result = default(global::proto.UserRelationType);
-			int num = ((global::ProtoBuf.ProtoReader)b).ReadInt32();
+			int num = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
 			switch (num)
 			{
 				case 0:
@@ -213,125 +213,125 @@ namespace DorneLix
 					result = global::proto.UserRelationType.eUserRelationCouple;
 					break;
 				default:
-					((global::ProtoBuf.ProtoReader)b).ThrowEnumException(typeof(global::proto.UserRelationType), num);
+					((global::ProtoBuf.ProtoReader)source).ThrowEnumException(typeof(global::proto.UserRelationType), num);
 					break;
 			}
 			return result;
 		}
 
-		private static void Write(global::proto.VoteInfo a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::proto.VoteInfo instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)(global::proto.VoteInfo)a).GetType() != typeof(global::proto.VoteInfo))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.VoteInfo), ((object)(global::proto.VoteInfo)a).GetType());
+			if (((object)(global::proto.VoteInfo)instance).GetType() != typeof(global::proto.VoteInfo))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.VoteInfo), ((object)(global::proto.VoteInfo)instance).GetType());
 			// A null guid omits field 1 entirely. A present guid is written length-delimited, with
 			// its length fixed by EndSubItem.
-			if (a.guid != null)
+			if (instance.guid != null)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, (global::ProtoBuf.ProtoWriter)b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, (global::ProtoBuf.ProtoWriter)dest);
 				// StartSubItem and EndSubItem must pair around the nested Write. The token ties
 				// the length prefix to this nesting level.
-				SubItemToken token = (global::ProtoBuf.ProtoWriter.StartSubItem((object)a.guid, (global::ProtoBuf.ProtoWriter)b));
-				Write(a.guid, b);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token, (global::ProtoBuf.ProtoWriter)b);
+				SubItemToken token = (global::ProtoBuf.ProtoWriter.StartSubItem((object)instance.guid, (global::ProtoBuf.ProtoWriter)dest));
+				Write(instance.guid, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, (global::ProtoBuf.ProtoWriter)dest);
 			}
 
-			if (a.voteSpecified)
+			if (instance.voteSpecified)
 			{
-				int num = a.vote;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)b);
+				int num = instance.vote;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
-			if (a.vote_next_timeSpecified)
+			if (instance.vote_next_timeSpecified)
 			{
-				int num = a.vote_next_time;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)b);
+				int num = instance.vote_next_time;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.VoteInfo)a, (global::ProtoBuf.ProtoWriter)b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.VoteInfo)instance, (global::ProtoBuf.ProtoWriter)dest);
 		}
 
 		/// <summary>
 		/// Same lazy-creation and unknown-field rules as the other message readers.
 		/// </summary>
-		private static global::proto.VoteInfo Read(global::proto.VoteInfo a, global::ProtoBuf.ProtoReader b)
+		private static global::proto.VoteInfo Read(global::proto.VoteInfo instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = ((global::ProtoBuf.ProtoReader)b).ReadFieldHeader()) > 0)
+			while ((num = ((global::ProtoBuf.ProtoReader)source).ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 					case 1:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)b);
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)source);
 						// The existing guid is passed in, so a repeated field 1 merges into the
 						// same Guid64 instead of replacing it.
-						global::proto.Guid64 value = a.guid;
-						SubItemToken token = (global::ProtoBuf.ProtoReader.StartSubItem((global::ProtoBuf.ProtoReader)b));
-						global::proto.Guid64 guid = Read(value, b);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, (global::ProtoBuf.ProtoReader)b);
+						global::proto.Guid64 value = instance.guid;
+						SubItemToken token = (global::ProtoBuf.ProtoReader.StartSubItem((global::ProtoBuf.ProtoReader)source));
+						global::proto.Guid64 guid = Read(value, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, (global::ProtoBuf.ProtoReader)source);
 						// A non-null result replaces the current guid. A null result leaves it
 						// unchanged.
-						if (guid != null) a.guid = guid;
+						if (guid != null) instance.guid = guid;
 						continue;
 					case 2:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)b);
-						int num2 = ((global::ProtoBuf.ProtoReader)b).ReadInt32();
-						a.vote = num2;
-						a.voteSpecified = true;
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)source);
+						int num2 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+						instance.vote = num2;
+						instance.voteSpecified = true;
 						continue;
 					case 3:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)b);
-						int num3 = ((global::ProtoBuf.ProtoReader)b).ReadInt32();
-						a.vote_next_time = num3;
-						a.vote_next_timeSpecified = true;
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)source);
+						int num3 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+						instance.vote_next_time = num3;
+						instance.vote_next_timeSpecified = true;
 						continue;
 					default:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)b);
-						((global::ProtoBuf.ProtoReader)b).AppendExtensionData((IExtensible)(object)a);
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)source);
+						((global::ProtoBuf.ProtoReader)source).AppendExtensionData((IExtensible)(object)instance);
 						continue;
 				}
 			}
-			if (a == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)b);
-			return a;
+			if (instance == null)
+				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)source);
+			return instance;
 		}
 
 		/// <summary>
 		/// The five operations map to codes 0..4 in order, with unknown values rejected both ways.
 		/// </summary>
-		private static void Write(global::proto.WayOfFriendOperation a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::proto.WayOfFriendOperation value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+			switch (value)
 			{
 				case proto.WayOfFriendOperation.WAY_OF_TEAM:
-					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.WayOfFriendOperation.WAY_OF_FRIEND_LIST:
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.WayOfFriendOperation.WAY_OF_BLACK_LIST:
-					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.WayOfFriendOperation.WAY_OF_STRANGER_LIST:
-					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.WayOfFriendOperation.WAY_OF_COMMAND_LIST:
-					global::ProtoBuf.ProtoWriter.WriteInt32(4, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(4, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)b, (object)a);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)dest, (object)value);
 					break;
 			}
 		}
 
-		private static global::proto.WayOfFriendOperation Read(global::proto.WayOfFriendOperation a, global::ProtoBuf.ProtoReader b)
+		private static global::proto.WayOfFriendOperation Read(global::proto.WayOfFriendOperation value, global::ProtoBuf.ProtoReader source)
 		{
 			global::proto.WayOfFriendOperation result = default(global::proto.WayOfFriendOperation);
-			int num = ((global::ProtoBuf.ProtoReader)b).ReadInt32();
+			int num = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
 			switch (num)
 			{
 				case 0:
@@ -350,7 +350,7 @@ namespace DorneLix
 					result = global::proto.WayOfFriendOperation.WAY_OF_COMMAND_LIST;
 					break;
 				default:
-					((global::ProtoBuf.ProtoReader)b).ThrowEnumException(typeof(global::proto.WayOfFriendOperation), num);
+					((global::ProtoBuf.ProtoReader)source).ThrowEnumException(typeof(global::proto.WayOfFriendOperation), num);
 					break;
 			}
 			return result;
@@ -360,166 +360,166 @@ namespace DorneLix
 		/// Each axis is a Fixed32 float, so the size does not depend on magnitude. All three axes
 		/// set take 3 × (1 tag byte + 4) = 15 bytes, plus any extension data.
 		/// </summary>
-		private static void Write(global::proto.WorldDir a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::proto.WorldDir instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)(global::proto.WorldDir)a).GetType() != typeof(global::proto.WorldDir))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldDir), ((object)(global::proto.WorldDir)a).GetType());
-			if (a.xSpecified)
+			if (((object)(global::proto.WorldDir)instance).GetType() != typeof(global::proto.WorldDir))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldDir), ((object)(global::proto.WorldDir)instance).GetType());
+			if (instance.xSpecified)
 			{
-				float num = a.x;
+				float num = instance.x;
 				// The wire type must be Fixed32 to match ReadSingle on the reading side. A Variant
 				// header here would break decoding.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
-			if (a.ySpecified)
+			if (instance.ySpecified)
 			{
-				float num = a.y;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)b);
+				float num = instance.y;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
-			if (a.zSpecified)
+			if (instance.zSpecified)
 			{
-				float num = a.z;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)b);
+				float num = instance.z;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.WorldDir)a, (global::ProtoBuf.ProtoWriter)b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.WorldDir)instance, (global::ProtoBuf.ProtoWriter)dest);
 		}
 
 		/// <summary>
 		/// Axes may arrive in any order or be missing. A missing axis keeps its flag false and its
 		/// current value.
 		/// </summary>
-		private static global::proto.WorldDir Read(global::proto.WorldDir a, global::ProtoBuf.ProtoReader b)
+		private static global::proto.WorldDir Read(global::proto.WorldDir instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = ((global::ProtoBuf.ProtoReader)b).ReadFieldHeader()) > 0)
+			while ((num = ((global::ProtoBuf.ProtoReader)source).ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 					case 1:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)b);
-						float num2 = ((global::ProtoBuf.ProtoReader)b).ReadSingle();
-						a.x = num2;
-						a.xSpecified = true;
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)source);
+						float num2 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+						instance.x = num2;
+						instance.xSpecified = true;
 						continue;
 					case 2:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)b);
-						float num3 = ((global::ProtoBuf.ProtoReader)b).ReadSingle();
-						a.y = num3;
-						a.ySpecified = true;
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)source);
+						float num3 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+						instance.y = num3;
+						instance.ySpecified = true;
 						continue;
 					case 3:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)b);
-						float num4 = ((global::ProtoBuf.ProtoReader)b).ReadSingle();
-						a.z = num4;
-						a.zSpecified = true;
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)source);
+						float num4 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+						instance.z = num4;
+						instance.zSpecified = true;
 						continue;
 					default:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)b);
-						((global::ProtoBuf.ProtoReader)b).AppendExtensionData((IExtensible)(object)a);
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)source);
+						((global::ProtoBuf.ProtoReader)source).AppendExtensionData((IExtensible)(object)instance);
 						continue;
 				}
 			}
-			if (a == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)b);
-			return a;
+			if (instance == null)
+				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)source);
+			return instance;
 		}
 
 		/// <summary>
 		/// Same layout as WorldDir: fields 1..3 are x, y, z as 4-byte floats, each sent only when
 		/// flagged.
 		/// </summary>
-		private static void Write(global::proto.WorldPos a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::proto.WorldPos instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)(global::proto.WorldPos)a).GetType() != typeof(global::proto.WorldPos))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldPos), ((object)(global::proto.WorldPos)a).GetType());
-			if (a.xSpecified)
+			if (((object)(global::proto.WorldPos)instance).GetType() != typeof(global::proto.WorldPos))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldPos), ((object)(global::proto.WorldPos)instance).GetType());
+			if (instance.xSpecified)
 			{
-				float num = a.x;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)b);
+				float num = instance.x;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
-			if (a.ySpecified)
+			if (instance.ySpecified)
 			{
-				float num = a.y;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)b);
+				float num = instance.y;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
-			if (a.zSpecified)
+			if (instance.zSpecified)
 			{
-				float num = a.z;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)b);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)b);
+				float num = instance.z;
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.WorldPos)a, (global::ProtoBuf.ProtoWriter)b);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.WorldPos)instance, (global::ProtoBuf.ProtoWriter)dest);
 		}
 
-		private static global::proto.WorldPos Read(global::proto.WorldPos a, global::ProtoBuf.ProtoReader b)
+		private static global::proto.WorldPos Read(global::proto.WorldPos instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = ((global::ProtoBuf.ProtoReader)b).ReadFieldHeader()) > 0)
+			while ((num = ((global::ProtoBuf.ProtoReader)source).ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 					case 1:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)b);
-						float num2 = ((global::ProtoBuf.ProtoReader)b).ReadSingle();
-						a.x = num2;
-						a.xSpecified = true;
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)source);
+						float num2 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+						instance.x = num2;
+						instance.xSpecified = true;
 						continue;
 					case 2:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)b);
-						float num3 = ((global::ProtoBuf.ProtoReader)b).ReadSingle();
-						a.y = num3;
-						a.ySpecified = true;
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)source);
+						float num3 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+						instance.y = num3;
+						instance.ySpecified = true;
 						continue;
 					case 3:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)b);
-						float num4 = ((global::ProtoBuf.ProtoReader)b).ReadSingle();
-						a.z = num4;
-						a.zSpecified = true;
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)source);
+						float num4 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+						instance.z = num4;
+						instance.zSpecified = true;
 						continue;
 					default:
-						if (a == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)b);
-						((global::ProtoBuf.ProtoReader)b).AppendExtensionData((IExtensible)(object)a);
+						if (instance == null)
+							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)source);
+						((global::ProtoBuf.ProtoReader)source).AppendExtensionData((IExtensible)(object)instance);
 						continue;
 				}
 			}
-			if (a == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object)(a = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)b);
-			return a;
+			if (instance == null)
+				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)source);
+			return instance;
 		}
 
 		/// <summary>
 		/// MATCHING_RESULT_NG is the one negative code. As an int32 varint, -1 is sign-extended to
 		/// 64 bits and takes 10 bytes on the wire, while 0 and 1 take one byte each.
 		/// </summary>
-		private static void Write(global::proto.YanWuMatchingRetCode a, global::ProtoBuf.ProtoWriter b)
+		private static void Write(global::proto.YanWuMatchingRetCode value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)b);
-			switch (a)
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+			switch (value)
 			{
 				case proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_UNKNOWN:
-					global::ProtoBuf.ProtoWriter.WriteInt32(-1, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(-1, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_MATCHING:
-					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				case proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_TIMEOUT:
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)dest);
 					break;
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)b, (object)a);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)dest, (object)value);
 					break;
 			}
 		}
@@ -528,10 +528,10 @@ namespace DorneLix
 		/// Accepted codes are exactly -1, 0 and 1. A -1 read back from its 10-byte form yields -1
 		/// again.
 		/// </summary>
-		private static global::proto.YanWuMatchingRetCode Read(global::proto.YanWuMatchingRetCode a, global::ProtoBuf.ProtoReader b)
+		private static global::proto.YanWuMatchingRetCode Read(global::proto.YanWuMatchingRetCode value, global::ProtoBuf.ProtoReader source)
 		{
 			global::proto.YanWuMatchingRetCode result = default(global::proto.YanWuMatchingRetCode);
-			int num = ((global::ProtoBuf.ProtoReader)b).ReadInt32();
+			int num = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
 			switch (num)
 			{
 				case -1:
@@ -544,7 +544,7 @@ namespace DorneLix
 					result = global::proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_TIMEOUT;
 					break;
 				default:
-					((global::ProtoBuf.ProtoReader)b).ThrowEnumException(typeof(global::proto.YanWuMatchingRetCode), num);
+					((global::ProtoBuf.ProtoReader)source).ThrowEnumException(typeof(global::proto.YanWuMatchingRetCode), num);
 					break;
 			}
 			return result;
