@@ -10,38 +10,38 @@ namespace DorneLix
 		{
 			// The exact runtime type must match. A derived instance would otherwise be written
 			// with only the fields this method knows about and would come back as the base type.
-			if (((object)(global::proto.UserAwardInfo)instance).GetType() != typeof(global::proto.UserAwardInfo))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.UserAwardInfo), ((object)(global::proto.UserAwardInfo)instance).GetType());
+			if (instance.GetType() != typeof(global::proto.UserAwardInfo))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.UserAwardInfo), instance.GetType());
 			// Only flagged fields are written. A value of 0 with its flag set is still emitted,
 			// and an unflagged field is omitted whatever its value. Field 1 as a varint gives tag
 			// byte (1 << 3) | 0 = 0x08.
 			if (instance.typeSpecified)
 			{
 				int num = instance.type;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			if (instance.idSpecified)
 			{
 				int num = instance.id;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			if (instance.numSpecified)
 			{
 				int num = instance.num;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			if (instance.paramSpecified)
 			{
 				int num = instance.param;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			// Unknown fields captured on read are written back after the known fields, so a
 			// message passes through this client without losing data from a newer schema.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.UserAwardInfo)instance, (global::ProtoBuf.ProtoWriter)dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 
 		/// <summary>
@@ -53,7 +53,7 @@ namespace DorneLix
 			int num;
 			// ReadFieldHeader returns 0 at the end of the message or the current sub-item, which
 			// ends the loop.
-			while ((num = ((global::ProtoBuf.ProtoReader)source).ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
@@ -62,8 +62,8 @@ namespace DorneLix
 						// creation, before any field is assigned, so reference tracking sees the
 						// same object the caller gets back.
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
-						int num2 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.UserAwardInfo(), source);
+						int num2 = source.ReadInt32();
 						// If a field number repeats, the later value overwrites the earlier one.
 						instance.type = num2;
 						// Setting the flag makes a read-then-write round trip emit the field
@@ -72,22 +72,22 @@ namespace DorneLix
 						continue;
 					case 2:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
-						int num3 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.UserAwardInfo(), source);
+						int num3 = source.ReadInt32();
 						instance.id = num3;
 						instance.idSpecified = true;
 						continue;
 					case 3:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
-						int num4 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.UserAwardInfo(), source);
+						int num4 = source.ReadInt32();
 						instance.num = num4;
 						instance.numSpecified = true;
 						continue;
 					case 4:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
-						int num5 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.UserAwardInfo(), source);
+						int num5 = source.ReadInt32();
 						instance.param = num5;
 						instance.paramSpecified = true;
 						continue;
@@ -95,15 +95,15 @@ namespace DorneLix
 						// Unrecognised field numbers are kept as extension data, not dropped, so
 						// they can be re-emitted on write.
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
-						((global::ProtoBuf.ProtoReader)source).AppendExtensionData((IExtensible)(object)instance);
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.UserAwardInfo(), source);
+						source.AppendExtensionData(instance);
 						continue;
 				}
 			}
 			// An empty payload has no field headers, yet it still yields a fresh, registered
 			// instance with every Specified flag false.
 			if (instance == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.UserAwardInfo()), (global::ProtoBuf.ProtoReader)source);
+				global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.UserAwardInfo(), source);
 			return instance;
 		}
 
@@ -111,25 +111,25 @@ namespace DorneLix
 		{
 			// The enum is written as varint field 1 of its own wrapper. The header comes before
 			// the switch, so an unknown value throws after the header has already been written.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
 				case proto.UserInfoSynFlag.USER_INFO_SYN_BASE:
-					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case proto.UserInfoSynFlag.USER_INFO_SYN_HERO_TREE:
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				case proto.UserInfoSynFlag.USER_INFO_SYN_EQUIP_TREE:
-					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				case proto.UserInfoSynFlag.MAX_USER_INFO_SYN_FLAG:
-					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				// Only the listed members have a wire value. Any other cast integer throws here
 				// instead of sending a code the peer cannot map.
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)dest, (object)value);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 					break;
 			}
 		}
@@ -139,7 +139,7 @@ namespace DorneLix
 			// The switch maps each code to a member explicitly instead of casting. Any code
 			// outside 0..3 reaches ThrowEnumException.
 			global::proto.UserInfoSynFlag result = default(global::proto.UserInfoSynFlag);
-			int num = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 				case 0:
@@ -155,7 +155,7 @@ namespace DorneLix
 					result = global::proto.UserInfoSynFlag.MAX_USER_INFO_SYN_FLAG;
 					break;
 				default:
-					((global::ProtoBuf.ProtoReader)source).ThrowEnumException(typeof(global::proto.UserInfoSynFlag), num);
+					source.ThrowEnumException(typeof(global::proto.UserInfoSynFlag), num);
 					break;
 			}
 			return result;
@@ -167,26 +167,26 @@ namespace DorneLix
 		/// </summary>
 		private static void Write(global::proto.UserRelationType value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
 				case proto.UserRelationType.eUserRelationNone:
-					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case proto.UserRelationType.eUserRelationFriend:
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				case proto.UserRelationType.eUserRelationMaster:
-					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				case proto.UserRelationType.eUserRelationApprentice:
-					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				case proto.UserRelationType.eUserRelationCouple:
-					global::ProtoBuf.ProtoWriter.WriteInt32(4, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)dest, (object)value);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 					break;
 			}
 		}
@@ -194,7 +194,7 @@ namespace DorneLix
 		private static global::proto.UserRelationType Read(global::proto.UserRelationType value, global::ProtoBuf.ProtoReader source)
 		{
 			global::proto.UserRelationType result = default(global::proto.UserRelationType);
-			int num = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 				case 0:
@@ -213,7 +213,7 @@ namespace DorneLix
 					result = global::proto.UserRelationType.eUserRelationCouple;
 					break;
 				default:
-					((global::ProtoBuf.ProtoReader)source).ThrowEnumException(typeof(global::proto.UserRelationType), num);
+					source.ThrowEnumException(typeof(global::proto.UserRelationType), num);
 					break;
 			}
 			return result;
@@ -221,33 +221,33 @@ namespace DorneLix
 
 		private static void Write(global::proto.VoteInfo instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)(global::proto.VoteInfo)instance).GetType() != typeof(global::proto.VoteInfo))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.VoteInfo), ((object)(global::proto.VoteInfo)instance).GetType());
+			if (instance.GetType() != typeof(global::proto.VoteInfo))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.VoteInfo), instance.GetType());
 			// A null guid omits field 1 entirely. A present guid is written length-delimited, with
 			// its length fixed by EndSubItem.
 			if (instance.guid != null)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 				// StartSubItem and EndSubItem must pair around the nested Write. The token ties
 				// the length prefix to this nesting level.
-				SubItemToken token = (global::ProtoBuf.ProtoWriter.StartSubItem((object)instance.guid, (global::ProtoBuf.ProtoWriter)dest));
+				SubItemToken token = (global::ProtoBuf.ProtoWriter.StartSubItem(instance.guid, dest));
 				Write(instance.guid, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 
 			if (instance.voteSpecified)
 			{
 				int num = instance.vote;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
 			if (instance.vote_next_timeSpecified)
 			{
 				int num = instance.vote_next_time;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteInt32(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.VoteInfo)instance, (global::ProtoBuf.ProtoWriter)dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 
 		/// <summary>
@@ -256,46 +256,46 @@ namespace DorneLix
 		private static global::proto.VoteInfo Read(global::proto.VoteInfo instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = ((global::ProtoBuf.ProtoReader)source).ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 					case 1:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)source);
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.VoteInfo(), source);
 						// The existing guid is passed in, so a repeated field 1 merges into the
 						// same Guid64 instead of replacing it.
 						global::proto.Guid64 value = instance.guid;
-						SubItemToken token = (global::ProtoBuf.ProtoReader.StartSubItem((global::ProtoBuf.ProtoReader)source));
+						SubItemToken token = (global::ProtoBuf.ProtoReader.StartSubItem(source));
 						global::proto.Guid64 guid = Read(value, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, (global::ProtoBuf.ProtoReader)source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						// A non-null result replaces the current guid. A null result leaves it
 						// unchanged.
 						if (guid != null) instance.guid = guid;
 						continue;
 					case 2:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)source);
-						int num2 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.VoteInfo(), source);
+						int num2 = source.ReadInt32();
 						instance.vote = num2;
 						instance.voteSpecified = true;
 						continue;
 					case 3:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)source);
-						int num3 = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.VoteInfo(), source);
+						int num3 = source.ReadInt32();
 						instance.vote_next_time = num3;
 						instance.vote_next_timeSpecified = true;
 						continue;
 					default:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)source);
-						((global::ProtoBuf.ProtoReader)source).AppendExtensionData((IExtensible)(object)instance);
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.VoteInfo(), source);
+						source.AppendExtensionData(instance);
 						continue;
 				}
 			}
 			if (instance == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.VoteInfo()), (global::ProtoBuf.ProtoReader)source);
+				global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.VoteInfo(), source);
 			return instance;
 		}
 
@@ -304,26 +304,26 @@ namespace DorneLix
 		/// </summary>
 		private static void Write(global::proto.WayOfFriendOperation value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
 				case proto.WayOfFriendOperation.WAY_OF_TEAM:
-					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case proto.WayOfFriendOperation.WAY_OF_FRIEND_LIST:
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				case proto.WayOfFriendOperation.WAY_OF_BLACK_LIST:
-					global::ProtoBuf.ProtoWriter.WriteInt32(2, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				case proto.WayOfFriendOperation.WAY_OF_STRANGER_LIST:
-					global::ProtoBuf.ProtoWriter.WriteInt32(3, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				case proto.WayOfFriendOperation.WAY_OF_COMMAND_LIST:
-					global::ProtoBuf.ProtoWriter.WriteInt32(4, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)dest, (object)value);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 					break;
 			}
 		}
@@ -331,7 +331,7 @@ namespace DorneLix
 		private static global::proto.WayOfFriendOperation Read(global::proto.WayOfFriendOperation value, global::ProtoBuf.ProtoReader source)
 		{
 			global::proto.WayOfFriendOperation result = default(global::proto.WayOfFriendOperation);
-			int num = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 				case 0:
@@ -350,7 +350,7 @@ namespace DorneLix
 					result = global::proto.WayOfFriendOperation.WAY_OF_COMMAND_LIST;
 					break;
 				default:
-					((global::ProtoBuf.ProtoReader)source).ThrowEnumException(typeof(global::proto.WayOfFriendOperation), num);
+					source.ThrowEnumException(typeof(global::proto.WayOfFriendOperation), num);
 					break;
 			}
 			return result;
@@ -362,29 +362,29 @@ namespace DorneLix
 		/// </summary>
 		private static void Write(global::proto.WorldDir instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)(global::proto.WorldDir)instance).GetType() != typeof(global::proto.WorldDir))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldDir), ((object)(global::proto.WorldDir)instance).GetType());
+			if (instance.GetType() != typeof(global::proto.WorldDir))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldDir), instance.GetType());
 			if (instance.xSpecified)
 			{
 				float num = instance.x;
 				// The wire type must be Fixed32 to match ReadSingle on the reading side. A Variant
 				// header here would break decoding.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, dest);
 			}
 			if (instance.ySpecified)
 			{
 				float num = instance.y;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, dest);
 			}
 			if (instance.zSpecified)
 			{
 				float num = instance.z;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.WorldDir)instance, (global::ProtoBuf.ProtoWriter)dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 
 		/// <summary>
@@ -394,40 +394,40 @@ namespace DorneLix
 		private static global::proto.WorldDir Read(global::proto.WorldDir instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = ((global::ProtoBuf.ProtoReader)source).ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 					case 1:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)source);
-						float num2 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldDir(), source);
+						float num2 = source.ReadSingle();
 						instance.x = num2;
 						instance.xSpecified = true;
 						continue;
 					case 2:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)source);
-						float num3 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldDir(), source);
+						float num3 = source.ReadSingle();
 						instance.y = num3;
 						instance.ySpecified = true;
 						continue;
 					case 3:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)source);
-						float num4 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldDir(), source);
+						float num4 = source.ReadSingle();
 						instance.z = num4;
 						instance.zSpecified = true;
 						continue;
 					default:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)source);
-						((global::ProtoBuf.ProtoReader)source).AppendExtensionData((IExtensible)(object)instance);
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldDir(), source);
+						source.AppendExtensionData(instance);
 						continue;
 				}
 			}
 			if (instance == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldDir()), (global::ProtoBuf.ProtoReader)source);
+				global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldDir(), source);
 			return instance;
 		}
 
@@ -437,66 +437,66 @@ namespace DorneLix
 		/// </summary>
 		private static void Write(global::proto.WorldPos instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)(global::proto.WorldPos)instance).GetType() != typeof(global::proto.WorldPos))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldPos), ((object)(global::proto.WorldPos)instance).GetType());
+			if (instance.GetType() != typeof(global::proto.WorldPos))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.WorldPos), instance.GetType());
 			if (instance.xSpecified)
 			{
 				float num = instance.x;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, dest);
 			}
 			if (instance.ySpecified)
 			{
 				float num = instance.y;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, dest);
 			}
 			if (instance.zSpecified)
 			{
 				float num = instance.z;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, (global::ProtoBuf.ProtoWriter)dest);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num, (global::ProtoBuf.ProtoWriter)dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(num, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(object)(global::proto.WorldPos)instance, (global::ProtoBuf.ProtoWriter)dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 
 		private static global::proto.WorldPos Read(global::proto.WorldPos instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
-			while ((num = ((global::ProtoBuf.ProtoReader)source).ReadFieldHeader()) > 0)
+			while ((num = source.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 					case 1:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)source);
-						float num2 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldPos(), source);
+						float num2 = source.ReadSingle();
 						instance.x = num2;
 						instance.xSpecified = true;
 						continue;
 					case 2:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)source);
-						float num3 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldPos(), source);
+						float num3 = source.ReadSingle();
 						instance.y = num3;
 						instance.ySpecified = true;
 						continue;
 					case 3:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)source);
-						float num4 = ((global::ProtoBuf.ProtoReader)source).ReadSingle();
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldPos(), source);
+						float num4 = source.ReadSingle();
 						instance.z = num4;
 						instance.zSpecified = true;
 						continue;
 					default:
 						if (instance == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)source);
-						((global::ProtoBuf.ProtoReader)source).AppendExtensionData((IExtensible)(object)instance);
+							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldPos(), source);
+						source.AppendExtensionData(instance);
 						continue;
 				}
 			}
 			if (instance == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::proto.WorldPos()), (global::ProtoBuf.ProtoReader)source);
+				global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldPos(), source);
 			return instance;
 		}
 
@@ -506,20 +506,20 @@ namespace DorneLix
 		/// </summary>
 		private static void Write(global::proto.YanWuMatchingRetCode value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
 				case proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_UNKNOWN:
-					global::ProtoBuf.ProtoWriter.WriteInt32(-1, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
 					break;
 				case proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_MATCHING:
-					global::ProtoBuf.ProtoWriter.WriteInt32(0, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_TIMEOUT:
-					global::ProtoBuf.ProtoWriter.WriteInt32(1, (global::ProtoBuf.ProtoWriter)dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException((global::ProtoBuf.ProtoWriter)dest, (object)value);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 					break;
 			}
 		}
@@ -531,7 +531,7 @@ namespace DorneLix
 		private static global::proto.YanWuMatchingRetCode Read(global::proto.YanWuMatchingRetCode value, global::ProtoBuf.ProtoReader source)
 		{
 			global::proto.YanWuMatchingRetCode result = default(global::proto.YanWuMatchingRetCode);
-			int num = ((global::ProtoBuf.ProtoReader)source).ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 				case -1:
@@ -544,7 +544,7 @@ namespace DorneLix
 					result = global::proto.YanWuMatchingRetCode.YANWU_MATCHING_RET_CODE_TIMEOUT;
 					break;
 				default:
-					((global::ProtoBuf.ProtoReader)source).ThrowEnumException(typeof(global::proto.YanWuMatchingRetCode), num);
+					source.ThrowEnumException(typeof(global::proto.YanWuMatchingRetCode), num);
 					break;
 			}
 			return result;
