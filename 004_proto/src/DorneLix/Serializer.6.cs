@@ -63,9 +63,8 @@ namespace DorneLix
 						// same object the caller gets back.
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.UserAwardInfo(), source);
-						int num2 = source.ReadInt32();
 						// If a field number repeats, the later value overwrites the earlier one.
-						instance.type = num2;
+						instance.type = source.ReadInt32();
 						// Setting the flag makes a read-then-write round trip emit the field
 						// again, even when its value is 0.
 						instance.typeSpecified = true;
@@ -73,22 +72,19 @@ namespace DorneLix
 					case 2:
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.UserAwardInfo(), source);
-						int num3 = source.ReadInt32();
-						instance.id = num3;
+						instance.id = source.ReadInt32();
 						instance.idSpecified = true;
 						continue;
 					case 3:
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.UserAwardInfo(), source);
-						int num4 = source.ReadInt32();
-						instance.num = num4;
+						instance.num = source.ReadInt32();
 						instance.numSpecified = true;
 						continue;
 					case 4:
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.UserAwardInfo(), source);
-						int num5 = source.ReadInt32();
-						instance.param = num5;
+						instance.param = source.ReadInt32();
 						instance.paramSpecified = true;
 						continue;
 					default:
@@ -276,15 +272,13 @@ namespace DorneLix
 					case 2:
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.VoteInfo(), source);
-						int num2 = source.ReadInt32();
-						instance.vote = num2;
+						instance.vote = source.ReadInt32();
 						instance.voteSpecified = true;
 						continue;
 					case 3:
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.VoteInfo(), source);
-						int num3 = source.ReadInt32();
-						instance.vote_next_time = num3;
+						instance.vote_next_time = source.ReadInt32();
 						instance.vote_next_timeSpecified = true;
 						continue;
 					default:
@@ -401,22 +395,19 @@ namespace DorneLix
 					case 1:
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldDir(), source);
-						float num2 = source.ReadSingle();
-						instance.x = num2;
+						instance.x = source.ReadSingle();
 						instance.xSpecified = true;
 						continue;
 					case 2:
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldDir(), source);
-						float num3 = source.ReadSingle();
-						instance.y = num3;
+						instance.y = source.ReadSingle();
 						instance.ySpecified = true;
 						continue;
 					case 3:
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldDir(), source);
-						float num4 = source.ReadSingle();
-						instance.z = num4;
+						instance.z = source.ReadSingle();
 						instance.zSpecified = true;
 						continue;
 					default:
@@ -470,22 +461,19 @@ namespace DorneLix
 					case 1:
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldPos(), source);
-						float num2 = source.ReadSingle();
-						instance.x = num2;
+						instance.x = source.ReadSingle();
 						instance.xSpecified = true;
 						continue;
 					case 2:
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldPos(), source);
-						float num3 = source.ReadSingle();
-						instance.y = num3;
+						instance.y = source.ReadSingle();
 						instance.ySpecified = true;
 						continue;
 					case 3:
 						if (instance == null)
 							global::ProtoBuf.ProtoReader.NoteObject(instance = new global::proto.WorldPos(), source);
-						float num4 = source.ReadSingle();
-						instance.z = num4;
+						instance.z = source.ReadSingle();
 						instance.zSpecified = true;
 						continue;
 					default:
