@@ -104,12 +104,11 @@ namespace DorneLix
 						ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader: source);
 						Flux.PPoint2 val2 = Read(instance: vector_correction, source: source);
 						ProtoBuf.ProtoReader.EndSubItem(token: val, reader: source);
-						Flux.PPoint2 val3 = val2;
 						// A null result leaves the current vector_correction in place rather than
 						// clearing it.
-						if(val3 != null)
+						if(val2 != null)
 						{
-							instance.vector_correction = val3;
+							instance.vector_correction = val2;
 						}
 						break;
 					}
@@ -256,8 +255,7 @@ namespace DorneLix
 							ProtoBuf.ProtoReader.NoteObject(value: object3, reader: source);
 							instance = object3;
 						}
-						float num2 = source.ReadSingle();
-						instance.volume = num2;
+						instance.volume = source.ReadSingle();
 						instance.volumeSpecified = true;
 						break;
 					}
@@ -269,8 +267,7 @@ namespace DorneLix
 							ProtoBuf.ProtoReader.NoteObject(value: object4, reader: source);
 							instance = object4;
 						}
-						bool flag = source.ReadBoolean();
-						instance.loop = flag;
+						instance.loop = source.ReadBoolean();
 						instance.loopSpecified = true;
 						break;
 					}
@@ -282,8 +279,7 @@ namespace DorneLix
 							ProtoBuf.ProtoReader.NoteObject(value: object5, reader: source);
 							instance = object5;
 						}
-						float num2 = source.ReadSingle();
-						instance.random_trigger = num2;
+						instance.random_trigger = source.ReadSingle();
 						instance.random_triggerSpecified = true;
 						break;
 					}
@@ -416,8 +412,7 @@ namespace DorneLix
 						}
 						// Each coordinate is set independently; a message with only field 2 yields
 						// a point whose x stays unspecified.
-						float num2 = source.ReadSingle();
-						instance.x = num2;
+						instance.x = source.ReadSingle();
 						instance.xSpecified = true;
 						break;
 					}
@@ -429,8 +424,7 @@ namespace DorneLix
 							ProtoBuf.ProtoReader.NoteObject(value: object3, reader: source);
 							instance = object3;
 						}
-						float num2 = source.ReadSingle();
-						instance.y = num2;
+						instance.y = source.ReadSingle();
 						instance.ySpecified = true;
 						break;
 					}
@@ -499,8 +493,7 @@ namespace DorneLix
 							ProtoBuf.ProtoReader.NoteObject(value: object2, reader: source);
 							instance = object2;
 						}
-						float num2 = source.ReadSingle();
-						instance.x = num2;
+						instance.x = source.ReadSingle();
 						instance.xSpecified = true;
 						break;
 					}
@@ -512,8 +505,7 @@ namespace DorneLix
 							ProtoBuf.ProtoReader.NoteObject(value: object3, reader: source);
 							instance = object3;
 						}
-						float num2 = source.ReadSingle();
-						instance.y = num2;
+						instance.y = source.ReadSingle();
 						instance.ySpecified = true;
 						break;
 					}
@@ -525,8 +517,7 @@ namespace DorneLix
 							ProtoBuf.ProtoReader.NoteObject(value: object4, reader: source);
 							instance = object4;
 						}
-						float num2 = source.ReadSingle();
-						instance.z = num2;
+						instance.z = source.ReadSingle();
 						instance.zSpecified = true;
 						break;
 					}
@@ -605,8 +596,7 @@ namespace DorneLix
 							ProtoBuf.ProtoReader.NoteObject(value: object2, reader: source);
 							instance = object2;
 						}
-						float num2 = source.ReadSingle();
-						instance.x = num2;
+						instance.x = source.ReadSingle();
 						instance.xSpecified = true;
 						break;
 					}
@@ -618,8 +608,7 @@ namespace DorneLix
 							ProtoBuf.ProtoReader.NoteObject(value: object3, reader: source);
 							instance = object3;
 						}
-						float num2 = source.ReadSingle();
-						instance.y = num2;
+						instance.y = source.ReadSingle();
 						instance.ySpecified = true;
 						break;
 					}
@@ -631,8 +620,7 @@ namespace DorneLix
 							ProtoBuf.ProtoReader.NoteObject(value: object4, reader: source);
 							instance = object4;
 						}
-						float num2 = source.ReadSingle();
-						instance.z = num2;
+						instance.z = source.ReadSingle();
 						instance.zSpecified = true;
 						break;
 					}
@@ -644,8 +632,7 @@ namespace DorneLix
 							ProtoBuf.ProtoReader.NoteObject(value: object5, reader: source);
 							instance = object5;
 						}
-						float num2 = source.ReadSingle();
-						instance.w = num2;
+						instance.w = source.ReadSingle();
 						instance.wSpecified = true;
 						break;
 					}
