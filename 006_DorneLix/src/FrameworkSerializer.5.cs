@@ -39,9 +39,9 @@ namespace DorneLix
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 					// The token from StartSubItem must be passed to EndSubItem so the nested point
 					// is framed as a length-prefixed block.
-					ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(vector_correction, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(vector_correction, dest);
 					Write(instance: vector_correction, dest: dest);
-					ProtoBuf.ProtoWriter.EndSubItem(value, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			// Extension data is appended after the known fields, so preserved unknown fields
@@ -72,18 +72,18 @@ namespace DorneLix
 							instance = object2;
 						}
 						num = source.ReadInt32();
-						Flux.PPhysicsDistanceType val = default(Flux.PPhysicsDistanceType);
+						Flux.PPhysicsDistanceType distanceType = default(Flux.PPhysicsDistanceType);
 						// This mapping must mirror the switch in Write; an unknown number such as
 						// 4 throws instead of storing a default.
 						switch(num)
 						{
-							case 0 : val = Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_TARGET; break;
-							case 1 : val = Flux.PPhysicsDistanceType.ABSOLUTE_TARGET_TO_SOURCE; break;
-							case 2 : val = Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_POINT; break;
-							case 3 : val = Flux.PPhysicsDistanceType.ABSOLUTE_POINT_TO_SOURCE; break;
+							case 0 : distanceType = Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_TARGET; break;
+							case 1 : distanceType = Flux.PPhysicsDistanceType.ABSOLUTE_TARGET_TO_SOURCE; break;
+							case 2 : distanceType = Flux.PPhysicsDistanceType.ABSOLUTE_SOURCE_TO_POINT; break;
+							case 3 : distanceType = Flux.PPhysicsDistanceType.ABSOLUTE_POINT_TO_SOURCE; break;
 							default : source.ThrowEnumException(typeof(Flux.PPhysicsDistanceType), num); break;
 						}
-						instance.physics_distance_type = val;
+						instance.physics_distance_type = distanceType;
 						// Setting the Specified flag after the value makes a read-then-write emit
 						// field 1 again, even when the value was 0.
 						instance.physics_distance_typeSpecified = true;
@@ -101,14 +101,14 @@ namespace DorneLix
 						// The sub-message is read into the existing vector_correction when there
 						// is one, so repeated field 2 entries merge into the same point instead of
 						// replacing it.
-						ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader: source);
-						Flux.PPoint2 val2 = Read(instance: vector_correction, source: source);
-						ProtoBuf.ProtoReader.EndSubItem(token: val, reader: source);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader: source);
+						Flux.PPoint2 correction = Read(instance: vector_correction, source: source);
+						ProtoBuf.ProtoReader.EndSubItem(token: token, reader: source);
 						// A null result leaves the current vector_correction in place rather than
 						// clearing it.
-						if(val2 != null)
+						if(correction != null)
 						{
-							instance.vector_correction = val2;
+							instance.vector_correction = correction;
 						}
 						break;
 					}
