@@ -15,7 +15,7 @@ namespace DorneLix
       // and a reader gets its own default.
       if(instance.relativeSpecified)
       {
-        var val3 = instance.relative;
+        var relative = instance.relative;
           // Field 1 with wire type Varint gives a header byte of (1 << 3) | 0 = 8. The header is
           // written before the switch, so the value must follow it.
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -24,7 +24,7 @@ namespace DorneLix
         // enum value. Reordering the enum leaves the output unchanged, but changing a number here
         // changes how data is read back. Every number is 0 to 112, so each value is one varint
         // byte; for example, 112 is 0x70.
-        switch(val3)
+        switch(relative)
         {
           // Zero is the protobuf default for an enum, but it is still written here because the
           // Specified flag decides, not the value.
@@ -145,7 +145,7 @@ namespace DorneLix
           case Flux.PRelativeBinding.HOOK_99: ProtoBuf.ProtoWriter.WriteInt32(112, dest); break;
           // Any value without a case, such as an integer cast to the enum, throws instead of
           // writing a number a reader could not map back.
-          default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val3); break;
+          default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, relative); break;
         }
           #pragma warning restore CS0618
       }
@@ -154,11 +154,11 @@ namespace DorneLix
       // that is specified is still written.
       if(instance.parent_in_anchorSpecified)
       {
-        var val4 = instance.parent_in_anchor;
+        var parentInAnchor = instance.parent_in_anchor;
         // Field 2 with wire type Varint gives a header byte of (2 << 3) | 0 = 16.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // The boolean is written as a one-byte varint, 1 for true and 0 for false.
-        ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(parentInAnchor, dest);
       }
 
       // This writes back fields that were kept from an earlier read but have no member here, so a
