@@ -30,7 +30,7 @@ namespace DorneLix {
 		// Wire numbers are spelled out per member rather than cast from the enum, so renumbering
 		// the enum does not change stored data. Any value outside these seven members throws
 		// instead of being written.
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);if(obj==global::data.ExportAssetType.Lua){ProtoWriter.WriteInt32(((int)0),dest);}else if(obj==global::data.ExportAssetType.Table){ProtoWriter.WriteInt32(((int)1),dest);}else if(obj==global::data.ExportAssetType.Proto){ProtoWriter.WriteInt32(((int)2),dest);}else if(obj==global::data.ExportAssetType.Locale){ProtoWriter.WriteInt32(((int)3),dest);}else if(obj==global::data.ExportAssetType.Timeline){ProtoWriter.WriteInt32(((int)4),dest);}else if(obj==global::data.ExportAssetType.Story){ProtoWriter.WriteInt32(((int)5),dest);}else if(obj==global::data.ExportAssetType.Config){ProtoWriter.WriteInt32(((int)6),dest);}else{ProtoWriter.ThrowEnumException(dest,obj);}
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);if(obj==global::data.ExportAssetType.Lua){ProtoWriter.WriteInt32(0,dest);}else if(obj==global::data.ExportAssetType.Table){ProtoWriter.WriteInt32(1,dest);}else if(obj==global::data.ExportAssetType.Proto){ProtoWriter.WriteInt32(2,dest);}else if(obj==global::data.ExportAssetType.Locale){ProtoWriter.WriteInt32(3,dest);}else if(obj==global::data.ExportAssetType.Timeline){ProtoWriter.WriteInt32(4,dest);}else if(obj==global::data.ExportAssetType.Story){ProtoWriter.WriteInt32(5,dest);}else if(obj==global::data.ExportAssetType.Config){ProtoWriter.WriteInt32(6,dest);}else{ProtoWriter.ThrowEnumException(dest,obj);}
 		}
 		private static global::data.ExportAssetType Read(global::data.ExportAssetType obj, ProtoReader source)
 		{
@@ -55,7 +55,7 @@ namespace DorneLix {
 		// rejected instead.
 		if((object)obj.GetType() != typeof(global::data.FunctionRedPoint)) TypeModel.ThrowUnexpectedSubtype(typeof(global::data.FunctionRedPoint), obj.GetType());
 		// Each id is written as its own field 1 entry (not packed). A null list writes nothing.
-		if (obj.function_id != null) { foreach (var tmp in obj.function_id) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteUInt32((uint)tmp, dest); }  }
+		if (obj.function_id != null) { foreach (var tmp in obj.function_id) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteUInt32(tmp, dest); }  }
 		// Fields this code did not recognise when reading are written back, so unknown data
 		// survives a read-then-write round trip.
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -83,14 +83,14 @@ namespace DorneLix {
 			if(source.WireType != WireType.String)
 			{
 				var __key = source.FieldNumber;
-				do{ functionIds.Add((uint)source.ReadUInt32()); }
+				do{ functionIds.Add(source.ReadUInt32()); }
 				while(source.TryReadFieldHeader(__key));
 			}
 			else
 			{
 				var __sub = ProtoReader.StartSubItem(source);
 				while(ProtoReader.HasSubValue(WireType.Variant, source))
-					functionIds.Add((uint)source.ReadUInt32());ProtoReader.EndSubItem(__sub, source);
+					functionIds.Add(source.ReadUInt32());ProtoReader.EndSubItem(__sub, source);
 			}
 			break;
 		default:
@@ -159,11 +159,11 @@ namespace DorneLix {
 		// StartSubItem and EndSubItem handle the length.
 		if (obj.account_history_list != null) { foreach (var tmp in obj.account_history_list) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest);var token = ProtoWriter.StartSubItem(tmp, dest); Write(tmp,dest);ProtoWriter.EndSubItem(token, dest); }  }
 		// Layout values go out as int32 varints. A negative value takes ten bytes on the wire.
-		if (obj.battle_panel_layout != null) { foreach (var tmp in obj.battle_panel_layout) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);ProtoWriter.WriteInt32((int)tmp, dest); }  }
+		if (obj.battle_panel_layout != null) { foreach (var tmp in obj.battle_panel_layout) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);ProtoWriter.WriteInt32(tmp, dest); }  }
 		// Booleans are written whenever the Specified flag is set, including false, so an explicit
 		// false is kept.
-		if(obj.cast_skill_cameraSpecified){ bool tmp = obj.cast_skill_camera; ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);ProtoWriter.WriteBoolean((bool)tmp, dest); }
-		if(obj.battle_delegateSpecified){ bool tmp = obj.battle_delegate; ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);ProtoWriter.WriteBoolean((bool)tmp, dest); }
+		if(obj.cast_skill_cameraSpecified){ bool tmp = obj.cast_skill_camera; ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);ProtoWriter.WriteBoolean(tmp, dest); }
+		if(obj.battle_delegateSpecified){ bool tmp = obj.battle_delegate; ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);ProtoWriter.WriteBoolean(tmp, dest); }
 		ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::data.ShareGlobal Read(global::data.ShareGlobal obj, ProtoReader source)
@@ -209,14 +209,14 @@ namespace DorneLix {
 			if(source.WireType != WireType.String)
 			{
 				var __key = source.FieldNumber;
-				do{ panelLayout.Add((int)source.ReadInt32()); }
+				do{ panelLayout.Add(source.ReadInt32()); }
 				while(source.TryReadFieldHeader(__key));
 			}
 			else
 			{
 				var __sub = ProtoReader.StartSubItem(source);
 				while(ProtoReader.HasSubValue(WireType.Variant, source))
-					panelLayout.Add((int)source.ReadInt32());ProtoReader.EndSubItem(__sub, source);
+					panelLayout.Add(source.ReadInt32());ProtoReader.EndSubItem(__sub, source);
 			}
 			break;
 		case 4:
@@ -257,10 +257,10 @@ namespace DorneLix {
 		{
 		if((object)obj.GetType() != typeof(global::data.StoreReceipt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::data.StoreReceipt), obj.GetType());
 		if(obj.receiptSpecified){ string tmp = obj.receipt; if(tmp!=null){ProtoWriter.WriteFieldHeader(1, WireType.String, dest);ProtoWriter.WriteString(tmp, dest);} }
-		if(obj.receipt_idSpecified){ int tmp = obj.receipt_id; ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);ProtoWriter.WriteInt32((int)tmp, dest); }
+		if(obj.receipt_idSpecified){ int tmp = obj.receipt_id; ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);ProtoWriter.WriteInt32(tmp, dest); }
 		if(obj.order_cp_idSpecified){ string tmp = obj.order_cp_id; if(tmp!=null){ProtoWriter.WriteFieldHeader(3, WireType.String, dest);ProtoWriter.WriteString(tmp, dest);} }
-		if(obj.is_cancelSpecified){ bool tmp = obj.is_cancel; ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);ProtoWriter.WriteBoolean((bool)tmp, dest); }
-		if(obj.is_unknownSpecified){ bool tmp = obj.is_unknown; ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);ProtoWriter.WriteBoolean((bool)tmp, dest); }
+		if(obj.is_cancelSpecified){ bool tmp = obj.is_cancel; ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);ProtoWriter.WriteBoolean(tmp, dest); }
+		if(obj.is_unknownSpecified){ bool tmp = obj.is_unknown; ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);ProtoWriter.WriteBoolean(tmp, dest); }
 		ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::data.StoreReceipt Read(global::data.StoreReceipt obj, ProtoReader source)
@@ -412,8 +412,8 @@ namespace DorneLix {
 		if(obj.accountSpecified){ string tmp = obj.account; if(tmp!=null){ProtoWriter.WriteFieldHeader(1, WireType.String, dest);ProtoWriter.WriteString(tmp, dest);} }
 		if(obj.passwordSpecified){ string tmp = obj.password; if(tmp!=null){ProtoWriter.WriteFieldHeader(2, WireType.String, dest);ProtoWriter.WriteString(tmp, dest);} }
 		// Written whenever the Specified flag is set, including a value of 0.
-		if(obj.account_typeSpecified){ int tmp = obj.account_type; ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);ProtoWriter.WriteInt32((int)tmp, dest); }
-		if(obj.is_guestSpecified){ bool tmp = obj.is_guest; ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);ProtoWriter.WriteBoolean((bool)tmp, dest); }
+		if(obj.account_typeSpecified){ int tmp = obj.account_type; ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);ProtoWriter.WriteInt32(tmp, dest); }
+		if(obj.is_guestSpecified){ bool tmp = obj.is_guest; ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);ProtoWriter.WriteBoolean(tmp, dest); }
 		if(obj.user_idSpecified){ string tmp = obj.user_id; if(tmp!=null){ProtoWriter.WriteFieldHeader(5, WireType.String, dest);ProtoWriter.WriteString(tmp, dest);} }
 		ProtoWriter.AppendExtensionData(obj, dest);
 		}
