@@ -23,77 +23,77 @@ namespace DorneLix
                 // -1 costs ten bytes instead of one.
                 global::System.Int32 value = message.hp;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             if (message.maxhpSpecified)
             {
                 global::System.Int32 value = message.maxhp;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             if (message.mpSpecified)
             {
                 global::System.Int32 value = message.mp;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             if (message.maxmpSpecified)
             {
                 global::System.Int32 value = message.maxmp;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             if (message.patkSpecified)
             {
                 global::System.Int32 value = message.patk;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             if (message.pdefSpecified)
             {
                 global::System.Int32 value = message.pdef;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             if (message.mdefSpecified)
             {
                 global::System.Int32 value = message.mdef;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             if (message.luckySpecified)
             {
                 global::System.Int32 value = message.lucky;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             if (message.agiSpecified)
             {
                 global::System.Int32 value = message.agi;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             if (message.speedSpecified)
             {
                 global::System.Int32 value = message.speed;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             if (message.dotSpecified)
             {
                 global::System.Int32 value = message.dot;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             if (message.sealSpecified)
@@ -102,7 +102,7 @@ namespace DorneLix
                 // one byte because all field numbers are below 16.
                 global::System.Int32 value = message.seal;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             // This runs after the known fields, so fields this build does not recognise round-trip
@@ -130,7 +130,7 @@ namespace DorneLix
                             // Creation is deferred until a field is actually seen. NoteObject
                             // registers the new instance with the reader before any value is
                             // assigned to it.
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -139,7 +139,7 @@ namespace DorneLix
 
                             // The value is read as a signed 32-bit varint, matching the WriteInt32
                             // used on the way out.
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.hp = value;
                             message.hpSpecified = true;
 
@@ -148,14 +148,14 @@ namespace DorneLix
 
                     case 2:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.maxhp = value;
                             message.maxhpSpecified = true;
 
@@ -164,14 +164,14 @@ namespace DorneLix
 
                     case 3:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.mp = value;
                             message.mpSpecified = true;
 
@@ -180,14 +180,14 @@ namespace DorneLix
 
                     case 4:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.maxmp = value;
                             message.maxmpSpecified = true;
 
@@ -196,14 +196,14 @@ namespace DorneLix
 
                     case 5:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.patk = value;
                             message.patkSpecified = true;
 
@@ -212,14 +212,14 @@ namespace DorneLix
 
                     case 6:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.pdef = value;
                             message.pdefSpecified = true;
 
@@ -228,14 +228,14 @@ namespace DorneLix
 
                     case 7:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.mdef = value;
                             message.mdefSpecified = true;
 
@@ -244,14 +244,14 @@ namespace DorneLix
 
                     case 8:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.lucky = value;
                             message.luckySpecified = true;
 
@@ -260,14 +260,14 @@ namespace DorneLix
 
                     case 9:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.agi = value;
                             message.agiSpecified = true;
 
@@ -276,14 +276,14 @@ namespace DorneLix
 
                     case 10:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.speed = value;
                             message.speedSpecified = true;
 
@@ -292,14 +292,14 @@ namespace DorneLix
 
                     case 11:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.dot = value;
                             message.dotSpecified = true;
 
@@ -308,14 +308,14 @@ namespace DorneLix
 
                     case 12:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.seal = value;
                             message.sealSpecified = true;
 
@@ -326,7 +326,7 @@ namespace DorneLix
                     // message so that Write can append it again.
                     default:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleAttr();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -342,7 +342,7 @@ namespace DorneLix
 
             // Empty input still returns a fresh, registered instance with no Specified flags set,
             // so this method never returns null.
-            if ((object)message == null)
+            if (message == null)
             {
                 var obj = new global::proto.BattleAttr();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -364,43 +364,43 @@ namespace DorneLix
             switch (value)
             {
                 case global::proto.BattleAttrFlag.BAF_MAXHP:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(0), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_MAXMP:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_PATK:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_PDEF:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(3), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_MDEF:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(4), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_SPEED:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(5), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_DOT:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(6), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_SEAL:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(7), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_AGI:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(8), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_LUCKY:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(9), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_HP:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(10), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_MP:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(11), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
                 case global::proto.BattleAttrFlag.BAF_MAX:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(12), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
                 // Any value outside the listed members, including an integer cast to the enum,
                 // throws instead of being written.
@@ -417,7 +417,7 @@ namespace DorneLix
         private static global::proto.BattleAttrFlag Read(global::proto.BattleAttrFlag value, ProtoBuf.ProtoReader reader)
         {
             global::proto.BattleAttrFlag result = default(global::proto.BattleAttrFlag);
-            int raw = (int)(reader.ReadInt32());
+            int raw = reader.ReadInt32();
             switch (raw)
             {
                 case 0:
@@ -482,7 +482,7 @@ namespace DorneLix
             {
                 global::System.Int32 value = message.batch_type;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
 
             // A null list writes nothing, exactly like an empty list, so a reader cannot tell the
@@ -520,14 +520,14 @@ namespace DorneLix
                 {
                     case 1:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleBatch();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 value = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 value = reader.ReadInt32();
                             message.batch_type = value;
                             message.batch_typeSpecified = true;
 
@@ -536,7 +536,7 @@ namespace DorneLix
 
                     case 2:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleBatch();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -571,7 +571,7 @@ namespace DorneLix
 
                     default:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleBatch();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -585,7 +585,7 @@ namespace DorneLix
                 }
             }
 
-            if ((object)message == null)
+            if (message == null)
             {
                 var obj = new global::proto.BattleBatch();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -604,16 +604,16 @@ namespace DorneLix
             switch (value)
             {
                 case global::proto.BattleBatchType.OneBatchMultiRoleNoCopy:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::proto.BattleBatchType.OneBatchMultiRoleCopyNumber:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case global::proto.BattleBatchType.OneBatchMultiRoleCondition:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(3), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case global::proto.BattleBatchType.MultiBatchOneRoleCopyBatch:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(4), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -624,7 +624,7 @@ namespace DorneLix
         private static global::proto.BattleBatchType Read(global::proto.BattleBatchType value, ProtoBuf.ProtoReader reader)
         {
             global::proto.BattleBatchType result = default(global::proto.BattleBatchType);
-            int raw = (int)(reader.ReadInt32());
+            int raw = reader.ReadInt32();
             switch (raw)
             {
                 case 1:
@@ -658,19 +658,19 @@ namespace DorneLix
             switch (value)
             {
                 case global::proto.BattleBuffCamp.BATTLE_BUFF_GAIN:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::proto.BattleBuffCamp.BATTLE_BUFF_DEBUFF:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case global::proto.BattleBuffCamp.BATTLE_BUFF_SEAL:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(3), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case global::proto.BattleBuffCamp.BATTLE_BUFF_PASSIVE:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(4), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 case global::proto.BattleBuffCamp.BATTLE_BUFF_MECH:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(5), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -681,7 +681,7 @@ namespace DorneLix
         private static global::proto.BattleBuffCamp Read(global::proto.BattleBuffCamp value, ProtoBuf.ProtoReader reader)
         {
             global::proto.BattleBuffCamp result = default(global::proto.BattleBuffCamp);
-            int raw = (int)(reader.ReadInt32());
+            int raw = reader.ReadInt32();
             switch (raw)
             {
                 case 1:
@@ -717,16 +717,16 @@ namespace DorneLix
             switch (value)
             {
                 case global::proto.BattleBuffChangeType.BUFF_CHANGE_NORMAL:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::proto.BattleBuffChangeType.BUFF_CHANGE_ANTIDAMAGE:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case global::proto.BattleBuffChangeType.BUFF_CHANGE_DAMAGE:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(3), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case global::proto.BattleBuffChangeType.BUFF_CHANGE_GUARD:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(4), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -737,7 +737,7 @@ namespace DorneLix
         private static global::proto.BattleBuffChangeType Read(global::proto.BattleBuffChangeType value, ProtoBuf.ProtoReader reader)
         {
             global::proto.BattleBuffChangeType result = default(global::proto.BattleBuffChangeType);
-            int raw = (int)(reader.ReadInt32());
+            int raw = reader.ReadInt32();
             switch (raw)
             {
                 case 1:
@@ -771,34 +771,34 @@ namespace DorneLix
             switch (value)
             {
                 case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_ROUND:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(0), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_OP:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_WHEN_DEAD:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_OP:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(3), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_ROUND:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(4), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_BE_ATK:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(5), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_WHEN_ATTACK:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(6), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_BE_ATK:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(7), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
                 case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_AFTER_ATTACK:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(8), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 case global::proto.BattleBuffEffecPoint.BUFF_EFFPOINT_BEFORE_ATTACK:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(9), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -809,7 +809,7 @@ namespace DorneLix
         private static global::proto.BattleBuffEffecPoint Read(global::proto.BattleBuffEffecPoint value, ProtoBuf.ProtoReader reader)
         {
             global::proto.BattleBuffEffecPoint result = default(global::proto.BattleBuffEffecPoint);
-            int raw = (int)(reader.ReadInt32());
+            int raw = reader.ReadInt32();
             switch (raw)
             {
                 case 0:
@@ -864,7 +864,7 @@ namespace DorneLix
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // Unsigned encoding: even 4294967295 takes only five bytes, where a negative Int32
                 // would take ten.
-                ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
             }
 
             if (message.@params != null)
@@ -875,7 +875,7 @@ namespace DorneLix
                 foreach (global::System.UInt32 item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32)(item), writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(item, writer);
                 }
             }
 
@@ -883,7 +883,7 @@ namespace DorneLix
             {
                 global::System.UInt32 value = message.state;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32)(value), writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
             }
 
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -902,14 +902,14 @@ namespace DorneLix
                 {
                     case 1:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleBuffInfo();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.UInt32 value = (global::System.UInt32)(reader.ReadUInt32());
+                            global::System.UInt32 value = reader.ReadUInt32();
                             message.id = value;
                             message.idSpecified = true;
 
@@ -918,7 +918,7 @@ namespace DorneLix
 
                     case 2:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleBuffInfo();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -940,7 +940,7 @@ namespace DorneLix
                                 // block adds nothing.
                                 while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                                 {
-                                    list.Add((global::System.UInt32)(reader.ReadUInt32()));
+                                    list.Add(reader.ReadUInt32());
                                 }
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             }
@@ -951,7 +951,7 @@ namespace DorneLix
                                 int fieldNumber = reader.FieldNumber;
                                 do
                                 {
-                                    list.Add((global::System.UInt32)(reader.ReadUInt32()));
+                                    list.Add(reader.ReadUInt32());
                                 } while (reader.TryReadFieldHeader(fieldNumber));
 
                             }
@@ -961,14 +961,14 @@ namespace DorneLix
 
                     case 3:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleBuffInfo();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.UInt32 value = (global::System.UInt32)(reader.ReadUInt32());
+                            global::System.UInt32 value = reader.ReadUInt32();
                             message.state = value;
                             message.stateSpecified = true;
 
@@ -977,7 +977,7 @@ namespace DorneLix
 
                     default:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleBuffInfo();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -991,7 +991,7 @@ namespace DorneLix
                 }
             }
 
-            if ((object)message == null)
+            if (message == null)
             {
                 var obj = new global::proto.BattleBuffInfo();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -1013,7 +1013,7 @@ namespace DorneLix
                 // Worked example: buff_id = 5 encodes as 0x08 0x05.
                 global::System.UInt32 buffId = message.buff_id;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteUInt32((global::System.UInt32)(buffId), writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(buffId, writer);
             }
 
             if (message.buff_opSpecified)
@@ -1022,7 +1022,7 @@ namespace DorneLix
                 // with no range check.
                 global::System.Int32 buffOp = message.buff_op;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(buffOp), writer);
+                ProtoBuf.ProtoWriter.WriteInt32(buffOp, writer);
             }
 
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -1041,14 +1041,14 @@ namespace DorneLix
                 {
                     case 1:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleBuffStatus();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.UInt32 buffId = (global::System.UInt32)(reader.ReadUInt32());
+                            global::System.UInt32 buffId = reader.ReadUInt32();
                             message.buff_id = buffId;
                             message.buff_idSpecified = true;
 
@@ -1057,14 +1057,14 @@ namespace DorneLix
 
                     case 2:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleBuffStatus();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 message = obj;
                             }
 
-                            global::System.Int32 buffOp = (global::System.Int32)(reader.ReadInt32());
+                            global::System.Int32 buffOp = reader.ReadInt32();
                             message.buff_op = buffOp;
                             message.buff_opSpecified = true;
 
@@ -1073,7 +1073,7 @@ namespace DorneLix
 
                     default:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 var obj = new global::proto.BattleBuffStatus();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -1087,7 +1087,7 @@ namespace DorneLix
                 }
             }
 
-            if ((object)message == null)
+            if (message == null)
             {
                 var obj = new global::proto.BattleBuffStatus();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -1107,10 +1107,10 @@ namespace DorneLix
             switch (value)
             {
                 case global::proto.BattleBuffStatusType.BUFF_ST_BEGIN:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(1), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::proto.BattleBuffStatusType.BUFF_ST_END:
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)(2), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -1121,7 +1121,7 @@ namespace DorneLix
         private static global::proto.BattleBuffStatusType Read(global::proto.BattleBuffStatusType value, ProtoBuf.ProtoReader reader)
         {
             global::proto.BattleBuffStatusType result = default(global::proto.BattleBuffStatusType);
-            int raw = (int)(reader.ReadInt32());
+            int raw = reader.ReadInt32();
             switch (raw)
             {
                 case 1:
