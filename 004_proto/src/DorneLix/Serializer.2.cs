@@ -139,8 +139,7 @@ namespace DorneLix
 
                             // The value is read as a signed 32-bit varint, matching the WriteInt32
                             // used on the way out.
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.hp = value;
+                            message.hp = reader.ReadInt32();
                             message.hpSpecified = true;
 
                             break;
@@ -155,8 +154,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.maxhp = value;
+                            message.maxhp = reader.ReadInt32();
                             message.maxhpSpecified = true;
 
                             break;
@@ -171,8 +169,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.mp = value;
+                            message.mp = reader.ReadInt32();
                             message.mpSpecified = true;
 
                             break;
@@ -187,8 +184,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.maxmp = value;
+                            message.maxmp = reader.ReadInt32();
                             message.maxmpSpecified = true;
 
                             break;
@@ -203,8 +199,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.patk = value;
+                            message.patk = reader.ReadInt32();
                             message.patkSpecified = true;
 
                             break;
@@ -219,8 +214,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.pdef = value;
+                            message.pdef = reader.ReadInt32();
                             message.pdefSpecified = true;
 
                             break;
@@ -235,8 +229,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.mdef = value;
+                            message.mdef = reader.ReadInt32();
                             message.mdefSpecified = true;
 
                             break;
@@ -251,8 +244,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.lucky = value;
+                            message.lucky = reader.ReadInt32();
                             message.luckySpecified = true;
 
                             break;
@@ -267,8 +259,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.agi = value;
+                            message.agi = reader.ReadInt32();
                             message.agiSpecified = true;
 
                             break;
@@ -283,8 +274,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.speed = value;
+                            message.speed = reader.ReadInt32();
                             message.speedSpecified = true;
 
                             break;
@@ -299,8 +289,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.dot = value;
+                            message.dot = reader.ReadInt32();
                             message.dotSpecified = true;
 
                             break;
@@ -315,8 +304,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.seal = value;
+                            message.seal = reader.ReadInt32();
                             message.sealSpecified = true;
 
                             break;
@@ -527,8 +515,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 value = reader.ReadInt32();
-                            message.batch_type = value;
+                            message.batch_type = reader.ReadInt32();
                             message.batch_typeSpecified = true;
 
                             break;
@@ -909,8 +896,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.UInt32 value = reader.ReadUInt32();
-                            message.id = value;
+                            message.id = reader.ReadUInt32();
                             message.idSpecified = true;
 
                             break;
@@ -968,8 +954,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.UInt32 value = reader.ReadUInt32();
-                            message.state = value;
+                            message.state = reader.ReadUInt32();
                             message.stateSpecified = true;
 
                             break;
@@ -1048,8 +1033,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.UInt32 buffId = reader.ReadUInt32();
-                            message.buff_id = buffId;
+                            message.buff_id = reader.ReadUInt32();
                             message.buff_idSpecified = true;
 
                             break;
@@ -1064,8 +1048,7 @@ namespace DorneLix
                                 message = obj;
                             }
 
-                            global::System.Int32 buffOp = reader.ReadInt32();
-                            message.buff_op = buffOp;
+                            message.buff_op = reader.ReadInt32();
                             message.buff_opSpecified = true;
 
                             break;
