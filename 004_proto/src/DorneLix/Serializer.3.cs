@@ -592,16 +592,16 @@ namespace DorneLix
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch(instance)
       {
-        case (proto.HighlightTipType)0:
+        case proto.HighlightTipType.HTP_ROLE_LEVELUP:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case (proto.HighlightTipType)1:
+        case proto.HighlightTipType.HTP_MISSION_COMPLETE:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case (proto.HighlightTipType)2:
+        case proto.HighlightTipType.HTP_ATTR_CHANGEED:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case (proto.HighlightTipType)3:
+        case proto.HighlightTipType.HTP_GEAR_SCORE_CHANGED:
           ProtoWriter.WriteInt32(3, dest);
           break;
         default:
@@ -623,16 +623,16 @@ namespace DorneLix
       switch(num)
       {
         case 0:
-          result = (proto.HighlightTipType)0;
+          result = proto.HighlightTipType.HTP_ROLE_LEVELUP;
           break;
         case 1:
-          result = (proto.HighlightTipType)1;
+          result = proto.HighlightTipType.HTP_MISSION_COMPLETE;
           break;
         case 2:
-          result = (proto.HighlightTipType)2;
+          result = proto.HighlightTipType.HTP_ATTR_CHANGEED;
           break;
         case 3:
-          result = (proto.HighlightTipType)3;
+          result = proto.HighlightTipType.HTP_GEAR_SCORE_CHANGED;
           break;
         default:
           source.ThrowEnumException(typeof (proto.HighlightTipType), num);
@@ -868,46 +868,46 @@ namespace DorneLix
       ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch(instance)
       {
-        case (proto.HomeDBLogType)0:
+        case proto.HomeDBLogType.HOME_LOG_INVALID:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case (proto.HomeDBLogType)1:
+        case proto.HomeDBLogType.HOME_LOG_BUILDING_LEVELUP:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case (proto.HomeDBLogType)2:
+        case proto.HomeDBLogType.HOME_LOG_FACTORY_START:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case (proto.HomeDBLogType)3:
+        case proto.HomeDBLogType.HOME_LOG_WORKER_ABILITY_GROW:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case (proto.HomeDBLogType)4:
+        case proto.HomeDBLogType.HOME_LOG_WORKER_AGE_GROW:
           ProtoWriter.WriteInt32(4, dest);
           break;
-        case (proto.HomeDBLogType)5:
+        case proto.HomeDBLogType.HOME_LOG_WORKER_RETUEN:
           ProtoWriter.WriteInt32(5, dest);
           break;
-        case (proto.HomeDBLogType)6:
+        case proto.HomeDBLogType.HOME_LOG_FRIEND_SOCIAL:
           ProtoWriter.WriteInt32(6, dest);
           break;
-        case (proto.HomeDBLogType)7:
+        case proto.HomeDBLogType.HOME_LOG_WORK_POINT_RESTART:
           ProtoWriter.WriteInt32(7, dest);
           break;
-        case (proto.HomeDBLogType)8:
+        case proto.HomeDBLogType.HOME_LOG_WORK_POINT_FULL:
           ProtoWriter.WriteInt32(8, dest);
           break;
-        case (proto.HomeDBLogType)9:
+        case proto.HomeDBLogType.HOME_LOG_FRIEND_STEAL:
           ProtoWriter.WriteInt32(9, dest);
           break;
-        case (proto.HomeDBLogType)10:
+        case proto.HomeDBLogType.HOME_LOG_WORK_POINT_COLLECT:
           ProtoWriter.WriteInt32(10, dest);
           break;
-        case (proto.HomeDBLogType)11:
+        case proto.HomeDBLogType.HOME_LOG_WORKER_DISMISS:
           ProtoWriter.WriteInt32(11, dest);
           break;
-        case (proto.HomeDBLogType)12:
+        case proto.HomeDBLogType.HOME_LOG_SOCIALED_MAX:
           ProtoWriter.WriteInt32(12, dest);
           break;
-        case (proto.HomeDBLogType)13:
+        case proto.HomeDBLogType.HOME_LOG_SOCIALED_AWARD:
           ProtoWriter.WriteInt32(13, dest);
           break;
         default:
@@ -926,46 +926,46 @@ namespace DorneLix
       switch(num)
       {
         case 0:
-          result = (proto.HomeDBLogType)0;
+          result = proto.HomeDBLogType.HOME_LOG_INVALID;
           break;
         case 1:
-          result = (proto.HomeDBLogType)1;
+          result = proto.HomeDBLogType.HOME_LOG_BUILDING_LEVELUP;
           break;
         case 2:
-          result = (proto.HomeDBLogType)2;
+          result = proto.HomeDBLogType.HOME_LOG_FACTORY_START;
           break;
         case 3:
-          result = (proto.HomeDBLogType)3;
+          result = proto.HomeDBLogType.HOME_LOG_WORKER_ABILITY_GROW;
           break;
         case 4:
-          result = (proto.HomeDBLogType)4;
+          result = proto.HomeDBLogType.HOME_LOG_WORKER_AGE_GROW;
           break;
         case 5:
-          result = (proto.HomeDBLogType)5;
+          result = proto.HomeDBLogType.HOME_LOG_WORKER_RETUEN;
           break;
         case 6:
-          result = (proto.HomeDBLogType)6;
+          result = proto.HomeDBLogType.HOME_LOG_FRIEND_SOCIAL;
           break;
         case 7:
-          result = (proto.HomeDBLogType)7;
+          result = proto.HomeDBLogType.HOME_LOG_WORK_POINT_RESTART;
           break;
         case 8:
-          result = (proto.HomeDBLogType)8;
+          result = proto.HomeDBLogType.HOME_LOG_WORK_POINT_FULL;
           break;
         case 9:
-          result = (proto.HomeDBLogType)9;
+          result = proto.HomeDBLogType.HOME_LOG_FRIEND_STEAL;
           break;
         case 10:
-          result = (proto.HomeDBLogType)10;
+          result = proto.HomeDBLogType.HOME_LOG_WORK_POINT_COLLECT;
           break;
         case 11:
-          result = (proto.HomeDBLogType)11;
+          result = proto.HomeDBLogType.HOME_LOG_WORKER_DISMISS;
           break;
         case 12:
-          result = (proto.HomeDBLogType)12;
+          result = proto.HomeDBLogType.HOME_LOG_SOCIALED_MAX;
           break;
         case 13:
-          result = (proto.HomeDBLogType)13;
+          result = proto.HomeDBLogType.HOME_LOG_SOCIALED_AWARD;
           break;
         default:
           source.ThrowEnumException(typeof (proto.HomeDBLogType), num);
