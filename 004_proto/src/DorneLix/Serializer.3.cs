@@ -294,9 +294,9 @@ namespace DorneLix
     {
       // Only the exact type is accepted. A subclass would lose its own members in this layout, so
       // it is rejected instead of being written partially.
-      if(((object)instance).GetType() != typeof(proto.Guid64))
+      if(instance.GetType() != typeof(proto.Guid64))
       {
-        ThrowUnexpectedSubtype(typeof(proto.Guid64), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(proto.Guid64), instance.GetType());
       }
       if(instance.high32Specified)
       {
@@ -375,9 +375,9 @@ namespace DorneLix
     /// </summary>
     private static void Write(proto.HeroRankInfo instance, ProtoBuf.ProtoWriter dest)
     {
-      if(((object)instance).GetType() != typeof(proto.HeroRankInfo))
+      if(instance.GetType() != typeof(proto.HeroRankInfo))
       {
-        ThrowUnexpectedSubtype(typeof(proto.HeroRankInfo), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(proto.HeroRankInfo), instance.GetType());
       }
       if(instance.occupation_idSpecified)
       {
@@ -498,9 +498,9 @@ namespace DorneLix
     /// </summary>
     private static void Write(proto.HeroSoulSoldInfo instance, ProtoBuf.ProtoWriter dest)
     {
-      if(((object)instance).GetType() != typeof(proto.HeroSoulSoldInfo))
+      if(instance.GetType() != typeof(proto.HeroSoulSoldInfo))
       {
-        ThrowUnexpectedSubtype(typeof(proto.HeroSoulSoldInfo), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(proto.HeroSoulSoldInfo), instance.GetType());
       }
       if(instance.is_soulSpecified)
       {
@@ -647,9 +647,9 @@ namespace DorneLix
     /// </summary>
     private static void Write(proto.HiglightTipsInfo instance, ProtoBuf.ProtoWriter dest)
     {
-      if(((object)instance).GetType() != typeof(proto.HiglightTipsInfo))
+      if(instance.GetType() != typeof(proto.HiglightTipsInfo))
       {
-        ThrowUnexpectedSubtype(typeof(proto.HiglightTipsInfo), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(proto.HiglightTipsInfo), instance.GetType());
       }
       if(instance.typeSpecified)
       {
@@ -738,9 +738,9 @@ namespace DorneLix
     /// </summary>
     private static void Write(proto.HomeBuildingInfo instance, ProtoBuf.ProtoWriter dest)
     {
-      if(((object)instance).GetType() != typeof(proto.HomeBuildingInfo))
+      if(instance.GetType() != typeof(proto.HomeBuildingInfo))
       {
-        ThrowUnexpectedSubtype(typeof(proto.HomeBuildingInfo), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(proto.HomeBuildingInfo), instance.GetType());
       }
       if(instance.table_idSpecified)
       {
