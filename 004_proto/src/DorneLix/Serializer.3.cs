@@ -106,8 +106,7 @@ namespace DorneLix
               instance = obj;
             }
             // Booleans and numbers have no null case, so they always overwrite the current value.
-            bool key1 = source.ReadBoolean();
-            instance.reconnect = key1;
+            instance.reconnect = source.ReadBoolean();
             instance.reconnectSpecified = true;
             continue;
           case 6:
@@ -244,8 +243,7 @@ namespace DorneLix
               instance = obj;
             }
             // Read as a varint, so a negative partid takes the full ten bytes on the wire.
-            int key11 = source.ReadInt32();
-            instance.partid = key11;
+            instance.partid = source.ReadInt32();
             instance.partidSpecified = true;
             continue;
           case 16:
@@ -257,8 +255,7 @@ namespace DorneLix
             }
             // battery_level is a 32-bit float; a field 16 sent with any other wire type makes the
             // reader fail.
-            float key12 = source.ReadSingle();
-            instance.battery_level = key12;
+            instance.battery_level = source.ReadSingle();
             instance.battery_levelSpecified = true;
             continue;
           // Unknown field numbers are kept as extension data so they can be written out again on a
@@ -334,8 +331,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            int key = source.ReadInt32();
-            instance.high32 = key;
+            instance.high32 = source.ReadInt32();
             instance.high32Specified = true;
             continue;
           case 2:
@@ -345,8 +341,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            int key0 = source.ReadInt32();
-            instance.low32 = key0;
+            instance.low32 = source.ReadInt32();
             instance.low32Specified = true;
             continue;
           default:
@@ -425,8 +420,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            int key = source.ReadInt32();
-            instance.occupation_id = key;
+            instance.occupation_id = source.ReadInt32();
             instance.occupation_idSpecified = true;
             continue;
           case 2:
@@ -457,8 +451,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            int key1 = source.ReadInt32();
-            instance.my_rank = key1;
+            instance.my_rank = source.ReadInt32();
             instance.my_rankSpecified = true;
             continue;
           case 4:
@@ -468,8 +461,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            long key2 = source.ReadInt64();
-            instance.score = key2;
+            instance.score = source.ReadInt64();
             instance.scoreSpecified = true;
             continue;
           default:
@@ -537,8 +529,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            bool key = source.ReadBoolean();
-            instance.is_soul = key;
+            instance.is_soul = source.ReadBoolean();
             instance.is_soulSpecified = true;
             continue;
           case 2:
@@ -548,8 +539,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            int key0 = source.ReadInt32();
-            instance.index = key0;
+            instance.index = source.ReadInt32();
             instance.indexSpecified = true;
             continue;
           case 3:
@@ -559,8 +549,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            int key1 = source.ReadInt32();
-            instance.cnt = key1;
+            instance.cnt = source.ReadInt32();
             instance.cntSpecified = true;
             continue;
           default:
@@ -686,8 +675,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            int key = source.ReadInt32();
-            instance.type = key;
+            instance.type = source.ReadInt32();
             instance.typeSpecified = true;
             continue;
           case 2:
@@ -697,8 +685,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            int key0 = source.ReadInt32();
-            instance.value = key0;
+            instance.value = source.ReadInt32();
             instance.valueSpecified = true;
             continue;
           case 3:
@@ -708,8 +695,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            int key1 = source.ReadInt32();
-            instance.param = key1;
+            instance.param = source.ReadInt32();
             instance.paramSpecified = true;
             continue;
           default:
@@ -789,8 +775,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            int key = source.ReadInt32();
-            instance.table_id = key;
+            instance.table_id = source.ReadInt32();
             instance.table_idSpecified = true;
             continue;
           case 2:
@@ -802,8 +787,7 @@ namespace DorneLix
             }
             // The unsigned read must match the unsigned write. Reading these fields as Int32 would
             // turn values above 2147483647 negative.
-            uint key0 = source.ReadUInt32();
-            instance.level = key0;
+            instance.level = source.ReadUInt32();
             instance.levelSpecified = true;
             continue;
           case 3:
@@ -813,8 +797,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            int key1 = source.ReadInt32();
-            instance.worker_index = key1;
+            instance.worker_index = source.ReadInt32();
             instance.worker_indexSpecified = true;
             continue;
           case 4:
@@ -824,8 +807,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            uint key2 = source.ReadUInt32();
-            instance.finish_time = key2;
+            instance.finish_time = source.ReadUInt32();
             instance.finish_timeSpecified = true;
             continue;
           case 5:
@@ -835,8 +817,7 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            uint key3 = source.ReadUInt32();
-            instance.start_time = key3;
+            instance.start_time = source.ReadUInt32();
             instance.start_timeSpecified = true;
             continue;
           default:
