@@ -33,10 +33,10 @@ namespace DorneLix
             }
             // A null string leaves the previous value in place, but the Specified flag below is
             // still set, so the field counts as present.
-            string key = source.ReadString();
-            if(key != null)
+            string pf = source.ReadString();
+            if(pf != null)
             {
-              instance.pf = key;
+              instance.pf = pf;
             }
             instance.pfSpecified = true;
             continue;
@@ -63,10 +63,10 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            string key0 = source.ReadString();
-            if(key0 != null)
+            string sessionKey = source.ReadString();
+            if(sessionKey != null)
             {
-              instance.session_key = key0;
+              instance.session_key = sessionKey;
             }
             instance.session_keySpecified = true;
             continue;
@@ -83,7 +83,7 @@ namespace DorneLix
             List<proto.DynamicDataVersion> list = instance.versions ?? new List<proto.DynamicDataVersion>();
             // The field number is kept so the loop below can consume consecutive entries of the
             // same field without going back through the outer switch.
-            int num1 = source.FieldNumber;
+            int fieldNumber = source.FieldNumber;
             do
             {
               List<proto.DynamicDataVersion> list0 = list;
@@ -96,7 +96,7 @@ namespace DorneLix
               ProtoReader.EndSubItem(token, source);
               list0.Add(obj);
             }
-            while(source.TryReadFieldHeader(num1));
+            while(source.TryReadFieldHeader(fieldNumber));
             continue;
           case 5:
             if(instance == null)
@@ -116,10 +116,10 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            string key2 = source.ReadString();
-            if(key2 != null)
+            string telecomOper = source.ReadString();
+            if(telecomOper != null)
             {
-              instance.telecom_oper = key2;
+              instance.telecom_oper = telecomOper;
             }
             instance.telecom_operSpecified = true;
             continue;
@@ -130,10 +130,10 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            string key3 = source.ReadString();
-            if(key3 != null)
+            string network = source.ReadString();
+            if(network != null)
             {
-              instance.network = key3;
+              instance.network = network;
             }
             instance.networkSpecified = true;
             continue;
@@ -144,10 +144,10 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            string key4 = source.ReadString();
-            if(key4 != null)
+            string clientVersion = source.ReadString();
+            if(clientVersion != null)
             {
-              instance.client_version = key4;
+              instance.client_version = clientVersion;
             }
             instance.client_versionSpecified = true;
             continue;
@@ -158,10 +158,10 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            string key5 = source.ReadString();
-            if(key5 != null)
+            string mobile = source.ReadString();
+            if(mobile != null)
             {
-              instance.mobile = key5;
+              instance.mobile = mobile;
             }
             instance.mobileSpecified = true;
             continue;
@@ -172,10 +172,10 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            string key6 = source.ReadString();
-            if(key6 != null)
+            string deviceToken = source.ReadString();
+            if(deviceToken != null)
             {
-              instance.device_token = key6;
+              instance.device_token = deviceToken;
             }
             instance.device_tokenSpecified = true;
             continue;
@@ -186,10 +186,10 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            string key7 = source.ReadString();
-            if(key7 != null)
+            string mac = source.ReadString();
+            if(mac != null)
             {
-              instance.mac = key7;
+              instance.mac = mac;
             }
             instance.macSpecified = true;
             continue;
@@ -200,10 +200,10 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            string key8 = source.ReadString();
-            if(key8 != null)
+            string imei = source.ReadString();
+            if(imei != null)
             {
-              instance.imei = key8;
+              instance.imei = imei;
             }
             instance.imeiSpecified = true;
             continue;
@@ -214,10 +214,10 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            string key9 = source.ReadString();
-            if(key9 != null)
+            string pfKey = source.ReadString();
+            if(pfKey != null)
             {
-              instance.pf_key = key9;
+              instance.pf_key = pfKey;
             }
             instance.pf_keySpecified = true;
             continue;
@@ -228,10 +228,10 @@ namespace DorneLix
               ProtoReader.NoteObject(obj, source);
               instance = obj;
             }
-            string key10 = source.ReadString();
-            if(key10 != null)
+            string idfa = source.ReadString();
+            if(idfa != null)
             {
-              instance.idfa = key10;
+              instance.idfa = idfa;
             }
             instance.idfaSpecified = true;
             continue;
@@ -380,14 +380,14 @@ namespace DorneLix
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
       }
-      proto.RankInfo val0 = instance.ranker;
-      if(val0 != null)
+      proto.RankInfo ranker = instance.ranker;
+      if(ranker != null)
       {
         // A nested message goes out as a length-delimited String wire type, and the length is
         // filled in when EndSubItem closes it.
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(val0, dest);
-        Write(val0, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(ranker, dest);
+        Write(ranker, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
       if(instance.my_rankSpecified)
@@ -432,11 +432,11 @@ namespace DorneLix
             }
             // The existing ranker is passed in so a repeated field 2 merges into the same RankInfo
             // instead of replacing it.
-            proto.RankInfo key0 = instance.ranker;
+            proto.RankInfo current = instance.ranker;
             SubItemToken token = ProtoReader.StartSubItem(source);
-            proto.RankInfo obj0 = Read(key0, source);
+            proto.RankInfo ranker = Read(current, source);
             ProtoReader.EndSubItem(token, source);
-            proto.RankInfo val1 = obj0;
+            proto.RankInfo val1 = ranker;
             // Assigned only when non-null; the nested Read always returns an object, so in
             // practice this always runs.
             if(val1 != null)
