@@ -436,12 +436,11 @@ namespace DorneLix
             SubItemToken token = ProtoReader.StartSubItem(source);
             proto.RankInfo ranker = Read(current, source);
             ProtoReader.EndSubItem(token, source);
-            proto.RankInfo val1 = ranker;
             // Assigned only when non-null; the nested Read always returns an object, so in
             // practice this always runs.
-            if(val1 != null)
+            if(ranker != null)
             {
-              instance.ranker = val1;
+              instance.ranker = ranker;
             }
             continue;
           case 3:
