@@ -19,30 +19,30 @@ private static proto.MSG_SC_WorldNearby.TeamInfo.MemberInfo Read(proto.MSG_SC_Wo
     switch (num)
     {
       case 1:
-        if ((MSG_SC_WorldNearby.TeamInfo.MemberInfo) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldNearby.TeamInfo.MemberInfo()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldNearby.TeamInfo.MemberInfo(), source);
         obj.head_pic_id = source.ReadInt32();
         obj.head_pic_idSpecified = true;
         continue;
       case 2:
-        if ((MSG_SC_WorldNearby.TeamInfo.MemberInfo) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldNearby.TeamInfo.MemberInfo()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldNearby.TeamInfo.MemberInfo(), source);
         obj.head_frame_id = source.ReadInt32();
         obj.head_frame_idSpecified = true;
         continue;
       default:
-        if ((MSG_SC_WorldNearby.TeamInfo.MemberInfo) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldNearby.TeamInfo.MemberInfo()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldNearby.TeamInfo.MemberInfo(), source);
         // Unknown field numbers are stored as extension data instead of being dropped, so newer
         // peers' fields survive a read and write cycle.
-        source.AppendExtensionData((IExtensible) obj);
+        source.AppendExtensionData(obj);
         continue;
     }
   }
   // With no fields read, obj is still created here, so callers never get null back for an empty
   // message.
-  if ((MSG_SC_WorldNearby.TeamInfo.MemberInfo) null == obj)
-    ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldNearby.TeamInfo.MemberInfo()), source);
+  if (null == obj)
+    ProtoReader.NoteObject(obj = new MSG_SC_WorldNearby.TeamInfo.MemberInfo(), source);
   return obj;
 }
 
@@ -68,7 +68,7 @@ private static void Write(proto.MSG_SC_WorldSyncCharacterInfo message, ProtoWrit
         // Each element gets its own length-delimited header. An empty or null list writes nothing
         // for field 2.
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
         Serializer.Write(current, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -81,7 +81,7 @@ private static void Write(proto.MSG_SC_WorldSyncCharacterInfo message, ProtoWrit
   }
   // Kept unknown fields are written after the known ones. Their field numbers must not clash with
   // those written above.
-  ProtoWriter.AppendExtensionData((IExtensible) message, dest);
+  ProtoWriter.AppendExtensionData(message, dest);
 }
 
 private static proto.MSG_SC_WorldSyncCharacterInfo Read(proto.MSG_SC_WorldSyncCharacterInfo obj, ProtoReader source)
@@ -92,8 +92,8 @@ private static proto.MSG_SC_WorldSyncCharacterInfo Read(proto.MSG_SC_WorldSyncCh
     switch (num)
     {
       case 2:
-        if ((MSG_SC_WorldSyncCharacterInfo) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncCharacterInfo()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncCharacterInfo(), source);
         List<CharacterSyncInfo> characterInfos = obj.character_infos;
         if (characterInfos == null)
           characterInfos = new List<CharacterSyncInfo>();
@@ -115,14 +115,14 @@ private static proto.MSG_SC_WorldSyncCharacterInfo Read(proto.MSG_SC_WorldSyncCh
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
       default:
-        if ((MSG_SC_WorldSyncCharacterInfo) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncCharacterInfo()), source);
-        source.AppendExtensionData((IExtensible) obj);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncCharacterInfo(), source);
+        source.AppendExtensionData(obj);
         continue;
     }
   }
-  if ((MSG_SC_WorldSyncCharacterInfo) null == obj)
-    ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncCharacterInfo()), source);
+  if (null == obj)
+    ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncCharacterInfo(), source);
   return obj;
 }
 
@@ -150,7 +150,7 @@ private static void Write(proto.MSG_SC_WorldSyncTeam message, ProtoWriter dest)
       {
         MSG_SC_WorldSyncTeam.MemberInfo current = enumerator.Current;
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
         Serializer.Write(current, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -161,7 +161,7 @@ private static void Write(proto.MSG_SC_WorldSyncTeam message, ProtoWriter dest)
         enumerator.Dispose();
     }
   }
-  ProtoWriter.AppendExtensionData((IExtensible) message, dest);
+  ProtoWriter.AppendExtensionData(message, dest);
 }
 
 private static proto.MSG_SC_WorldSyncTeam Read(proto.MSG_SC_WorldSyncTeam obj, ProtoReader source)
@@ -172,16 +172,16 @@ private static proto.MSG_SC_WorldSyncTeam Read(proto.MSG_SC_WorldSyncTeam obj, P
     switch (num)
     {
       case 2:
-        if ((MSG_SC_WorldSyncTeam) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncTeam()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncTeam(), source);
         // The Specified flag is set next to the value so that a later Write emits it again, even
         // when the value is 0.
         obj.team_id = source.ReadInt32();
         obj.team_idSpecified = true;
         continue;
       case 3:
-        if ((MSG_SC_WorldSyncTeam) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncTeam()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncTeam(), source);
         List<MSG_SC_WorldSyncTeam.MemberInfo> memberList = obj.member_list;
         if (memberList == null)
           memberList = new List<MSG_SC_WorldSyncTeam.MemberInfo>();
@@ -197,14 +197,14 @@ private static proto.MSG_SC_WorldSyncTeam Read(proto.MSG_SC_WorldSyncTeam obj, P
         while (source.TryReadFieldHeader(fieldNumber));
         continue;
       default:
-        if ((MSG_SC_WorldSyncTeam) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncTeam()), source);
-        source.AppendExtensionData((IExtensible) obj);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncTeam(), source);
+        source.AppendExtensionData(obj);
         continue;
     }
   }
-  if ((MSG_SC_WorldSyncTeam) null == obj)
-    ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncTeam()), source);
+  if (null == obj)
+    ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncTeam(), source);
   return obj;
 }
 
@@ -234,7 +234,7 @@ private static void Write(proto.MSG_SC_WorldSyncTeam.MemberInfo message, ProtoWr
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(state, dest);
   }
-  ProtoWriter.AppendExtensionData((IExtensible) message, dest);
+  ProtoWriter.AppendExtensionData(message, dest);
 }
 
 private static proto.MSG_SC_WorldSyncTeam.MemberInfo Read(proto.MSG_SC_WorldSyncTeam.MemberInfo obj, ProtoReader source)
@@ -245,32 +245,32 @@ private static proto.MSG_SC_WorldSyncTeam.MemberInfo Read(proto.MSG_SC_WorldSync
     switch (num)
     {
       case 1:
-        if ((MSG_SC_WorldSyncTeam.MemberInfo) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncTeam.MemberInfo()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncTeam.MemberInfo(), source);
         obj.character_key = source.ReadUInt32();
         obj.character_keySpecified = true;
         continue;
       case 2:
-        if ((MSG_SC_WorldSyncTeam.MemberInfo) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncTeam.MemberInfo()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncTeam.MemberInfo(), source);
         obj.index = source.ReadInt32();
         obj.indexSpecified = true;
         continue;
       case 3:
-        if ((MSG_SC_WorldSyncTeam.MemberInfo) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncTeam.MemberInfo()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncTeam.MemberInfo(), source);
         obj.state = source.ReadInt32();
         obj.stateSpecified = true;
         continue;
       default:
-        if ((MSG_SC_WorldSyncTeam.MemberInfo) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncTeam.MemberInfo()), source);
-        source.AppendExtensionData((IExtensible) obj);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncTeam.MemberInfo(), source);
+        source.AppendExtensionData(obj);
         continue;
     }
   }
-  if ((MSG_SC_WorldSyncTeam.MemberInfo) null == obj)
-    ProtoReader.NoteObject((object) (obj = new MSG_SC_WorldSyncTeam.MemberInfo()), source);
+  if (null == obj)
+    ProtoReader.NoteObject(obj = new MSG_SC_WorldSyncTeam.MemberInfo(), source);
   return obj;
 }
 
@@ -292,7 +292,7 @@ private static void Write(proto.MSG_SS_BattleCreate message, ProtoWriter dest)
       {
         BattleCreateInfo current = enumerator.Current;
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
         Serializer.Write(current, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -321,7 +321,7 @@ private static void Write(proto.MSG_SS_BattleCreate message, ProtoWriter dest)
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(battleSubType, dest);
   }
-  ProtoWriter.AppendExtensionData((IExtensible) message, dest);
+  ProtoWriter.AppendExtensionData(message, dest);
 }
 
 /// <summary>
@@ -336,8 +336,8 @@ private static proto.MSG_SS_BattleCreate Read(proto.MSG_SS_BattleCreate obj, Pro
     switch (num)
     {
       case 1:
-        if ((MSG_SS_BattleCreate) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SS_BattleCreate()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SS_BattleCreate(), source);
         List<BattleCreateInfo> battleCreateInfoList = obj.info_list;
         if (battleCreateInfoList == null)
           battleCreateInfoList = new List<BattleCreateInfo>();
@@ -353,32 +353,32 @@ private static proto.MSG_SS_BattleCreate Read(proto.MSG_SS_BattleCreate obj, Pro
         while (source.TryReadFieldHeader(fieldNumber1));
         continue;
       case 2:
-        if ((MSG_SS_BattleCreate) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SS_BattleCreate()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SS_BattleCreate(), source);
         obj.battle_type = source.ReadInt32();
         obj.battle_typeSpecified = true;
         continue;
       case 3:
-        if ((MSG_SS_BattleCreate) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SS_BattleCreate()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SS_BattleCreate(), source);
         obj.monster_group_id = source.ReadInt32();
         obj.monster_group_idSpecified = true;
         continue;
       case 4:
-        if ((MSG_SS_BattleCreate) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SS_BattleCreate()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SS_BattleCreate(), source);
         obj.battle_sub_type = source.ReadInt32();
         obj.battle_sub_typeSpecified = true;
         continue;
       default:
-        if ((MSG_SS_BattleCreate) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SS_BattleCreate()), source);
-        source.AppendExtensionData((IExtensible) obj);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SS_BattleCreate(), source);
+        source.AppendExtensionData(obj);
         continue;
     }
   }
-  if ((MSG_SS_BattleCreate) null == obj)
-    ProtoReader.NoteObject((object) (obj = new MSG_SS_BattleCreate()), source);
+  if (null == obj)
+    ProtoReader.NoteObject(obj = new MSG_SS_BattleCreate(), source);
   return obj;
 }
 
@@ -401,7 +401,7 @@ private static void Write(proto.MSG_SS_BattleEnd message, ProtoWriter dest)
       {
         BattleRoleResult current = enumerator.Current;
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
         Serializer.Write(current, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -417,7 +417,7 @@ private static void Write(proto.MSG_SS_BattleEnd message, ProtoWriter dest)
       {
         BattleMonsterKillInfo current = enumerator.Current;
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
         Serializer.Write(current, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -428,7 +428,7 @@ private static void Write(proto.MSG_SS_BattleEnd message, ProtoWriter dest)
         enumerator.Dispose();
     }
   }
-  ProtoWriter.AppendExtensionData((IExtensible) message, dest);
+  ProtoWriter.AppendExtensionData(message, dest);
 }
 
 /// <summary>
@@ -442,8 +442,8 @@ private static proto.MSG_SS_BattleEnd Read(proto.MSG_SS_BattleEnd obj, ProtoRead
     switch (num)
     {
       case 1:
-        if ((MSG_SS_BattleEnd) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SS_BattleEnd()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SS_BattleEnd(), source);
         List<BattleRoleResult> battleRoleResultList1 = obj.result_list;
         if (battleRoleResultList1 == null)
           battleRoleResultList1 = new List<BattleRoleResult>();
@@ -459,8 +459,8 @@ private static proto.MSG_SS_BattleEnd Read(proto.MSG_SS_BattleEnd obj, ProtoRead
         while (source.TryReadFieldHeader(fieldNumber1));
         continue;
       case 2:
-        if ((MSG_SS_BattleEnd) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SS_BattleEnd()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SS_BattleEnd(), source);
         List<BattleMonsterKillInfo> monsterKillInfoList1 = obj.monster_kill_list;
         if (monsterKillInfoList1 == null)
           monsterKillInfoList1 = new List<BattleMonsterKillInfo>();
@@ -476,14 +476,14 @@ private static proto.MSG_SS_BattleEnd Read(proto.MSG_SS_BattleEnd obj, ProtoRead
         while (source.TryReadFieldHeader(fieldNumber2));
         continue;
       default:
-        if ((MSG_SS_BattleEnd) null == obj)
-          ProtoReader.NoteObject((object) (obj = new MSG_SS_BattleEnd()), source);
-        source.AppendExtensionData((IExtensible) obj);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new MSG_SS_BattleEnd(), source);
+        source.AppendExtensionData(obj);
         continue;
     }
   }
-  if ((MSG_SS_BattleEnd) null == obj)
-    ProtoReader.NoteObject((object) (obj = new MSG_SS_BattleEnd()), source);
+  if (null == obj)
+    ProtoReader.NoteObject(obj = new MSG_SS_BattleEnd(), source);
   return obj;
 }
 
@@ -494,7 +494,7 @@ private static void Write(proto.MSG_SS_EnterGameCheck message, ProtoWriter dest)
 {
   if (message.GetType() != typeof (MSG_SS_EnterGameCheck))
     TypeModel.ThrowUnexpectedSubtype(typeof (MSG_SS_EnterGameCheck), message.GetType());
-  ProtoWriter.AppendExtensionData((IExtensible) message, dest);
+  ProtoWriter.AppendExtensionData(message, dest);
 }
 
 /// <summary>
@@ -506,12 +506,12 @@ private static proto.MSG_SS_EnterGameCheck Read(proto.MSG_SS_EnterGameCheck obj,
   int num;
   while ((num = source.ReadFieldHeader()) > 0)
   {
-    if ((MSG_SS_EnterGameCheck) null == obj)
-      ProtoReader.NoteObject((object) (obj = new MSG_SS_EnterGameCheck()), source);
-    source.AppendExtensionData((IExtensible) obj);
+    if (null == obj)
+      ProtoReader.NoteObject(obj = new MSG_SS_EnterGameCheck(), source);
+    source.AppendExtensionData(obj);
   }
-  if ((MSG_SS_EnterGameCheck) null == obj)
-    ProtoReader.NoteObject((object) (obj = new MSG_SS_EnterGameCheck()), source);
+  if (null == obj)
+    ProtoReader.NoteObject(obj = new MSG_SS_EnterGameCheck(), source);
   return obj;
 }
 
@@ -537,7 +537,7 @@ private static void Write(NearbyType value, ProtoWriter dest)
       ProtoWriter.WriteInt32(3, dest);
       break;
     default:
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
       break;
   }
 }
@@ -585,7 +585,7 @@ private static void Write(NewOrReplaceSkill value, ProtoWriter dest)
       ProtoWriter.WriteInt32(3, dest);
       break;
     default:
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
       break;
   }
 }
@@ -623,7 +623,7 @@ private static void Write(NpcEventType value, ProtoWriter dest)
       ProtoWriter.WriteInt32(0, dest);
       break;
     default:
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
       break;
   }
 }
@@ -695,7 +695,7 @@ private static void Write(NPCServiceData message, ProtoWriter dest)
         enumerator.Dispose();
     }
   }
-  ProtoWriter.AppendExtensionData((IExtensible) message, dest);
+  ProtoWriter.AppendExtensionData(message, dest);
 }
 
 /// <summary>
@@ -710,14 +710,14 @@ private static proto.NPCServiceData Read(proto.NPCServiceData obj, ProtoReader s
     switch (num)
     {
       case 1:
-        if ((NPCServiceData) null == obj)
-          ProtoReader.NoteObject((object) (obj = new NPCServiceData()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new NPCServiceData(), source);
         obj.type = source.ReadInt32();
         obj.typeSpecified = true;
         continue;
       case 2:
-        if ((NPCServiceData) null == obj)
-          ProtoReader.NoteObject((object) (obj = new NPCServiceData()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new NPCServiceData(), source);
         // If ReadString yields null, any name already on obj stays, but nameSpecified is still
         // set.
         string str = source.ReadString();
@@ -726,14 +726,14 @@ private static proto.NPCServiceData Read(proto.NPCServiceData obj, ProtoReader s
         obj.nameSpecified = true;
         continue;
       case 3:
-        if ((NPCServiceData) null == obj)
-          ProtoReader.NoteObject((object) (obj = new NPCServiceData()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new NPCServiceData(), source);
         obj.key = source.ReadInt32();
         obj.keySpecified = true;
         continue;
       case 4:
-        if ((NPCServiceData) null == obj)
-          ProtoReader.NoteObject((object) (obj = new NPCServiceData()), source);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new NPCServiceData(), source);
         List<int> paramList1 = obj.@params;
         if (paramList1 == null)
           paramList1 = new List<int>();
@@ -757,14 +757,14 @@ private static proto.NPCServiceData Read(proto.NPCServiceData obj, ProtoReader s
         ProtoReader.EndSubItem(token, source);
         continue;
       default:
-        if ((NPCServiceData) null == obj)
-          ProtoReader.NoteObject((object) (obj = new NPCServiceData()), source);
-        source.AppendExtensionData((IExtensible) obj);
+        if (null == obj)
+          ProtoReader.NoteObject(obj = new NPCServiceData(), source);
+        source.AppendExtensionData(obj);
         continue;
     }
   }
-  if ((NPCServiceData) null == obj)
-    ProtoReader.NoteObject((object) (obj = new NPCServiceData()), source);
+  if (null == obj)
+    ProtoReader.NoteObject(obj = new NPCServiceData(), source);
   return obj;
 }
     }
