@@ -19,11 +19,11 @@ namespace DorneLix
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(value)
 			{
-			case enum_skill.SkillID.SKILL_ID_POTIANJINGLEI: ProtoWriter.WriteInt32((int)21,  dest); break;
-			case enum_skill.SkillID.SKILL_ID_CHILIANTIANHUO: ProtoWriter.WriteInt32((int)22,  dest); break;
-			case enum_skill.SkillID.SKILL_ID_NINGBINGJUE: ProtoWriter.WriteInt32((int)23,  dest); break;
-			case enum_skill.SkillID.SKILL_ID_PIAOMIAOXIANCHEN: ProtoWriter.WriteInt32((int)24,  dest); break;
-			case enum_skill.SkillID.SKILL_ID_DOUZHUANXINGYI: ProtoWriter.WriteInt32((int)25,  dest); break;
+			case enum_skill.SkillID.SKILL_ID_POTIANJINGLEI: ProtoWriter.WriteInt32(21,  dest); break;
+			case enum_skill.SkillID.SKILL_ID_CHILIANTIANHUO: ProtoWriter.WriteInt32(22,  dest); break;
+			case enum_skill.SkillID.SKILL_ID_NINGBINGJUE: ProtoWriter.WriteInt32(23,  dest); break;
+			case enum_skill.SkillID.SKILL_ID_PIAOMIAOXIANCHEN: ProtoWriter.WriteInt32(24,  dest); break;
+			case enum_skill.SkillID.SKILL_ID_DOUZHUANXINGYI: ProtoWriter.WriteInt32(25,  dest); break;
 			// Any value outside the listed members throws, so a new enum member must get a case
 			// both here and in Read, or it cannot be sent.
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
@@ -42,11 +42,11 @@ namespace DorneLix
 			int num = source.ReadInt32();
 			switch(num)
 			{
-			case (int)21: found = enum_skill.SkillID.SKILL_ID_POTIANJINGLEI; break;
-			case (int)22: found = enum_skill.SkillID.SKILL_ID_CHILIANTIANHUO; break;
-			case (int)23: found = enum_skill.SkillID.SKILL_ID_NINGBINGJUE; break;
-			case (int)24: found = enum_skill.SkillID.SKILL_ID_PIAOMIAOXIANCHEN; break;
-			case (int)25: found = enum_skill.SkillID.SKILL_ID_DOUZHUANXINGYI; break;
+			case 21: found = enum_skill.SkillID.SKILL_ID_POTIANJINGLEI; break;
+			case 22: found = enum_skill.SkillID.SKILL_ID_CHILIANTIANHUO; break;
+			case 23: found = enum_skill.SkillID.SKILL_ID_NINGBINGJUE; break;
+			case 24: found = enum_skill.SkillID.SKILL_ID_PIAOMIAOXIANCHEN; break;
+			case 25: found = enum_skill.SkillID.SKILL_ID_DOUZHUANXINGYI; break;
 			// An unknown wire number throws rather than falling back to a default, so a peer that
 			// sends a newer skill id makes the whole message fail to read.
 			default: source.ThrowEnumException(typeof(enum_skill.SkillID), num); break;
@@ -60,19 +60,19 @@ namespace DorneLix
 			{
 			// OK goes out as -1. A negative int32 written as a varint is sign-extended to 64 bits
 			// and takes 10 bytes, and Read must keep the same -1 mapping.
-			case proto.AccountReturnState.ACCOUNT_RET_ERROR: ProtoWriter.WriteInt32((int)-1,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_SUCCESS: ProtoWriter.WriteInt32((int)0,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_VERIFYCODEERROR: ProtoWriter.WriteInt32((int)1,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_PASSWORDERROR: ProtoWriter.WriteInt32((int)2,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_NOTMOBILE: ProtoWriter.WriteInt32((int)3,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_SENDCODEERROR: ProtoWriter.WriteInt32((int)4,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_VERIFYCODETIMEOUT: ProtoWriter.WriteInt32((int)5,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_ACCOUNTNOTEXIST: ProtoWriter.WriteInt32((int)6,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_ACCOUNTEXIST: ProtoWriter.WriteInt32((int)7,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_BINDALREADY: ProtoWriter.WriteInt32((int)8,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_GUESTBIND: ProtoWriter.WriteInt32((int)9,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_INVALIDACCOUNT: ProtoWriter.WriteInt32((int)10,  dest); break;
-			case proto.AccountReturnState.ACCOUNT_RET_GUESTCHANGEPASSWORD: ProtoWriter.WriteInt32((int)11,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_ERROR: ProtoWriter.WriteInt32(-1,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_SUCCESS: ProtoWriter.WriteInt32(0,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_VERIFYCODEERROR: ProtoWriter.WriteInt32(1,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_PASSWORDERROR: ProtoWriter.WriteInt32(2,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_NOTMOBILE: ProtoWriter.WriteInt32(3,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_SENDCODEERROR: ProtoWriter.WriteInt32(4,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_VERIFYCODETIMEOUT: ProtoWriter.WriteInt32(5,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_ACCOUNTNOTEXIST: ProtoWriter.WriteInt32(6,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_ACCOUNTEXIST: ProtoWriter.WriteInt32(7,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_BINDALREADY: ProtoWriter.WriteInt32(8,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_GUESTBIND: ProtoWriter.WriteInt32(9,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_INVALIDACCOUNT: ProtoWriter.WriteInt32(10,  dest); break;
+			case proto.AccountReturnState.ACCOUNT_RET_GUESTCHANGEPASSWORD: ProtoWriter.WriteInt32(11,  dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
 			}
 		}
@@ -86,19 +86,19 @@ namespace DorneLix
 			{
 			// This mirrors the Write table. Each number must map back to the member that Write
 			// emits for it, or values will change on a round trip.
-			case (int)-1: found = proto.AccountReturnState.ACCOUNT_RET_ERROR; break;
-			case (int)0: found = proto.AccountReturnState.ACCOUNT_RET_SUCCESS; break;
-			case (int)1: found = proto.AccountReturnState.ACCOUNT_RET_VERIFYCODEERROR; break;
-			case (int)2: found = proto.AccountReturnState.ACCOUNT_RET_PASSWORDERROR; break;
-			case (int)3: found = proto.AccountReturnState.ACCOUNT_RET_NOTMOBILE; break;
-			case (int)4: found = proto.AccountReturnState.ACCOUNT_RET_SENDCODEERROR; break;
-			case (int)5: found = proto.AccountReturnState.ACCOUNT_RET_VERIFYCODETIMEOUT; break;
-			case (int)6: found = proto.AccountReturnState.ACCOUNT_RET_ACCOUNTNOTEXIST; break;
-			case (int)7: found = proto.AccountReturnState.ACCOUNT_RET_ACCOUNTEXIST; break;
-			case (int)8: found = proto.AccountReturnState.ACCOUNT_RET_BINDALREADY; break;
-			case (int)9: found = proto.AccountReturnState.ACCOUNT_RET_GUESTBIND; break;
-			case (int)10: found = proto.AccountReturnState.ACCOUNT_RET_INVALIDACCOUNT; break;
-			case (int)11: found = proto.AccountReturnState.ACCOUNT_RET_GUESTCHANGEPASSWORD; break;
+			case -1: found = proto.AccountReturnState.ACCOUNT_RET_ERROR; break;
+			case 0: found = proto.AccountReturnState.ACCOUNT_RET_SUCCESS; break;
+			case 1: found = proto.AccountReturnState.ACCOUNT_RET_VERIFYCODEERROR; break;
+			case 2: found = proto.AccountReturnState.ACCOUNT_RET_PASSWORDERROR; break;
+			case 3: found = proto.AccountReturnState.ACCOUNT_RET_NOTMOBILE; break;
+			case 4: found = proto.AccountReturnState.ACCOUNT_RET_SENDCODEERROR; break;
+			case 5: found = proto.AccountReturnState.ACCOUNT_RET_VERIFYCODETIMEOUT; break;
+			case 6: found = proto.AccountReturnState.ACCOUNT_RET_ACCOUNTNOTEXIST; break;
+			case 7: found = proto.AccountReturnState.ACCOUNT_RET_ACCOUNTEXIST; break;
+			case 8: found = proto.AccountReturnState.ACCOUNT_RET_BINDALREADY; break;
+			case 9: found = proto.AccountReturnState.ACCOUNT_RET_GUESTBIND; break;
+			case 10: found = proto.AccountReturnState.ACCOUNT_RET_INVALIDACCOUNT; break;
+			case 11: found = proto.AccountReturnState.ACCOUNT_RET_GUESTCHANGEPASSWORD; break;
 			default: source.ThrowEnumException(typeof(proto.AccountReturnState), num); break;
 			}
 			return found;
@@ -110,46 +110,46 @@ namespace DorneLix
 			{
 			// This table shares the -1 for OK convention with AccountReturnState, and it runs from
 			// -1 to 38 without gaps. The reader rejects anything outside that range.
-			case proto.AccountType.AT_INVALID: ProtoWriter.WriteInt32((int)-1,  dest); break;
-			case proto.AccountType.AT_QQ: ProtoWriter.WriteInt32((int)0,  dest); break;
-			case proto.AccountType.AT_WECHAT: ProtoWriter.WriteInt32((int)1,  dest); break;
-			case proto.AccountType.AT_TT: ProtoWriter.WriteInt32((int)2,  dest); break;
-			case proto.AccountType.AT_TEST: ProtoWriter.WriteInt32((int)3,  dest); break;
-			case proto.AccountType.AT_UC: ProtoWriter.WriteInt32((int)4,  dest); break;
-			case proto.AccountType.AT_QIKU: ProtoWriter.WriteInt32((int)5,  dest); break;
-			case proto.AccountType.AT_XIAOMI: ProtoWriter.WriteInt32((int)6,  dest); break;
-			case proto.AccountType.AT_XY: ProtoWriter.WriteInt32((int)7,  dest); break;
-			case proto.AccountType.AT_BAIDU: ProtoWriter.WriteInt32((int)8,  dest); break;
-			case proto.AccountType.AT_HUAWEI: ProtoWriter.WriteInt32((int)9,  dest); break;
-			case proto.AccountType.AT_OPPO: ProtoWriter.WriteInt32((int)10,  dest); break;
-			case proto.AccountType.AT_VIVO: ProtoWriter.WriteInt32((int)11,  dest); break;
-			case proto.AccountType.AT_MEIZU: ProtoWriter.WriteInt32((int)12,  dest); break;
-			case proto.AccountType.AT_KUPAI: ProtoWriter.WriteInt32((int)13,  dest); break;
-			case proto.AccountType.AT_JINLI: ProtoWriter.WriteInt32((int)14,  dest); break;
-			case proto.AccountType.AT_LENOVO: ProtoWriter.WriteInt32((int)15,  dest); break;
-			case proto.AccountType.AT_ANZHI: ProtoWriter.WriteInt32((int)16,  dest); break;
-			case proto.AccountType.AT_MUZHIWAN: ProtoWriter.WriteInt32((int)17,  dest); break;
-			case proto.AccountType.AT_PPS: ProtoWriter.WriteInt32((int)18,  dest); break;
-			case proto.AccountType.AT_PPTV: ProtoWriter.WriteInt32((int)19,  dest); break;
-			case proto.AccountType.AT_SOGOU: ProtoWriter.WriteInt32((int)20,  dest); break;
-			case proto.AccountType.AT_WANDOUJIA: ProtoWriter.WriteInt32((int)21,  dest); break;
-			case proto.AccountType.AT_SINA: ProtoWriter.WriteInt32((int)22,  dest); break;
-			case proto.AccountType.AT_YOUKU: ProtoWriter.WriteInt32((int)23,  dest); break;
-			case proto.AccountType.AT_TTSDK: ProtoWriter.WriteInt32((int)24,  dest); break;
-			case proto.AccountType.AT_4399: ProtoWriter.WriteInt32((int)25,  dest); break;
-			case proto.AccountType.AT_LESHI: ProtoWriter.WriteInt32((int)26,  dest); break;
-			case proto.AccountType.AT_SHOUMENG: ProtoWriter.WriteInt32((int)27,  dest); break;
-			case proto.AccountType.AT_YOUXIQUN: ProtoWriter.WriteInt32((int)28,  dest); break;
-			case proto.AccountType.AT_PAOJIAO: ProtoWriter.WriteInt32((int)29,  dest); break;
-			case proto.AccountType.AT_KUGOU: ProtoWriter.WriteInt32((int)30,  dest); break;
-			case proto.AccountType.AT_GUOPAN: ProtoWriter.WriteInt32((int)31,  dest); break;
-			case proto.AccountType.AT_TTYUYIN: ProtoWriter.WriteInt32((int)32,  dest); break;
-			case proto.AccountType.AT_PENGYOUWAN: ProtoWriter.WriteInt32((int)33,  dest); break;
-			case proto.AccountType.AT_SHUOWAN: ProtoWriter.WriteInt32((int)34,  dest); break;
-			case proto.AccountType.AT_YESHEN: ProtoWriter.WriteInt32((int)35,  dest); break;
-			case proto.AccountType.AT_ANFENG: ProtoWriter.WriteInt32((int)36,  dest); break;
-			case proto.AccountType.AT_DORNELIX: ProtoWriter.WriteInt32((int)37,  dest); break;
-			case proto.AccountType.AT_MAX: ProtoWriter.WriteInt32((int)38,  dest); break;
+			case proto.AccountType.AT_INVALID: ProtoWriter.WriteInt32(-1,  dest); break;
+			case proto.AccountType.AT_QQ: ProtoWriter.WriteInt32(0,  dest); break;
+			case proto.AccountType.AT_WECHAT: ProtoWriter.WriteInt32(1,  dest); break;
+			case proto.AccountType.AT_TT: ProtoWriter.WriteInt32(2,  dest); break;
+			case proto.AccountType.AT_TEST: ProtoWriter.WriteInt32(3,  dest); break;
+			case proto.AccountType.AT_UC: ProtoWriter.WriteInt32(4,  dest); break;
+			case proto.AccountType.AT_QIKU: ProtoWriter.WriteInt32(5,  dest); break;
+			case proto.AccountType.AT_XIAOMI: ProtoWriter.WriteInt32(6,  dest); break;
+			case proto.AccountType.AT_XY: ProtoWriter.WriteInt32(7,  dest); break;
+			case proto.AccountType.AT_BAIDU: ProtoWriter.WriteInt32(8,  dest); break;
+			case proto.AccountType.AT_HUAWEI: ProtoWriter.WriteInt32(9,  dest); break;
+			case proto.AccountType.AT_OPPO: ProtoWriter.WriteInt32(10,  dest); break;
+			case proto.AccountType.AT_VIVO: ProtoWriter.WriteInt32(11,  dest); break;
+			case proto.AccountType.AT_MEIZU: ProtoWriter.WriteInt32(12,  dest); break;
+			case proto.AccountType.AT_KUPAI: ProtoWriter.WriteInt32(13,  dest); break;
+			case proto.AccountType.AT_JINLI: ProtoWriter.WriteInt32(14,  dest); break;
+			case proto.AccountType.AT_LENOVO: ProtoWriter.WriteInt32(15,  dest); break;
+			case proto.AccountType.AT_ANZHI: ProtoWriter.WriteInt32(16,  dest); break;
+			case proto.AccountType.AT_MUZHIWAN: ProtoWriter.WriteInt32(17,  dest); break;
+			case proto.AccountType.AT_PPS: ProtoWriter.WriteInt32(18,  dest); break;
+			case proto.AccountType.AT_PPTV: ProtoWriter.WriteInt32(19,  dest); break;
+			case proto.AccountType.AT_SOGOU: ProtoWriter.WriteInt32(20,  dest); break;
+			case proto.AccountType.AT_WANDOUJIA: ProtoWriter.WriteInt32(21,  dest); break;
+			case proto.AccountType.AT_SINA: ProtoWriter.WriteInt32(22,  dest); break;
+			case proto.AccountType.AT_YOUKU: ProtoWriter.WriteInt32(23,  dest); break;
+			case proto.AccountType.AT_TTSDK: ProtoWriter.WriteInt32(24,  dest); break;
+			case proto.AccountType.AT_4399: ProtoWriter.WriteInt32(25,  dest); break;
+			case proto.AccountType.AT_LESHI: ProtoWriter.WriteInt32(26,  dest); break;
+			case proto.AccountType.AT_SHOUMENG: ProtoWriter.WriteInt32(27,  dest); break;
+			case proto.AccountType.AT_YOUXIQUN: ProtoWriter.WriteInt32(28,  dest); break;
+			case proto.AccountType.AT_PAOJIAO: ProtoWriter.WriteInt32(29,  dest); break;
+			case proto.AccountType.AT_KUGOU: ProtoWriter.WriteInt32(30,  dest); break;
+			case proto.AccountType.AT_GUOPAN: ProtoWriter.WriteInt32(31,  dest); break;
+			case proto.AccountType.AT_TTYUYIN: ProtoWriter.WriteInt32(32,  dest); break;
+			case proto.AccountType.AT_PENGYOUWAN: ProtoWriter.WriteInt32(33,  dest); break;
+			case proto.AccountType.AT_SHUOWAN: ProtoWriter.WriteInt32(34,  dest); break;
+			case proto.AccountType.AT_YESHEN: ProtoWriter.WriteInt32(35,  dest); break;
+			case proto.AccountType.AT_ANFENG: ProtoWriter.WriteInt32(36,  dest); break;
+			case proto.AccountType.AT_DORNELIX: ProtoWriter.WriteInt32(37,  dest); break;
+			case proto.AccountType.AT_MAX: ProtoWriter.WriteInt32(38,  dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
 			}
 		}
@@ -162,46 +162,46 @@ namespace DorneLix
 			switch(num)
 			{
 			// These entries must stay in step with the Write switch above, entry for entry.
-			case (int)-1: found = proto.AccountType.AT_INVALID; break;
-			case (int)0: found = proto.AccountType.AT_QQ; break;
-			case (int)1: found = proto.AccountType.AT_WECHAT; break;
-			case (int)2: found = proto.AccountType.AT_TT; break;
-			case (int)3: found = proto.AccountType.AT_TEST; break;
-			case (int)4: found = proto.AccountType.AT_UC; break;
-			case (int)5: found = proto.AccountType.AT_QIKU; break;
-			case (int)6: found = proto.AccountType.AT_XIAOMI; break;
-			case (int)7: found = proto.AccountType.AT_XY; break;
-			case (int)8: found = proto.AccountType.AT_BAIDU; break;
-			case (int)9: found = proto.AccountType.AT_HUAWEI; break;
-			case (int)10: found = proto.AccountType.AT_OPPO; break;
-			case (int)11: found = proto.AccountType.AT_VIVO; break;
-			case (int)12: found = proto.AccountType.AT_MEIZU; break;
-			case (int)13: found = proto.AccountType.AT_KUPAI; break;
-			case (int)14: found = proto.AccountType.AT_JINLI; break;
-			case (int)15: found = proto.AccountType.AT_LENOVO; break;
-			case (int)16: found = proto.AccountType.AT_ANZHI; break;
-			case (int)17: found = proto.AccountType.AT_MUZHIWAN; break;
-			case (int)18: found = proto.AccountType.AT_PPS; break;
-			case (int)19: found = proto.AccountType.AT_PPTV; break;
-			case (int)20: found = proto.AccountType.AT_SOGOU; break;
-			case (int)21: found = proto.AccountType.AT_WANDOUJIA; break;
-			case (int)22: found = proto.AccountType.AT_SINA; break;
-			case (int)23: found = proto.AccountType.AT_YOUKU; break;
-			case (int)24: found = proto.AccountType.AT_TTSDK; break;
-			case (int)25: found = proto.AccountType.AT_4399; break;
-			case (int)26: found = proto.AccountType.AT_LESHI; break;
-			case (int)27: found = proto.AccountType.AT_SHOUMENG; break;
-			case (int)28: found = proto.AccountType.AT_YOUXIQUN; break;
-			case (int)29: found = proto.AccountType.AT_PAOJIAO; break;
-			case (int)30: found = proto.AccountType.AT_KUGOU; break;
-			case (int)31: found = proto.AccountType.AT_GUOPAN; break;
-			case (int)32: found = proto.AccountType.AT_TTYUYIN; break;
-			case (int)33: found = proto.AccountType.AT_PENGYOUWAN; break;
-			case (int)34: found = proto.AccountType.AT_SHUOWAN; break;
-			case (int)35: found = proto.AccountType.AT_YESHEN; break;
-			case (int)36: found = proto.AccountType.AT_ANFENG; break;
-			case (int)37: found = proto.AccountType.AT_DORNELIX; break;
-			case (int)38: found = proto.AccountType.AT_MAX; break;
+			case -1: found = proto.AccountType.AT_INVALID; break;
+			case 0: found = proto.AccountType.AT_QQ; break;
+			case 1: found = proto.AccountType.AT_WECHAT; break;
+			case 2: found = proto.AccountType.AT_TT; break;
+			case 3: found = proto.AccountType.AT_TEST; break;
+			case 4: found = proto.AccountType.AT_UC; break;
+			case 5: found = proto.AccountType.AT_QIKU; break;
+			case 6: found = proto.AccountType.AT_XIAOMI; break;
+			case 7: found = proto.AccountType.AT_XY; break;
+			case 8: found = proto.AccountType.AT_BAIDU; break;
+			case 9: found = proto.AccountType.AT_HUAWEI; break;
+			case 10: found = proto.AccountType.AT_OPPO; break;
+			case 11: found = proto.AccountType.AT_VIVO; break;
+			case 12: found = proto.AccountType.AT_MEIZU; break;
+			case 13: found = proto.AccountType.AT_KUPAI; break;
+			case 14: found = proto.AccountType.AT_JINLI; break;
+			case 15: found = proto.AccountType.AT_LENOVO; break;
+			case 16: found = proto.AccountType.AT_ANZHI; break;
+			case 17: found = proto.AccountType.AT_MUZHIWAN; break;
+			case 18: found = proto.AccountType.AT_PPS; break;
+			case 19: found = proto.AccountType.AT_PPTV; break;
+			case 20: found = proto.AccountType.AT_SOGOU; break;
+			case 21: found = proto.AccountType.AT_WANDOUJIA; break;
+			case 22: found = proto.AccountType.AT_SINA; break;
+			case 23: found = proto.AccountType.AT_YOUKU; break;
+			case 24: found = proto.AccountType.AT_TTSDK; break;
+			case 25: found = proto.AccountType.AT_4399; break;
+			case 26: found = proto.AccountType.AT_LESHI; break;
+			case 27: found = proto.AccountType.AT_SHOUMENG; break;
+			case 28: found = proto.AccountType.AT_YOUXIQUN; break;
+			case 29: found = proto.AccountType.AT_PAOJIAO; break;
+			case 30: found = proto.AccountType.AT_KUGOU; break;
+			case 31: found = proto.AccountType.AT_GUOPAN; break;
+			case 32: found = proto.AccountType.AT_TTYUYIN; break;
+			case 33: found = proto.AccountType.AT_PENGYOUWAN; break;
+			case 34: found = proto.AccountType.AT_SHUOWAN; break;
+			case 35: found = proto.AccountType.AT_YESHEN; break;
+			case 36: found = proto.AccountType.AT_ANFENG; break;
+			case 37: found = proto.AccountType.AT_DORNELIX; break;
+			case 38: found = proto.AccountType.AT_MAX; break;
 			default: source.ThrowEnumException(typeof(proto.AccountType), num); break;
 			}
 			return found;
@@ -377,7 +377,7 @@ namespace DorneLix
 			{
 			// This enum has a single member, so only 0 is valid on the wire, and any other number
 			// throws in both directions.
-			case proto.ActivityBattleType.ACTIVITY_BATTLE_PVE: ProtoWriter.WriteInt32((int)0,  dest); break;
+			case proto.ActivityBattleType.ACTIVITY_BATTLE_PVE: ProtoWriter.WriteInt32(0,  dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
 			}
 		}
@@ -389,7 +389,7 @@ namespace DorneLix
 			int num = source.ReadInt32();
 			switch(num)
 			{
-			case (int)0: found = proto.ActivityBattleType.ACTIVITY_BATTLE_PVE; break;
+			case 0: found = proto.ActivityBattleType.ACTIVITY_BATTLE_PVE; break;
 			default: source.ThrowEnumException(typeof(proto.ActivityBattleType), num); break;
 			}
 			return found;
