@@ -255,20 +255,17 @@ namespace DorneLix
 					// with the reader so that reference tracking sees the same object that gets
 					// filled in.
 					if(instance == null) ProtoReader.NoteObject(instance = new AchieveAwardInfo(), source);
-					uint tmp = source.ReadUInt32();
-					instance.id = tmp;
+					instance.id = source.ReadUInt32();
 					instance.idSpecified = true;
 				break; }
 				case 2: {
 					if(instance == null) ProtoReader.NoteObject(instance = new AchieveAwardInfo(), source);
-					uint tmp = source.ReadUInt32();
-					instance.award_flags = tmp;
+					instance.award_flags = source.ReadUInt32();
 					instance.award_flagsSpecified = true;
 				break; }
 				case 3: {
 					if(instance == null) ProtoReader.NoteObject(instance = new AchieveAwardInfo(), source);
-					uint tmp = source.ReadUInt32();
-					instance.award_pkg_flags = tmp;
+					instance.award_pkg_flags = source.ReadUInt32();
 					instance.award_pkg_flagsSpecified = true;
 				break; }
 				// Unknown field numbers are kept as extension data rather than dropped.
@@ -332,20 +329,17 @@ namespace DorneLix
 				{
 				case 1: {
 					if(instance == null) ProtoReader.NoteObject(instance = new AchieveInfo(), source);
-					uint tmp = source.ReadUInt32();
-					instance.id = tmp;
+					instance.id = source.ReadUInt32();
 					instance.idSpecified = true;
 				break; }
 				case 2: {
 					if(instance == null) ProtoReader.NoteObject(instance = new AchieveInfo(), source);
-					uint tmp = source.ReadUInt32();
-					instance.cnt = tmp;
+					instance.cnt = source.ReadUInt32();
 					instance.cntSpecified = true;
 				break; }
 				case 3: {
 					if(instance == null) ProtoReader.NoteObject(instance = new AchieveInfo(), source);
-					uint tmp = source.ReadUInt32();
-					instance.cnt_ext = tmp;
+					instance.cnt_ext = source.ReadUInt32();
 					instance.cnt_extSpecified = true;
 				break; }
 				case 4: {
@@ -432,8 +426,7 @@ namespace DorneLix
 				{
 				case 1: {
 					if(instance == null) ProtoReader.NoteObject(instance = new ActivityCommand(), source);
-					int tmp = source.ReadInt32();
-					instance.cmd_id = tmp;
+					instance.cmd_id = source.ReadInt32();
 					instance.cmd_idSpecified = true;
 				break; }
 				case 2: {
@@ -509,14 +502,12 @@ namespace DorneLix
 				{
 				case 1: {
 					if(instance == null) ProtoReader.NoteObject(instance = new ActivityEquipEventInfo(), source);
-					int tmp = source.ReadInt32();
-					instance.id = tmp;
+					instance.id = source.ReadInt32();
 					instance.idSpecified = true;
 				break; }
 				case 2: {
 					if(instance == null) ProtoReader.NoteObject(instance = new ActivityEquipEventInfo(), source);
-					int tmp = source.ReadInt32();
-					instance.paytimes = tmp;
+					instance.paytimes = source.ReadInt32();
 					instance.paytimesSpecified = true;
 				break; }
 				default: {
