@@ -37,15 +37,15 @@ namespace DorneLix {
             // the numbers on the wire are fixed here and do not follow the numeric values of the
             // C# members. Renumbering or reordering the enum leaves the output unchanged. A newly
             // added member needs its own case, or it falls into the default case and is rejected.
-            switch((global::Flux.PReferenceType)value)
+            switch(value)
             {
             // RELATIVE goes out as an explicit 0, giving the two bytes 0x08 and 0x00. This happens
             // only when the flag is set; otherwise field 1 is absent.
             case global::Flux.PReferenceType.RELATIVE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             case global::Flux.PReferenceType.ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             // Any value with no case is rejected by ThrowEnumException, for example an integer
             // cast to the enum that matches no member. The break after it only completes the
@@ -66,351 +66,351 @@ namespace DorneLix {
             // This mapping must stay identical to the one for field 7 below, since both fields
             // carry PRelativeBinding. A change made in only one switch would make the same member
             // encode differently in the two fields.
-            switch((global::Flux.PRelativeBinding)value)
+            switch(value)
             {
             // SOURCE is the zero value for this field. With the flag set it still
             // produces 0x10 then 0x00 rather than being left out.
             case global::Flux.PRelativeBinding.SOURCE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case global::Flux.PRelativeBinding.WORLD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             case global::Flux.PRelativeBinding.CAMERA:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_1:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_2:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_3:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_4:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_5:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_6:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_7:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_8:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_9:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_1:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_2:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_3:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_4:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_5:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_6:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_7:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_8:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_9:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_10:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_11:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_12:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_13:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_14:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_15:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_16:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_17:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_18:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_19:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_20:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_21:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_22:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_23:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_24:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_25:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_26:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_27:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_28:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_29:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_30:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_31:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_32:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_33:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_34:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_35:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_36:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_37:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_38:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_39:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_40:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_41:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_42:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_43:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_44:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_45:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_46:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_47:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_48:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_49:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_50:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_51:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_52:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_53:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_54:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_55:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_56:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_57:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_58:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_59:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_60:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_61:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_62:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_63:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                 break;
             // The _OVERALL members take the contiguous range 77 to 112, after the plain members at
             // 0 to 76. New members belong after 112 so that values already stored keep their
             // meaning.
             case global::Flux.PRelativeBinding.HOOK_64:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_65:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_66:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_67:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_68:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_69:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_70:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_71:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_72:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_73:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_74:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_75:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_76:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_77:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_78:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_79:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_80:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_81:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_82:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_83:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_84:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_85:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_86:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_87:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_88:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_89:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_90:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_91:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_92:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_93:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_94:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(107, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_95:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(108, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_96:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(109, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_97:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(110, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_98:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(111, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_99:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(112, writer);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -425,55 +425,55 @@ namespace DorneLix {
         {
             var value = objectValue.absolute;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            switch((global::Flux.PAbsoluteBinding)value)
+            switch(value)
             {
             case global::Flux.PAbsoluteBinding.SOURCE_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             case global::Flux.PAbsoluteBinding.TARGET_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case global::Flux.PAbsoluteBinding.WORLD_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             case global::Flux.PAbsoluteBinding.CAMERA_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             case global::Flux.PAbsoluteBinding.SOURCE_GROUP_CENTER_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             case global::Flux.PAbsoluteBinding.TARGET_GROUP_CENTER_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             case global::Flux.PAbsoluteBinding.TARGET_1_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             case global::Flux.PAbsoluteBinding.TARGET_2_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             case global::Flux.PAbsoluteBinding.TARGET_3_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
             case global::Flux.PAbsoluteBinding.TARGET_4_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
             case global::Flux.PAbsoluteBinding.TARGET_5_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
             case global::Flux.PAbsoluteBinding.TARGET_6_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
             case global::Flux.PAbsoluteBinding.TARGET_7_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
             case global::Flux.PAbsoluteBinding.TARGET_8_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
             case global::Flux.PAbsoluteBinding.TARGET_9_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
             case global::Flux.PAbsoluteBinding.POINT_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -486,13 +486,13 @@ namespace DorneLix {
         {
             var value = objectValue.space_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            switch((global::Flux.PSpaceType)value)
+            switch(value)
             {
             case global::Flux.PSpaceType.LOCAL_SPACE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             case global::Flux.PSpaceType.WORLD_SPACE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -526,28 +526,28 @@ namespace DorneLix {
         {
             var value = objectValue.offset_normalize_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            switch((global::Flux.POffsetNormalizeType)value)
+            switch(value)
             {
             case global::Flux.POffsetNormalizeType.FORWARD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             case global::Flux.POffsetNormalizeType.FIXED:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case global::Flux.POffsetNormalizeType.USE_SOURCE_RELATIVE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             case global::Flux.POffsetNormalizeType.USE_SOURCE_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             case global::Flux.POffsetNormalizeType.USE_TARGET_RELATIVE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             case global::Flux.POffsetNormalizeType.USE_TARGET_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             case global::Flux.POffsetNormalizeType.USE_POINT_ABSOLUTE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -561,346 +561,346 @@ namespace DorneLix {
         {
             var value = objectValue.other_relative;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-            switch((global::Flux.PRelativeBinding)value)
+            switch(value)
             {
             case global::Flux.PRelativeBinding.SOURCE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case global::Flux.PRelativeBinding.WORLD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             case global::Flux.PRelativeBinding.CAMERA:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_1:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_2:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_3:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_4:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_5:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_6:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_7:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_8:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_9:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_1:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_2:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_3:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_4:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_5:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_6:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_7:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_8:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
             case global::Flux.PRelativeBinding.TARGET_9:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_10:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_11:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_12:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_13:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_14:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_15:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_16:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_17:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_18:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_19:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_20:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_21:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_22:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_23:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_24:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_25:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_26:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_27:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_28:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_29:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_30:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_31:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_32:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_33:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_34:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_35:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_36:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_37:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_38:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_39:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_40:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_41:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_42:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_43:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_44:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_45:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_46:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_47:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_48:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_49:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_50:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_51:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_52:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_53:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_54:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_55:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_56:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_57:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_58:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_59:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_60:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_61:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_62:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_63:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_64:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_65:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_66:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_67:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_68:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_69:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_70:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_71:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_72:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_73:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_74:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_75:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_76:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_77:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_78:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_79:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_80:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_81:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_82:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_83:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_84:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_85:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_86:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_87:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_88:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_89:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_90:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_91:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_92:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_93:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_94:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(107, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_95:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(108, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_96:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(109, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_97:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(110, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_98:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(111, writer);
                 break;
             case global::Flux.PRelativeBinding.HOOK_99:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(112, writer);
                 break;
             // A value rejected here is rejected after fields 1 to 6 have already been written. The
             // stream then holds a partly written message and a dangling field 7 header.
