@@ -101,8 +101,7 @@ namespace DorneLix
                 case 3:
                     if(obj==null)
                     {obj=new Flux.PSequence();global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    bool isTemplate; isTemplate=reader.ReadBoolean();
-                    obj.is_template=isTemplate;
+                    obj.is_template=reader.ReadBoolean();
                     obj.is_templateSpecified=true;
                     continue;
                 case 4:
@@ -120,15 +119,13 @@ namespace DorneLix
                 case 6:
                     if(obj==null)
                     {obj=new Flux.PSequence();global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    float defaultSpeed; defaultSpeed=reader.ReadSingle();
-                    obj.default_speed=defaultSpeed;
+                    obj.default_speed=reader.ReadSingle();
                     obj.default_speedSpecified=true;
                     continue;
                 case 7:
                     if(obj==null)
                     {obj=new Flux.PSequence();global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    bool loop; loop=reader.ReadBoolean();
-                    obj.loop=loop;
+                    obj.loop=reader.ReadBoolean();
                     obj.loopSpecified=true;
                     continue;
                 case 8:
@@ -236,15 +233,13 @@ namespace DorneLix
                 case 1:
                     if(obj==null)
                     {obj=new Flux.PShakeEvent();global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    float shakeStrength; shakeStrength=reader.ReadSingle();
-                    obj.shake_strength=shakeStrength;
+                    obj.shake_strength=reader.ReadSingle();
                     obj.shake_strengthSpecified=true;
                     continue;
                 case 2:
                     if(obj==null)
                     {obj=new Flux.PShakeEvent();global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    float shakeSmooth; shakeSmooth=reader.ReadSingle();
-                    obj.shake_smooth=shakeSmooth;
+                    obj.shake_smooth=reader.ReadSingle();
                     obj.shake_smoothSpecified=true;
                     continue;
                 default:
@@ -281,8 +276,7 @@ namespace DorneLix
                 case 1:
                     if(obj==null)
                     {obj=new Flux.PTimeEvent();global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    float timeScale; timeScale=reader.ReadSingle();
-                    obj.time_scale=timeScale;
+                    obj.time_scale=reader.ReadSingle();
                     obj.time_scaleSpecified=true;
                     continue;
                 default:
