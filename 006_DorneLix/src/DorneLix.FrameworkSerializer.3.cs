@@ -206,8 +206,8 @@ namespace DorneLix
                 case 3:
                     if(obj==null)
                     {obj=new Flux.PSettings();global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-                    string value0 = reader.ReadString();
-                    if(value0!=null) obj.audio_path_root=value0;
+                    string audioPathRoot = reader.ReadString();
+                    if(audioPathRoot!=null) obj.audio_path_root=audioPathRoot;
                     obj.audio_path_rootSpecified=true;
                     continue;
                 default:
