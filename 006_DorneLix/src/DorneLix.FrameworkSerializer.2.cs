@@ -16,11 +16,11 @@ namespace DorneLix {
       // Only the exact type PPosition is accepted. A subclass is refused rather than written,
       // because this method knows only the seven fields below. Writing a subclass would silently
       // drop anything the derived type adds.
-      var __typeName = objectValue.GetType();
-      if (__typeName != typeof(global::Flux.PPosition))
+      var type = objectValue.GetType();
+      if (type != typeof(global::Flux.PPosition))
       {
           // This runs before any byte is written, so a refused object leaves the stream untouched.
-          ThrowUnexpectedSubtype(typeof(global::Flux.PPosition), __typeName);
+          ThrowUnexpectedSubtype(typeof(global::Flux.PPosition), type);
       }
       // Each enum field is present only when its Specified flag is set, whatever its value. When
       // the flag is false nothing is written, not even a header, so a reader can tell an unset
