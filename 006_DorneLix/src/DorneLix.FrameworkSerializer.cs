@@ -11,8 +11,8 @@ namespace DorneLix {
       private static void Write(global::Flux.PGameObjectSetParentEvent obj, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would carry fields this method does not
         // write, so it is rejected instead of being sent as a partial message.
-        if (((object)obj).GetType() != typeof(global::Flux.PGameObjectSetParentEvent)) {
-          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Flux.PGameObjectSetParentEvent), ((object) obj).GetType());
+        if (obj.GetType() != typeof(global::Flux.PGameObjectSetParentEvent)) {
+          global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Flux.PGameObjectSetParentEvent), obj.GetType());
         }
         // Whether the field is written depends on the Specified flag, not on the value. SOURCE,
         // which is 0, is still sent when specified, and a nonzero value is dropped when not
@@ -22,33 +22,33 @@ namespace DorneLix {
           // header and the whole write fails.
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           switch (tmp1) {
-            case global::Flux.PRelativeBinding.SOURCE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-            case global::Flux.PRelativeBinding.TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-            case global::Flux.PRelativeBinding.WORLD: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-            case global::Flux.PRelativeBinding.CAMERA: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
-            case global::Flux.PRelativeBinding.HOOK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_1: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_2: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_3: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_4: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_5: global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_6: global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_7: global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_8: global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_9: global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer); break;
-            case global::Flux.PRelativeBinding.TARGET_1: global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer); break;
-            case global::Flux.PRelativeBinding.TARGET_2: global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer); break;
-            case global::Flux.PRelativeBinding.TARGET_3: global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, writer); break;
-            case global::Flux.PRelativeBinding.TARGET_4: global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, writer); break;
-            case global::Flux.PRelativeBinding.TARGET_5: global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer); break;
-            case global::Flux.PRelativeBinding.TARGET_6: global::ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer); break;
-            case global::Flux.PRelativeBinding.TARGET_7: global::ProtoBuf.ProtoWriter.WriteInt32((int) 20, writer); break;
-            case global::Flux.PRelativeBinding.TARGET_8: global::ProtoBuf.ProtoWriter.WriteInt32((int) 21, writer); break;
-            case global::Flux.PRelativeBinding.TARGET_9: global::ProtoBuf.ProtoWriter.WriteInt32((int) 22, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_10: global::ProtoBuf.ProtoWriter.WriteInt32((int) 23, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_11: global::ProtoBuf.ProtoWriter.WriteInt32((int) 24, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_12: global::ProtoBuf.ProtoWriter.WriteInt32((int) 25, writer); break;
-            case global::Flux.PRelativeBinding.HOOK_13: global::ProtoBuf.ProtoWriter.WriteInt32((int) 26, writer); break;
+            case global::Flux.PRelativeBinding.SOURCE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::Flux.PRelativeBinding.TARGET: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::Flux.PRelativeBinding.WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::Flux.PRelativeBinding.CAMERA: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case global::Flux.PRelativeBinding.HOOK: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_1: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_2: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_3: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_4: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_5: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_6: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_7: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_8: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_9: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+            case global::Flux.PRelativeBinding.TARGET_1: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+            case global::Flux.PRelativeBinding.TARGET_2: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+            case global::Flux.PRelativeBinding.TARGET_3: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+            case global::Flux.PRelativeBinding.TARGET_4: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+            case global::Flux.PRelativeBinding.TARGET_5: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+            case global::Flux.PRelativeBinding.TARGET_6: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+            case global::Flux.PRelativeBinding.TARGET_7: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+            case global::Flux.PRelativeBinding.TARGET_8: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+            case global::Flux.PRelativeBinding.TARGET_9: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_10: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_11: global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_12: global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
+            case global::Flux.PRelativeBinding.HOOK_13: global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
             default:
                   // Values outside the named members are accepted only in the range 27 to 112 and
                   // are written as their raw number. For example, (PRelativeBinding)40 writes 40,
@@ -89,8 +89,8 @@ namespace DorneLix {
         global::Flux.PReferenceType tmp7 = obj.reference_type; if (obj.reference_typeSpecified) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
           switch (tmp7) {
-            case global::Flux.PReferenceType.RELATIVE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-            case global::Flux.PReferenceType.ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+            case global::Flux.PReferenceType.RELATIVE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::Flux.PReferenceType.ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
             // Only the relative and absolute reference types exist, and any other value throws.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp7); break;
           }
@@ -99,22 +99,22 @@ namespace DorneLix {
         global::Flux.PAbsoluteBinding tmp8 = obj.binding_set_parent_absolute; if (obj.binding_set_parent_absoluteSpecified) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
           switch (tmp8) {
-            case global::Flux.PAbsoluteBinding.SOURCE_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-            case global::Flux.PAbsoluteBinding.TARGET_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
-            case global::Flux.PAbsoluteBinding.WORLD_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
-            case global::Flux.PAbsoluteBinding.CAMERA_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
-            case global::Flux.PAbsoluteBinding.SOURCE_GROUP_CENTER_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
-            case global::Flux.PAbsoluteBinding.TARGET_GROUP_CENTER_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer); break;
-            case global::Flux.PAbsoluteBinding.TARGET_1_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer); break;
-            case global::Flux.PAbsoluteBinding.TARGET_2_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
-            case global::Flux.PAbsoluteBinding.TARGET_3_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
-            case global::Flux.PAbsoluteBinding.TARGET_4_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer); break;
-            case global::Flux.PAbsoluteBinding.TARGET_5_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer); break;
-            case global::Flux.PAbsoluteBinding.TARGET_6_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer); break;
-            case global::Flux.PAbsoluteBinding.TARGET_7_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer); break;
-            case global::Flux.PAbsoluteBinding.TARGET_8_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer); break;
-            case global::Flux.PAbsoluteBinding.TARGET_9_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer); break;
-            case global::Flux.PAbsoluteBinding.POINT_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer); break;
+            case global::Flux.PAbsoluteBinding.SOURCE_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case global::Flux.PAbsoluteBinding.TARGET_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case global::Flux.PAbsoluteBinding.WORLD_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case global::Flux.PAbsoluteBinding.CAMERA_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case global::Flux.PAbsoluteBinding.SOURCE_GROUP_CENTER_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case global::Flux.PAbsoluteBinding.TARGET_GROUP_CENTER_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case global::Flux.PAbsoluteBinding.TARGET_1_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case global::Flux.PAbsoluteBinding.TARGET_2_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case global::Flux.PAbsoluteBinding.TARGET_3_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case global::Flux.PAbsoluteBinding.TARGET_4_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case global::Flux.PAbsoluteBinding.TARGET_5_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case global::Flux.PAbsoluteBinding.TARGET_6_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+            case global::Flux.PAbsoluteBinding.TARGET_7_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+            case global::Flux.PAbsoluteBinding.TARGET_8_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+            case global::Flux.PAbsoluteBinding.TARGET_9_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+            case global::Flux.PAbsoluteBinding.POINT_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
             // The absolute binding has no numeric pass-through. Only the sixteen named members, 0
             // to 15, can be written, and any other value throws.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp8); break;
