@@ -17,11 +17,11 @@ namespace DorneLix {
         // Whether the field is written depends on the Specified flag, not on the value. SOURCE,
         // which is 0, is still sent when specified, and a nonzero value is dropped when not
         // specified.
-        global::Flux.PRelativeBinding tmp1 = obj.binding_set_parent_relative; if (obj.binding_set_parent_relativeSpecified) {
+        global::Flux.PRelativeBinding relativeBinding = obj.binding_set_parent_relative; if (obj.binding_set_parent_relativeSpecified) {
           // The header goes out before the value is checked, so an unknown value throws after the
           // header and the whole write fails.
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-          switch (tmp1) {
+          switch (relativeBinding) {
             case global::Flux.PRelativeBinding.SOURCE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
             case global::Flux.PRelativeBinding.TARGET: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
             case global::Flux.PRelativeBinding.WORLD: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
@@ -53,10 +53,10 @@ namespace DorneLix {
                   // Values outside the named members are accepted only in the range 27 to 112 and
                   // are written as their raw number. For example, (PRelativeBinding)40 writes 40,
                   // while 113 or -1 throws.
-                  if ((int) tmp1 >= 27 && (int) tmp1 <= 112) {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) tmp1, writer);
+                  if ((int) relativeBinding >= 27 && (int) relativeBinding <= 112) {
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) relativeBinding, writer);
                   } else {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp1);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, relativeBinding);
                   }
                   break;
           }
@@ -64,41 +64,41 @@ namespace DorneLix {
         
         // The offsets have no Specified flag, so a null offset is the only way to leave out fields
         // 2 and 3.
-        global::Flux.PPoint3 tmp4 = obj.binding_in_parent_position_offset; if (tmp4 != null) {
+        global::Flux.PPoint3 positionOffset = obj.binding_in_parent_position_offset; if (positionOffset != null) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
           // Nested messages are length-prefixed, which is why the header uses WireType.String. The
           // token must go back to the matching EndSubItem so the length can be filled in.
-          global::ProtoBuf.SubItemToken tmp3 = ProtoBuf.ProtoWriter.StartSubItem(tmp4, writer);
-          Write(tmp4, writer);
-          ProtoBuf.ProtoWriter.EndSubItem(tmp3, writer);
+          global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(positionOffset, writer);
+          Write(positionOffset, writer);
+          ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         };
-        global::Flux.PPoint3 tmp5 = obj.binding_in_parent_rotation_offset; if (tmp5 != null) {
+        global::Flux.PPoint3 rotationOffset = obj.binding_in_parent_rotation_offset; if (rotationOffset != null) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken tmp3 = ProtoBuf.ProtoWriter.StartSubItem(tmp5, writer);
-          Write(tmp5, writer);
-          ProtoBuf.ProtoWriter.EndSubItem(tmp3, writer);
+          global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(rotationOffset, writer);
+          Write(rotationOffset, writer);
+          ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         };
         // The path needs both the Specified flag and a non-null value. If either is missing,
         // nothing is written for field 4.
-        string tmp6 = obj.binding_in_parent_path; if (obj.binding_in_parent_pathSpecified) {
-          if (tmp6 != null) {
+        string path = obj.binding_in_parent_path; if (obj.binding_in_parent_pathSpecified) {
+          if (path != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp6, writer);
+            ProtoBuf.ProtoWriter.WriteString(path, writer);
           }
         }
-        global::Flux.PReferenceType tmp7 = obj.reference_type; if (obj.reference_typeSpecified) {
+        global::Flux.PReferenceType referenceType = obj.reference_type; if (obj.reference_typeSpecified) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-          switch (tmp7) {
+          switch (referenceType) {
             case global::Flux.PReferenceType.RELATIVE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
             case global::Flux.PReferenceType.ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
             // Only the relative and absolute reference types exist, and any other value throws.
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp7); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, referenceType); break;
           }
         }
         
-        global::Flux.PAbsoluteBinding tmp8 = obj.binding_set_parent_absolute; if (obj.binding_set_parent_absoluteSpecified) {
+        global::Flux.PAbsoluteBinding absoluteBinding = obj.binding_set_parent_absolute; if (obj.binding_set_parent_absoluteSpecified) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-          switch (tmp8) {
+          switch (absoluteBinding) {
             case global::Flux.PAbsoluteBinding.SOURCE_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
             case global::Flux.PAbsoluteBinding.TARGET_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
             case global::Flux.PAbsoluteBinding.WORLD_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
@@ -117,7 +117,7 @@ namespace DorneLix {
             case global::Flux.PAbsoluteBinding.POINT_ABSOLUTE: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
             // The absolute binding has no numeric pass-through. Only the sixteen named members, 0
             // to 15, can be written, and any other value throws.
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp8); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, absoluteBinding); break;
           }
         }
         // Extension data is appended after the known fields, so unknown fields kept from an
