@@ -144,8 +144,7 @@ namespace DorneLix
 						ProtoReader.NoteObject(created, reader);
 						instance = created;
 					}
-					uint index = reader.ReadUInt32();
-					instance.index = index;
+					instance.index = reader.ReadUInt32();
 				}
 				else if (fieldNumber == 2)
 				{
@@ -187,8 +186,7 @@ namespace DorneLix
 						ProtoReader.NoteObject(created, reader);
 						instance = created;
 					}
-					bool overrideByTemplate = reader.ReadBoolean();
-					instance.override_by_template = overrideByTemplate;
+					instance.override_by_template = reader.ReadBoolean();
 					instance.override_by_templateSpecified = true;
 				}
 				else if (fieldNumber == 5)
@@ -220,8 +218,7 @@ namespace DorneLix
 						ProtoReader.NoteObject(created, reader);
 						instance = created;
 					}
-					uint startOffset = reader.ReadUInt32();
-					instance.start_offset = startOffset;
+					instance.start_offset = reader.ReadUInt32();
 					instance.start_offsetSpecified = true;
 				}
 				else if (fieldNumber == 7)
@@ -232,8 +229,7 @@ namespace DorneLix
 						ProtoReader.NoteObject(created, reader);
 						instance = created;
 					}
-					uint totalDuration = reader.ReadUInt32();
-					instance.total_duration = totalDuration;
+					instance.total_duration = reader.ReadUInt32();
 					instance.total_durationSpecified = true;
 				}
 				else if (fieldNumber == 8)
@@ -291,8 +287,7 @@ namespace DorneLix
 						ProtoReader.NoteObject(created, reader);
 						instance = created;
 					}
-					uint repeatInterval = reader.ReadUInt32();
-					instance.repeat_interval = repeatInterval;
+					instance.repeat_interval = reader.ReadUInt32();
 					instance.repeat_intervalSpecified = true;
 				}
 				else if (fieldNumber == 11)
@@ -322,8 +317,7 @@ namespace DorneLix
 						ProtoReader.NoteObject(created, reader);
 						instance = created;
 					}
-					uint repeatCount = reader.ReadUInt32();
-					instance.repeat_count = repeatCount;
+					instance.repeat_count = reader.ReadUInt32();
 					instance.repeat_countSpecified = true;
 				}
 				else if (fieldNumber == 13)
@@ -334,8 +328,7 @@ namespace DorneLix
 						ProtoReader.NoteObject(created, reader);
 						instance = created;
 					}
-					bool isGenerateByRepeat = reader.ReadBoolean();
-					instance.is_generate_by_repeat = isGenerateByRepeat;
+					instance.is_generate_by_repeat = reader.ReadBoolean();
 					instance.is_generate_by_repeatSpecified = true;
 				}
 				else
