@@ -69,9 +69,8 @@ namespace DorneLix
 			}
 			if (instance.repeat_typeSpecified)
 			{
-				Flux.PRepeatType repeatTypeValue = instance.repeat_type;
+				Flux.PRepeatType repeatType = instance.repeat_type;
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-				Flux.PRepeatType repeatType = repeatTypeValue;
 				// Enum values are mapped explicitly to 0 and 1 on the wire. Any other value throws
 				// instead of writing a number that the reader would reject.
 				if (repeatType == Flux.PRepeatType.NO_REPEAT)
@@ -102,9 +101,8 @@ namespace DorneLix
 			}
 			if (instance.repeat_ruleSpecified)
 			{
-				Flux.PRepeatRule repeatRuleValue = instance.repeat_rule;
+				Flux.PRepeatRule repeatRule = instance.repeat_rule;
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-				Flux.PRepeatRule repeatRule = repeatRuleValue;
 				if (repeatRule == Flux.PRepeatRule.REPEAT_TARGET)
 					ProtoWriter.WriteInt32(0, writer);
 				else if (repeatRule == Flux.PRepeatRule.REPEAT_TARGET1_TO_TARGET9)
@@ -203,11 +201,10 @@ namespace DorneLix
 					SubItemToken colourToken = ProtoReader.StartSubItem(reader);
 					Flux.PColour readColour = Read(existingColour, reader);
 					ProtoReader.EndSubItem(colourToken, reader);
-					Flux.PColour colour = readColour;
 					// A null result leaves the current colour untouched.
-					if (colour != null)
+					if (readColour != null)
 					{
-						instance.colour = colour;
+						instance.colour = readColour;
 					}
 				}
 				else if (fieldNumber == 6)
