@@ -184,7 +184,7 @@ namespace DorneLix {
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, trigger);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(animationEvent)), writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(animationEvent, writer);
     }
     private static global::Flux.PAnimationEvent Read(global::Flux.PAnimationEvent animationEvent, global::ProtoBuf.ProtoReader reader) {
       global::Flux.PAnimationTrigger trigger = default(global::Flux.PAnimationTrigger);
@@ -197,7 +197,7 @@ namespace DorneLix {
           // The instance is only created when the first field arrives, so a caller-supplied object
           // is filled in place. NoteObject registers the new instance with the reader so reference
           // tracking sees the same object that is returned.
-          if((((object)(animationEvent)) == null)) {
+          if((animationEvent == null)) {
             global::Flux.PAnimationEvent created = new global::Flux.PAnimationEvent();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             animationEvent = created;
@@ -257,7 +257,7 @@ namespace DorneLix {
         }
         // Any field number other than 1 is kept as extension data rather than dropped. Write
         // appends it again, so fields unknown to this build still round-trip.
-        if((((object)(animationEvent)) == null)) {
+        if((animationEvent == null)) {
           global::Flux.PAnimationEvent created = new global::Flux.PAnimationEvent();
           global::ProtoBuf.ProtoReader.NoteObject(created, reader);
           animationEvent = created;
@@ -266,7 +266,7 @@ namespace DorneLix {
       }
       // An empty message, with no fields at all, still yields a fresh default instance rather than
       // null.
-      if((((object)(animationEvent)) == null)) {
+      if((animationEvent == null)) {
         global::Flux.PAnimationEvent created = new global::Flux.PAnimationEvent();
         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
         animationEvent = created;
@@ -405,7 +405,7 @@ namespace DorneLix {
       }
       // Unknown fields kept from an earlier Read are written after the known ones, so they survive
       // a load-and-save cycle.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(colour)), writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(colour, writer);
     }
     /// <summary>
     /// Fields 1 to 4 are r, g, b and a. Each sets its Specified flag, so only the channels actually
@@ -416,7 +416,7 @@ namespace DorneLix {
       while((((field = reader.ReadFieldHeader()) > 0))) {
         uint component;
         if((field == 1)) {
-          if((((object)(colour)) == null)) {
+          if((colour == null)) {
             global::Flux.PColour created = new global::Flux.PColour();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             colour = created;
@@ -427,7 +427,7 @@ namespace DorneLix {
           continue;
         }
         if((field == 2)) {
-          if((((object)(colour)) == null)) {
+          if((colour == null)) {
             global::Flux.PColour created = new global::Flux.PColour();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             colour = created;
@@ -438,7 +438,7 @@ namespace DorneLix {
           continue;
         }
         if((field == 3)) {
-          if((((object)(colour)) == null)) {
+          if((colour == null)) {
             global::Flux.PColour created = new global::Flux.PColour();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             colour = created;
@@ -449,7 +449,7 @@ namespace DorneLix {
           continue;
         }
         if((field == 4)) {
-          if((((object)(colour)) == null)) {
+          if((colour == null)) {
             global::Flux.PColour created = new global::Flux.PColour();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             colour = created;
@@ -461,14 +461,14 @@ namespace DorneLix {
         }
         // An unrecognised field still forces the instance to exist, because the extension data
         // needs an object to be stored on.
-        if((((object)(colour)) == null)) {
+        if((colour == null)) {
           global::Flux.PColour created = new global::Flux.PColour();
           global::ProtoBuf.ProtoReader.NoteObject(created, reader);
           colour = created;
         }
         reader.AppendExtensionData(colour);
       }
-      if((((object)(colour)) == null)) {
+      if((colour == null)) {
         global::Flux.PColour created = new global::Flux.PColour();
         global::ProtoBuf.ProtoReader.NoteObject(created, reader);
         colour = created;
@@ -508,7 +508,7 @@ namespace DorneLix {
       // covers exactly its bytes.
       global::Flux.PAnimationEvent animationEvent = timelineEvent.animation_event;
       // A null sub-event is left out, so a reader sees it as absent.
-      if(((object)(animationEvent) != null)) {
+      if((animationEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken animationToken = global::ProtoBuf.ProtoWriter.StartSubItem(animationEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(animationEvent, writer);
@@ -517,98 +517,98 @@ namespace DorneLix {
       // Field numbers 5 to 19 identify each kind of sub-event, and the reader must use the same
       // numbers. Reusing or renumbering one makes older data decode into the wrong kind.
       global::Flux.PTransformPositionEvent positionEvent = timelineEvent.transform_position_event;
-      if(((object)(positionEvent) != null)) {
+      if((positionEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken positionToken = global::ProtoBuf.ProtoWriter.StartSubItem(positionEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(positionEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(positionToken, writer);
       }
       global::Flux.PTransformRotationEvent rotationEvent = timelineEvent.transform_rotation_event;
-      if(((object)(rotationEvent) != null)) {
+      if((rotationEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken rotationToken = global::ProtoBuf.ProtoWriter.StartSubItem(rotationEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(rotationEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(rotationToken, writer);
       }
       global::Flux.PTransformScaleEvent scaleEvent = timelineEvent.transform_scale_event;
-      if(((object)(scaleEvent) != null)) {
+      if((scaleEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken scaleToken = global::ProtoBuf.ProtoWriter.StartSubItem(scaleEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(scaleEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(scaleToken, writer);
       }
       global::Flux.PTransformLookAtEvent lookAtEvent = timelineEvent.transform_lookat_event;
-      if(((object)(lookAtEvent) != null)) {
+      if((lookAtEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken lookAtToken = global::ProtoBuf.ProtoWriter.StartSubItem(lookAtEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(lookAtEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(lookAtToken, writer);
       }
       global::Flux.PTransformAnchorEvent anchorEvent = timelineEvent.transform_anchor_event;
-      if(((object)(anchorEvent) != null)) {
+      if((anchorEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken anchorToken = global::ProtoBuf.ProtoWriter.StartSubItem(anchorEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(anchorEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(anchorToken, writer);
       }
       global::Flux.PGameObjectSetActiveEvent setActiveEvent = timelineEvent.gameobject_setactive_event;
-      if(((object)(setActiveEvent) != null)) {
+      if((setActiveEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken setActiveToken = global::ProtoBuf.ProtoWriter.StartSubItem(setActiveEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(setActiveEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(setActiveToken, writer);
       }
       global::Flux.PGameObjectSetParentEvent setParentEvent = timelineEvent.gameobject_setparent_event;
-      if(((object)(setParentEvent) != null)) {
+      if((setParentEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken setParentToken = global::ProtoBuf.ProtoWriter.StartSubItem(setParentEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(setParentEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(setParentToken, writer);
       }
       global::Flux.PPlayParticleEvent particleEvent = timelineEvent.play_particle_event;
-      if(((object)(particleEvent) != null)) {
+      if((particleEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken particleToken = global::ProtoBuf.ProtoWriter.StartSubItem(particleEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(particleEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(particleToken, writer);
       }
       global::Flux.PPlayAudioEvent audioEvent = timelineEvent.play_audio_event;
-      if(((object)(audioEvent) != null)) {
+      if((audioEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken audioToken = global::ProtoBuf.ProtoWriter.StartSubItem(audioEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(audioEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(audioToken, writer);
       }
       global::Flux.PHitEvent hitEvent = timelineEvent.hit_event;
-      if(((object)(hitEvent) != null)) {
+      if((hitEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken hitToken = global::ProtoBuf.ProtoWriter.StartSubItem(hitEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(hitEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(hitToken, writer);
       }
       global::Flux.PTimeEvent timeEvent = timelineEvent.time_event;
-      if(((object)(timeEvent) != null)) {
+      if((timeEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken timeToken = global::ProtoBuf.ProtoWriter.StartSubItem(timeEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(timeEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(timeToken, writer);
       }
       global::Flux.PGhostEvent ghostEvent = timelineEvent.ghost_event;
-      if(((object)(ghostEvent) != null)) {
+      if((ghostEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken ghostToken = global::ProtoBuf.ProtoWriter.StartSubItem(ghostEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(ghostEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(ghostToken, writer);
       }
       global::Flux.PPhysics2DEvent physicsEvent = timelineEvent.physics2d_event;
-      if(((object)(physicsEvent) != null)) {
+      if((physicsEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken physicsToken = global::ProtoBuf.ProtoWriter.StartSubItem(physicsEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(physicsEvent, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(physicsToken, writer);
       }
       global::Flux.PShakeEvent shakeEvent = timelineEvent.shake_event;
-      if(((object)(shakeEvent) != null)) {
+      if((shakeEvent != null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.SubItemToken shakeToken = global::ProtoBuf.ProtoWriter.StartSubItem(shakeEvent, writer);
         global::DorneLix.FrameworkSerializer.Write(shakeEvent, writer);
@@ -616,7 +616,7 @@ namespace DorneLix {
       }
       // The extension data goes last, after every known field, so unknown fields are written back
       // unchanged.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(timelineEvent)), writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(timelineEvent, writer);
     }
   }
 }
