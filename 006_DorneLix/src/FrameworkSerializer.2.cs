@@ -7,7 +7,7 @@ namespace DorneLix
     /// into an existing object. Fields may come in any order and may repeat; the last value read
     /// wins for scalars, while a repeated nested field is read into the object already held.
     /// </summary>
-    private static global::Flux.PEvent Read(global::Flux.PEvent __type, global::ProtoBuf.ProtoReader source)
+    private static global::Flux.PEvent Read(global::Flux.PEvent instance, global::ProtoBuf.ProtoReader source)
     {
       // A header of zero ends the message, whether because the stream or the current sub-item is
       // used up. An empty message still yields a fresh PEvent from the step after the loop.
@@ -19,35 +19,35 @@ namespace DorneLix
             // The object is created lazily, on the first field read, and registered with
             // NoteObject at once so that references to it met later in the stream resolve to this
             // instance.
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
             // The index has no Specified flag, so a stream that never sends field 1 leaves
             // whatever value the object had before.
-            __type.index = source.ReadUInt32();
+            instance.index = source.ReadUInt32();
             continue;
           case 2:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
             var ___event_type = source.ReadString();
             // The null check means a null result never overwrites an existing event_type, but the
             // flag below is set either way once field 2 has appeared.
-            if (___event_type != (object)null) __type.event_type = ___event_type;
-            __type.event_typeSpecified = true;
+            if (___event_type != (object)null) instance.event_type = ___event_type;
+            instance.event_typeSpecified = true;
             continue;
           case 3:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            __type.start = source.ReadUInt32();
-            __type.startSpecified = true;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            instance.start = source.ReadUInt32();
+            instance.startSpecified = true;
             continue;
           case 4:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            __type.duration = source.ReadUInt32();
-            __type.durationSpecified = true;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            instance.duration = source.ReadUInt32();
+            instance.durationSpecified = true;
             continue;
           case 5:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
             // The nested event already on the object is passed down so that a second occurrence of
             // field 5 merges into it instead of replacing it. Every nested case from 5 to 19
             // follows this same pattern.
-            var __type0_animation_event = __type.animation_event;
+            var __type0_animation_event = instance.animation_event;
             // StartSubItem limits the reader to the nested message's length. EndSubItem must get
             // this same token back, in nesting order, or the reader's position and depth fall out
             // of step for every field after this one.
@@ -56,148 +56,148 @@ namespace DorneLix
             global::ProtoBuf.ProtoReader.EndSubItem(token0_animation_event, source);
             var __animation_event_value = __animation_event_item;
             // A null from the nested read leaves any existing animation_event in place.
-            if (__animation_event_value != (object)null) __type.animation_event = __animation_event_value;
+            if (__animation_event_value != (object)null) instance.animation_event = __animation_event_value;
             continue;
           case 6:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_transform_position_event = __type.transform_position_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_transform_position_event = instance.transform_position_event;
             var token0_transform_position_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __transform_position_event_item = Read(__type0_transform_position_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_position_event, source);
             var __transform_position_event_value = __transform_position_event_item;
-            if (__transform_position_event_value != (object)null) __type.transform_position_event = __transform_position_event_value;
+            if (__transform_position_event_value != (object)null) instance.transform_position_event = __transform_position_event_value;
             continue;
           case 7:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_transform_rotation_event = __type.transform_rotation_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_transform_rotation_event = instance.transform_rotation_event;
             var token0_transform_rotation_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __transform_rotation_event_item = Read(__type0_transform_rotation_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_rotation_event, source);
             var __transform_rotation_event_value = __transform_rotation_event_item;
-            if (__transform_rotation_event_value != (object)null) __type.transform_rotation_event = __transform_rotation_event_value;
+            if (__transform_rotation_event_value != (object)null) instance.transform_rotation_event = __transform_rotation_event_value;
             continue;
           case 8:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_transform_scale_event = __type.transform_scale_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_transform_scale_event = instance.transform_scale_event;
             var token0_transform_scale_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __transform_scale_event_item = Read(__type0_transform_scale_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_scale_event, source);
             var __transform_scale_event_value = __transform_scale_event_item;
-            if (__transform_scale_event_value != (object)null) __type.transform_scale_event = __transform_scale_event_value;
+            if (__transform_scale_event_value != (object)null) instance.transform_scale_event = __transform_scale_event_value;
             continue;
           case 9:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_transform_lookat_event = __type.transform_lookat_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_transform_lookat_event = instance.transform_lookat_event;
             var token0_transform_lookat_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __transform_lookat_event_item = Read(__type0_transform_lookat_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_lookat_event, source);
             var __transform_lookat_event_value = __transform_lookat_event_item;
-            if (__transform_lookat_event_value != (object)null) __type.transform_lookat_event = __transform_lookat_event_value;
+            if (__transform_lookat_event_value != (object)null) instance.transform_lookat_event = __transform_lookat_event_value;
             continue;
           case 10:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_transform_anchor_event = __type.transform_anchor_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_transform_anchor_event = instance.transform_anchor_event;
             var token0_transform_anchor_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __transform_anchor_event_item = Read(__type0_transform_anchor_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_anchor_event, source);
             var __transform_anchor_event_value = __transform_anchor_event_item;
-            if (__transform_anchor_event_value != (object)null) __type.transform_anchor_event = __transform_anchor_event_value;
+            if (__transform_anchor_event_value != (object)null) instance.transform_anchor_event = __transform_anchor_event_value;
             continue;
           case 11:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_gameobject_setactive_event = __type.gameobject_setactive_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_gameobject_setactive_event = instance.gameobject_setactive_event;
             var token0_gameobject_setactive_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __gameobject_setactive_event_item = Read(__type0_gameobject_setactive_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_gameobject_setactive_event, source);
             var __gameobject_setactive_event_value = __gameobject_setactive_event_item;
-            if (__gameobject_setactive_event_value != (object)null) __type.gameobject_setactive_event = __gameobject_setactive_event_value;
+            if (__gameobject_setactive_event_value != (object)null) instance.gameobject_setactive_event = __gameobject_setactive_event_value;
             continue;
           case 12:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_gameobject_setparent_event = __type.gameobject_setparent_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_gameobject_setparent_event = instance.gameobject_setparent_event;
             var token0_gameobject_setparent_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __gameobject_setparent_event_item = Read(__type0_gameobject_setparent_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_gameobject_setparent_event, source);
             var __gameobject_setparent_event_value = __gameobject_setparent_event_item;
-            if (__gameobject_setparent_event_value != (object)null) __type.gameobject_setparent_event = __gameobject_setparent_event_value;
+            if (__gameobject_setparent_event_value != (object)null) instance.gameobject_setparent_event = __gameobject_setparent_event_value;
             continue;
           case 13:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_play_particle_event = __type.play_particle_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_play_particle_event = instance.play_particle_event;
             var token0_play_particle_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __play_particle_event_item = Read(__type0_play_particle_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_play_particle_event, source);
             var __play_particle_event_value = __play_particle_event_item;
-            if (__play_particle_event_value != (object)null) __type.play_particle_event = __play_particle_event_value;
+            if (__play_particle_event_value != (object)null) instance.play_particle_event = __play_particle_event_value;
             continue;
           case 14:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_play_audio_event = __type.play_audio_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_play_audio_event = instance.play_audio_event;
             var token0_play_audio_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __play_audio_event_item = Read(__type0_play_audio_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_play_audio_event, source);
             var __play_audio_event_value = __play_audio_event_item;
-            if (__play_audio_event_value != (object)null) __type.play_audio_event = __play_audio_event_value;
+            if (__play_audio_event_value != (object)null) instance.play_audio_event = __play_audio_event_value;
             continue;
           case 15:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_hit_event = __type.hit_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_hit_event = instance.hit_event;
             var token0_hit_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __hit_event_item = Read(__type0_hit_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_hit_event, source);
             var __hit_event_value = __hit_event_item;
-            if (__hit_event_value != (object)null) __type.hit_event = __hit_event_value;
+            if (__hit_event_value != (object)null) instance.hit_event = __hit_event_value;
             continue;
           case 16:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_time_event = __type.time_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_time_event = instance.time_event;
             var token0_time_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __time_event_item = Read(__type0_time_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_time_event, source);
             var __time_event_value = __time_event_item;
-            if (__time_event_value != (object)null) __type.time_event = __time_event_value;
+            if (__time_event_value != (object)null) instance.time_event = __time_event_value;
             continue;
           case 17:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_ghost_event = __type.ghost_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_ghost_event = instance.ghost_event;
             var token0_ghost_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __ghost_event_item = Read(__type0_ghost_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_ghost_event, source);
             var __ghost_event_value = __ghost_event_item;
-            if (__ghost_event_value != (object)null) __type.ghost_event = __ghost_event_value;
+            if (__ghost_event_value != (object)null) instance.ghost_event = __ghost_event_value;
             continue;
           case 18:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_physics2d_event = __type.physics2d_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_physics2d_event = instance.physics2d_event;
             var token0_physics2d_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __physics2d_event_item = Read(__type0_physics2d_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_physics2d_event, source);
             var __physics2d_event_value = __physics2d_event_item;
-            if (__physics2d_event_value != (object)null) __type.physics2d_event = __physics2d_event_value;
+            if (__physics2d_event_value != (object)null) instance.physics2d_event = __physics2d_event_value;
             continue;
           case 19:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-            var __type0_shake_event = __type.shake_event;
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+            var __type0_shake_event = instance.shake_event;
             var token0_shake_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __shake_event_item = Read(__type0_shake_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_shake_event, source);
             var __shake_event_value = __shake_event_item;
-            if (__shake_event_value != (object)null) __type.shake_event = __shake_event_value;
+            if (__shake_event_value != (object)null) instance.shake_event = __shake_event_value;
             continue;
           // Fields this reader does not know are kept on the object as extension data, not
           // dropped, so the Write side can send them out again unchanged.
           default:
             {
-              if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-              source.AppendExtensionData(__type);
+              if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+              source.AppendExtensionData(instance);
               continue;
             }
         }
       }
       // Reached when the message had no fields and no object was passed in, so the caller never
       // receives null.
-      if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PEvent(), source); }
-      return __type;
+      if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
+      return instance;
     }
     /// <summary>
     /// Writes a show/hide event. Only the exact type PGameObjectSetActiveEvent is accepted here; a
@@ -223,31 +223,31 @@ namespace DorneLix
     /// <summary>
     /// Reads a show/hide event. If the stream sends field 1 more than once, the last value wins.
     /// </summary>
-    private static global::Flux.PGameObjectSetActiveEvent Read(global::Flux.PGameObjectSetActiveEvent __type, global::ProtoBuf.ProtoReader source)
+    private static global::Flux.PGameObjectSetActiveEvent Read(global::Flux.PGameObjectSetActiveEvent instance, global::ProtoBuf.ProtoReader source)
     {
       while (source.ReadFieldHeader() > 0)
       {
         switch (source.FieldNumber)
         {
           case 1:
-            if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PGameObjectSetActiveEvent(), source); }
-            __type.active = source.ReadBoolean();
+            if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGameObjectSetActiveEvent(), source); }
+            instance.active = source.ReadBoolean();
             // The flag is set so that a false read from the stream is still written back out, and
             // is not lost as if it had never been sent.
-            __type.activeSpecified = true;
+            instance.activeSpecified = true;
             continue;
           default:
             {
-              if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PGameObjectSetActiveEvent(), source); }
-              source.AppendExtensionData(__type);
+              if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGameObjectSetActiveEvent(), source); }
+              source.AppendExtensionData(instance);
               continue;
             }
         }
       }
       // An empty sub-message still yields an object. In that case activeSpecified stays false
       // unless the object passed in already had it set.
-      if (__type == null) { global::ProtoBuf.ProtoReader.NoteObject(__type = new global::Flux.PGameObjectSetActiveEvent(), source); }
-      return __type;
+      if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGameObjectSetActiveEvent(), source); }
+      return instance;
     }
   }
 }
