@@ -56,7 +56,7 @@ namespace DorneLix
             global::ProtoBuf.ProtoReader.EndSubItem(token0_animation_event, source);
             var __animation_event_value = __animation_event_item;
             // A null from the nested read leaves any existing animation_event in place.
-            if (__animation_event_value != (object)null) instance.animation_event = __animation_event_value;
+            if (__animation_event_value != null) instance.animation_event = __animation_event_value;
             continue;
           case 6:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -65,7 +65,7 @@ namespace DorneLix
             var __transform_position_event_item = Read(__type0_transform_position_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_position_event, source);
             var __transform_position_event_value = __transform_position_event_item;
-            if (__transform_position_event_value != (object)null) instance.transform_position_event = __transform_position_event_value;
+            if (__transform_position_event_value != null) instance.transform_position_event = __transform_position_event_value;
             continue;
           case 7:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -74,7 +74,7 @@ namespace DorneLix
             var __transform_rotation_event_item = Read(__type0_transform_rotation_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_rotation_event, source);
             var __transform_rotation_event_value = __transform_rotation_event_item;
-            if (__transform_rotation_event_value != (object)null) instance.transform_rotation_event = __transform_rotation_event_value;
+            if (__transform_rotation_event_value != null) instance.transform_rotation_event = __transform_rotation_event_value;
             continue;
           case 8:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -83,7 +83,7 @@ namespace DorneLix
             var __transform_scale_event_item = Read(__type0_transform_scale_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_scale_event, source);
             var __transform_scale_event_value = __transform_scale_event_item;
-            if (__transform_scale_event_value != (object)null) instance.transform_scale_event = __transform_scale_event_value;
+            if (__transform_scale_event_value != null) instance.transform_scale_event = __transform_scale_event_value;
             continue;
           case 9:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -92,7 +92,7 @@ namespace DorneLix
             var __transform_lookat_event_item = Read(__type0_transform_lookat_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_lookat_event, source);
             var __transform_lookat_event_value = __transform_lookat_event_item;
-            if (__transform_lookat_event_value != (object)null) instance.transform_lookat_event = __transform_lookat_event_value;
+            if (__transform_lookat_event_value != null) instance.transform_lookat_event = __transform_lookat_event_value;
             continue;
           case 10:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -101,7 +101,7 @@ namespace DorneLix
             var __transform_anchor_event_item = Read(__type0_transform_anchor_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_anchor_event, source);
             var __transform_anchor_event_value = __transform_anchor_event_item;
-            if (__transform_anchor_event_value != (object)null) instance.transform_anchor_event = __transform_anchor_event_value;
+            if (__transform_anchor_event_value != null) instance.transform_anchor_event = __transform_anchor_event_value;
             continue;
           case 11:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -110,7 +110,7 @@ namespace DorneLix
             var __gameobject_setactive_event_item = Read(__type0_gameobject_setactive_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_gameobject_setactive_event, source);
             var __gameobject_setactive_event_value = __gameobject_setactive_event_item;
-            if (__gameobject_setactive_event_value != (object)null) instance.gameobject_setactive_event = __gameobject_setactive_event_value;
+            if (__gameobject_setactive_event_value != null) instance.gameobject_setactive_event = __gameobject_setactive_event_value;
             continue;
           case 12:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -119,7 +119,7 @@ namespace DorneLix
             var __gameobject_setparent_event_item = Read(__type0_gameobject_setparent_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_gameobject_setparent_event, source);
             var __gameobject_setparent_event_value = __gameobject_setparent_event_item;
-            if (__gameobject_setparent_event_value != (object)null) instance.gameobject_setparent_event = __gameobject_setparent_event_value;
+            if (__gameobject_setparent_event_value != null) instance.gameobject_setparent_event = __gameobject_setparent_event_value;
             continue;
           case 13:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -128,7 +128,7 @@ namespace DorneLix
             var __play_particle_event_item = Read(__type0_play_particle_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_play_particle_event, source);
             var __play_particle_event_value = __play_particle_event_item;
-            if (__play_particle_event_value != (object)null) instance.play_particle_event = __play_particle_event_value;
+            if (__play_particle_event_value != null) instance.play_particle_event = __play_particle_event_value;
             continue;
           case 14:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -137,7 +137,7 @@ namespace DorneLix
             var __play_audio_event_item = Read(__type0_play_audio_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_play_audio_event, source);
             var __play_audio_event_value = __play_audio_event_item;
-            if (__play_audio_event_value != (object)null) instance.play_audio_event = __play_audio_event_value;
+            if (__play_audio_event_value != null) instance.play_audio_event = __play_audio_event_value;
             continue;
           case 15:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -146,7 +146,7 @@ namespace DorneLix
             var __hit_event_item = Read(__type0_hit_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_hit_event, source);
             var __hit_event_value = __hit_event_item;
-            if (__hit_event_value != (object)null) instance.hit_event = __hit_event_value;
+            if (__hit_event_value != null) instance.hit_event = __hit_event_value;
             continue;
           case 16:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -155,7 +155,7 @@ namespace DorneLix
             var __time_event_item = Read(__type0_time_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_time_event, source);
             var __time_event_value = __time_event_item;
-            if (__time_event_value != (object)null) instance.time_event = __time_event_value;
+            if (__time_event_value != null) instance.time_event = __time_event_value;
             continue;
           case 17:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -164,7 +164,7 @@ namespace DorneLix
             var __ghost_event_item = Read(__type0_ghost_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_ghost_event, source);
             var __ghost_event_value = __ghost_event_item;
-            if (__ghost_event_value != (object)null) instance.ghost_event = __ghost_event_value;
+            if (__ghost_event_value != null) instance.ghost_event = __ghost_event_value;
             continue;
           case 18:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -173,7 +173,7 @@ namespace DorneLix
             var __physics2d_event_item = Read(__type0_physics2d_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_physics2d_event, source);
             var __physics2d_event_value = __physics2d_event_item;
-            if (__physics2d_event_value != (object)null) instance.physics2d_event = __physics2d_event_value;
+            if (__physics2d_event_value != null) instance.physics2d_event = __physics2d_event_value;
             continue;
           case 19:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -182,7 +182,7 @@ namespace DorneLix
             var __shake_event_item = Read(__type0_shake_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_shake_event, source);
             var __shake_event_value = __shake_event_item;
-            if (__shake_event_value != (object)null) instance.shake_event = __shake_event_value;
+            if (__shake_event_value != null) instance.shake_event = __shake_event_value;
             continue;
           // Fields this reader does not know are kept on the object as extension data, not
           // dropped, so the Write side can send them out again unchanged.
