@@ -54,9 +54,8 @@ namespace DorneLix
             var token0_animation_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __animation_event_item = Read(__type0_animation_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_animation_event, source);
-            var __animation_event_value = __animation_event_item;
             // A null from the nested read leaves any existing animation_event in place.
-            if (__animation_event_value != null) instance.animation_event = __animation_event_value;
+            if (__animation_event_item != null) instance.animation_event = __animation_event_item;
             continue;
           case 6:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -64,8 +63,7 @@ namespace DorneLix
             var token0_transform_position_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __transform_position_event_item = Read(__type0_transform_position_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_position_event, source);
-            var __transform_position_event_value = __transform_position_event_item;
-            if (__transform_position_event_value != null) instance.transform_position_event = __transform_position_event_value;
+            if (__transform_position_event_item != null) instance.transform_position_event = __transform_position_event_item;
             continue;
           case 7:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -73,8 +71,7 @@ namespace DorneLix
             var token0_transform_rotation_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __transform_rotation_event_item = Read(__type0_transform_rotation_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_rotation_event, source);
-            var __transform_rotation_event_value = __transform_rotation_event_item;
-            if (__transform_rotation_event_value != null) instance.transform_rotation_event = __transform_rotation_event_value;
+            if (__transform_rotation_event_item != null) instance.transform_rotation_event = __transform_rotation_event_item;
             continue;
           case 8:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -82,8 +79,7 @@ namespace DorneLix
             var token0_transform_scale_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __transform_scale_event_item = Read(__type0_transform_scale_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_scale_event, source);
-            var __transform_scale_event_value = __transform_scale_event_item;
-            if (__transform_scale_event_value != null) instance.transform_scale_event = __transform_scale_event_value;
+            if (__transform_scale_event_item != null) instance.transform_scale_event = __transform_scale_event_item;
             continue;
           case 9:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -91,8 +87,7 @@ namespace DorneLix
             var token0_transform_lookat_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __transform_lookat_event_item = Read(__type0_transform_lookat_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_lookat_event, source);
-            var __transform_lookat_event_value = __transform_lookat_event_item;
-            if (__transform_lookat_event_value != null) instance.transform_lookat_event = __transform_lookat_event_value;
+            if (__transform_lookat_event_item != null) instance.transform_lookat_event = __transform_lookat_event_item;
             continue;
           case 10:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -100,8 +95,7 @@ namespace DorneLix
             var token0_transform_anchor_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __transform_anchor_event_item = Read(__type0_transform_anchor_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_anchor_event, source);
-            var __transform_anchor_event_value = __transform_anchor_event_item;
-            if (__transform_anchor_event_value != null) instance.transform_anchor_event = __transform_anchor_event_value;
+            if (__transform_anchor_event_item != null) instance.transform_anchor_event = __transform_anchor_event_item;
             continue;
           case 11:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -109,8 +103,7 @@ namespace DorneLix
             var token0_gameobject_setactive_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __gameobject_setactive_event_item = Read(__type0_gameobject_setactive_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_gameobject_setactive_event, source);
-            var __gameobject_setactive_event_value = __gameobject_setactive_event_item;
-            if (__gameobject_setactive_event_value != null) instance.gameobject_setactive_event = __gameobject_setactive_event_value;
+            if (__gameobject_setactive_event_item != null) instance.gameobject_setactive_event = __gameobject_setactive_event_item;
             continue;
           case 12:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -118,8 +111,7 @@ namespace DorneLix
             var token0_gameobject_setparent_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __gameobject_setparent_event_item = Read(__type0_gameobject_setparent_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_gameobject_setparent_event, source);
-            var __gameobject_setparent_event_value = __gameobject_setparent_event_item;
-            if (__gameobject_setparent_event_value != null) instance.gameobject_setparent_event = __gameobject_setparent_event_value;
+            if (__gameobject_setparent_event_item != null) instance.gameobject_setparent_event = __gameobject_setparent_event_item;
             continue;
           case 13:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -127,8 +119,7 @@ namespace DorneLix
             var token0_play_particle_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __play_particle_event_item = Read(__type0_play_particle_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_play_particle_event, source);
-            var __play_particle_event_value = __play_particle_event_item;
-            if (__play_particle_event_value != null) instance.play_particle_event = __play_particle_event_value;
+            if (__play_particle_event_item != null) instance.play_particle_event = __play_particle_event_item;
             continue;
           case 14:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -136,8 +127,7 @@ namespace DorneLix
             var token0_play_audio_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __play_audio_event_item = Read(__type0_play_audio_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_play_audio_event, source);
-            var __play_audio_event_value = __play_audio_event_item;
-            if (__play_audio_event_value != null) instance.play_audio_event = __play_audio_event_value;
+            if (__play_audio_event_item != null) instance.play_audio_event = __play_audio_event_item;
             continue;
           case 15:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -145,8 +135,7 @@ namespace DorneLix
             var token0_hit_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __hit_event_item = Read(__type0_hit_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_hit_event, source);
-            var __hit_event_value = __hit_event_item;
-            if (__hit_event_value != null) instance.hit_event = __hit_event_value;
+            if (__hit_event_item != null) instance.hit_event = __hit_event_item;
             continue;
           case 16:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -154,8 +143,7 @@ namespace DorneLix
             var token0_time_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __time_event_item = Read(__type0_time_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_time_event, source);
-            var __time_event_value = __time_event_item;
-            if (__time_event_value != null) instance.time_event = __time_event_value;
+            if (__time_event_item != null) instance.time_event = __time_event_item;
             continue;
           case 17:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -163,8 +151,7 @@ namespace DorneLix
             var token0_ghost_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __ghost_event_item = Read(__type0_ghost_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_ghost_event, source);
-            var __ghost_event_value = __ghost_event_item;
-            if (__ghost_event_value != null) instance.ghost_event = __ghost_event_value;
+            if (__ghost_event_item != null) instance.ghost_event = __ghost_event_item;
             continue;
           case 18:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -172,8 +159,7 @@ namespace DorneLix
             var token0_physics2d_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __physics2d_event_item = Read(__type0_physics2d_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_physics2d_event, source);
-            var __physics2d_event_value = __physics2d_event_item;
-            if (__physics2d_event_value != null) instance.physics2d_event = __physics2d_event_value;
+            if (__physics2d_event_item != null) instance.physics2d_event = __physics2d_event_item;
             continue;
           case 19:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
@@ -181,8 +167,7 @@ namespace DorneLix
             var token0_shake_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var __shake_event_item = Read(__type0_shake_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_shake_event, source);
-            var __shake_event_value = __shake_event_item;
-            if (__shake_event_value != null) instance.shake_event = __shake_event_value;
+            if (__shake_event_item != null) instance.shake_event = __shake_event_item;
             continue;
           // Fields this reader does not know are kept on the object as extension data, not
           // dropped, so the Write side can send them out again unchanged.
