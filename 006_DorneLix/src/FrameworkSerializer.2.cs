@@ -47,125 +47,125 @@ namespace DorneLix
             // The nested event already on the object is passed down so that a second occurrence of
             // field 5 merges into it instead of replacing it. Every nested case from 5 to 19
             // follows this same pattern.
-            var __type0_animation_event = instance.animation_event;
+            var existing_animation_event = instance.animation_event;
             // StartSubItem limits the reader to the nested message's length. EndSubItem must get
             // this same token back, in nesting order, or the reader's position and depth fall out
             // of step for every field after this one.
             var token0_animation_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __animation_event_item = Read(__type0_animation_event, source);
+            var __animation_event_item = Read(existing_animation_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_animation_event, source);
             // A null from the nested read leaves any existing animation_event in place.
             if (__animation_event_item != null) instance.animation_event = __animation_event_item;
             continue;
           case 6:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_transform_position_event = instance.transform_position_event;
+            var existing_transform_position_event = instance.transform_position_event;
             var token0_transform_position_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __transform_position_event_item = Read(__type0_transform_position_event, source);
+            var __transform_position_event_item = Read(existing_transform_position_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_position_event, source);
             if (__transform_position_event_item != null) instance.transform_position_event = __transform_position_event_item;
             continue;
           case 7:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_transform_rotation_event = instance.transform_rotation_event;
+            var existing_transform_rotation_event = instance.transform_rotation_event;
             var token0_transform_rotation_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __transform_rotation_event_item = Read(__type0_transform_rotation_event, source);
+            var __transform_rotation_event_item = Read(existing_transform_rotation_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_rotation_event, source);
             if (__transform_rotation_event_item != null) instance.transform_rotation_event = __transform_rotation_event_item;
             continue;
           case 8:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_transform_scale_event = instance.transform_scale_event;
+            var existing_transform_scale_event = instance.transform_scale_event;
             var token0_transform_scale_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __transform_scale_event_item = Read(__type0_transform_scale_event, source);
+            var __transform_scale_event_item = Read(existing_transform_scale_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_scale_event, source);
             if (__transform_scale_event_item != null) instance.transform_scale_event = __transform_scale_event_item;
             continue;
           case 9:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_transform_lookat_event = instance.transform_lookat_event;
+            var existing_transform_lookat_event = instance.transform_lookat_event;
             var token0_transform_lookat_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __transform_lookat_event_item = Read(__type0_transform_lookat_event, source);
+            var __transform_lookat_event_item = Read(existing_transform_lookat_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_lookat_event, source);
             if (__transform_lookat_event_item != null) instance.transform_lookat_event = __transform_lookat_event_item;
             continue;
           case 10:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_transform_anchor_event = instance.transform_anchor_event;
+            var existing_transform_anchor_event = instance.transform_anchor_event;
             var token0_transform_anchor_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __transform_anchor_event_item = Read(__type0_transform_anchor_event, source);
+            var __transform_anchor_event_item = Read(existing_transform_anchor_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_transform_anchor_event, source);
             if (__transform_anchor_event_item != null) instance.transform_anchor_event = __transform_anchor_event_item;
             continue;
           case 11:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_gameobject_setactive_event = instance.gameobject_setactive_event;
+            var existing_gameobject_setactive_event = instance.gameobject_setactive_event;
             var token0_gameobject_setactive_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __gameobject_setactive_event_item = Read(__type0_gameobject_setactive_event, source);
+            var __gameobject_setactive_event_item = Read(existing_gameobject_setactive_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_gameobject_setactive_event, source);
             if (__gameobject_setactive_event_item != null) instance.gameobject_setactive_event = __gameobject_setactive_event_item;
             continue;
           case 12:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_gameobject_setparent_event = instance.gameobject_setparent_event;
+            var existing_gameobject_setparent_event = instance.gameobject_setparent_event;
             var token0_gameobject_setparent_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __gameobject_setparent_event_item = Read(__type0_gameobject_setparent_event, source);
+            var __gameobject_setparent_event_item = Read(existing_gameobject_setparent_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_gameobject_setparent_event, source);
             if (__gameobject_setparent_event_item != null) instance.gameobject_setparent_event = __gameobject_setparent_event_item;
             continue;
           case 13:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_play_particle_event = instance.play_particle_event;
+            var existing_play_particle_event = instance.play_particle_event;
             var token0_play_particle_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __play_particle_event_item = Read(__type0_play_particle_event, source);
+            var __play_particle_event_item = Read(existing_play_particle_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_play_particle_event, source);
             if (__play_particle_event_item != null) instance.play_particle_event = __play_particle_event_item;
             continue;
           case 14:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_play_audio_event = instance.play_audio_event;
+            var existing_play_audio_event = instance.play_audio_event;
             var token0_play_audio_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __play_audio_event_item = Read(__type0_play_audio_event, source);
+            var __play_audio_event_item = Read(existing_play_audio_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_play_audio_event, source);
             if (__play_audio_event_item != null) instance.play_audio_event = __play_audio_event_item;
             continue;
           case 15:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_hit_event = instance.hit_event;
+            var existing_hit_event = instance.hit_event;
             var token0_hit_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __hit_event_item = Read(__type0_hit_event, source);
+            var __hit_event_item = Read(existing_hit_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_hit_event, source);
             if (__hit_event_item != null) instance.hit_event = __hit_event_item;
             continue;
           case 16:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_time_event = instance.time_event;
+            var existing_time_event = instance.time_event;
             var token0_time_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __time_event_item = Read(__type0_time_event, source);
+            var __time_event_item = Read(existing_time_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_time_event, source);
             if (__time_event_item != null) instance.time_event = __time_event_item;
             continue;
           case 17:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_ghost_event = instance.ghost_event;
+            var existing_ghost_event = instance.ghost_event;
             var token0_ghost_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __ghost_event_item = Read(__type0_ghost_event, source);
+            var __ghost_event_item = Read(existing_ghost_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_ghost_event, source);
             if (__ghost_event_item != null) instance.ghost_event = __ghost_event_item;
             continue;
           case 18:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_physics2d_event = instance.physics2d_event;
+            var existing_physics2d_event = instance.physics2d_event;
             var token0_physics2d_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __physics2d_event_item = Read(__type0_physics2d_event, source);
+            var __physics2d_event_item = Read(existing_physics2d_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_physics2d_event, source);
             if (__physics2d_event_item != null) instance.physics2d_event = __physics2d_event_item;
             continue;
           case 19:
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PEvent(), source); }
-            var __type0_shake_event = instance.shake_event;
+            var existing_shake_event = instance.shake_event;
             var token0_shake_event = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            var __shake_event_item = Read(__type0_shake_event, source);
+            var __shake_event_item = Read(existing_shake_event, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token0_shake_event, source);
             if (__shake_event_item != null) instance.shake_event = __shake_event_item;
             continue;
