@@ -22,9 +22,9 @@ namespace DorneLix
                     // Each branch creates the instance before touching it and registers it with
                     // NoteObject first, so the reader can resolve references to this object while
                     // it is still being filled.
-                    if (((object)obj) == null) {
+                    if (obj == null) {
                         global::Flux.PTransformAnchorEvent created = new global::Flux.PTransformAnchorEvent();
-                        ProtoReader.NoteObject(((object)created), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     int relativeValue = reader.ReadInt32();
@@ -44,9 +44,9 @@ namespace DorneLix
                     // can tell an explicit zero or false apart from an absent field.
                     obj.relativeSpecified = true;
                 } else if (field == 2) {
-                    if (((object)obj) == null) {
+                    if (obj == null) {
                         global::Flux.PTransformAnchorEvent created = new global::Flux.PTransformAnchorEvent();
-                        ProtoReader.NoteObject(((object)created), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     bool parentInAnchor = reader.ReadBoolean();
@@ -55,20 +55,20 @@ namespace DorneLix
                 } else {
                     // Unknown field numbers are not dropped. They are appended to the object's
                     // extension data, so a round trip keeps fields this model does not know. This
-                    // needs obj to implement IExtensible, or the cast throws.
-                    if (((object)obj) == null) {
+                    // needs obj to implement IExtensible.
+                    if (obj == null) {
                         global::Flux.PTransformAnchorEvent created = new global::Flux.PTransformAnchorEvent();
-                        ProtoReader.NoteObject(((object)created), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                 }
             }
             // With an empty message the loop never runs. A fresh default instance is still created
             // here, so the method never returns null.
-            if (((object)obj) == null) {
+            if (obj == null) {
                 global::Flux.PTransformAnchorEvent created = new global::Flux.PTransformAnchorEvent();
-                ProtoReader.NoteObject(((object)created), reader);
+                ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             return obj;
@@ -81,8 +81,8 @@ namespace DorneLix
         private static void Write(PTransformLookAtEvent obj, ProtoWriter writer) {
             // Only the exact type is serialized. A derived instance throws rather than being
             // written as its base, since this model declares no subtypes for it.
-            if (((object)(((object)(obj)))).GetType() != typeof(PTransformLookAtEvent))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PTransformLookAtEvent), (((object)(obj))).GetType());
+            if (obj.GetType() != typeof(PTransformLookAtEvent))
+                TypeModel.ThrowUnexpectedSubtype(typeof(PTransformLookAtEvent), obj.GetType());
             // easing_type is written only when its Specified flag is set, so a value of zero that
             // was never set stays absent from the output.
             if (obj.easing_typeSpecified) {
@@ -93,34 +93,34 @@ namespace DorneLix
             PPosition toLook = obj.to_look;
             // A null sub-object is skipped entirely, without a header. Reading then leaves the
             // target's existing value untouched.
-            if (((object)(toLook)) != null) {
+            if (toLook != null) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 // StartSubItem and EndSubItem must bracket the nested Write so the writer can fill
                 // in the length prefix for the WireType.String field. Passing the object also lets
                 // the writer detect recursion on the same instance.
-                SubItemToken token = ProtoWriter.StartSubItem(((object)(toLook)), writer);
+                SubItemToken token = ProtoWriter.StartSubItem(toLook, writer);
                 Write(toLook, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoWriter.AppendExtensionData(((IExtensible)(obj)), writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         private static PTransformLookAtEvent Read(PTransformLookAtEvent obj, ProtoReader reader) {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 if (field == 1) {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformLookAtEvent created = new PTransformLookAtEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     uint easingType = reader.ReadUInt32();
                     obj.easing_type = easingType;
                     obj.easing_typeSpecified = true;
                 } else if (field == 2) {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformLookAtEvent created = new PTransformLookAtEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // The existing nested value is passed into Read, so a sub-message that appears
@@ -134,21 +134,21 @@ namespace DorneLix
                     PPosition toLook = (read);
                     // Read never returns null, so this guard only keeps obj.to_look from being
                     // cleared if that changes.
-                    if (((object)(toLook)) != null) {
+                    if (toLook != null) {
                         obj.to_look = toLook;
                     }
                 } else {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformLookAtEvent created = new PTransformLookAtEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData(((IExtensible)(obj)));
+                    reader.AppendExtensionData(obj);
                 }
             }
-            if (((object)(obj)) == null) {
+            if (obj == null) {
                 PTransformLookAtEvent created = new PTransformLookAtEvent();
-                ProtoReader.NoteObject(((object)(created)), reader);
+                ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             return obj;
@@ -159,28 +159,28 @@ namespace DorneLix
         /// Each field is written only when non-null.
         /// </summary>
         private static void Write(PTransformPositionEvent obj, ProtoWriter writer) {
-            if (((object)(((object)(obj)))).GetType() != typeof(PTransformPositionEvent))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PTransformPositionEvent), (((object)(obj))).GetType());
+            if (obj.GetType() != typeof(PTransformPositionEvent))
+                TypeModel.ThrowUnexpectedSubtype(typeof(PTransformPositionEvent), obj.GetType());
             if (obj.easing_typeSpecified) {
                 uint easingType = obj.easing_type;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(easingType, writer);
             }
             PPosition fromPoint = obj.from_point;
-            if (((object)(fromPoint)) != null) {
+            if (fromPoint != null) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken fromToken = ProtoWriter.StartSubItem(((object)(fromPoint)), writer);
+                SubItemToken fromToken = ProtoWriter.StartSubItem(fromPoint, writer);
                 Write(fromPoint, writer);
                 ProtoWriter.EndSubItem(fromToken, writer);
             }
             PPosition toPoint = obj.to_point;
-            if (((object)(toPoint)) != null) {
+            if (toPoint != null) {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                SubItemToken toToken = ProtoWriter.StartSubItem(((object)(toPoint)), writer);
+                SubItemToken toToken = ProtoWriter.StartSubItem(toPoint, writer);
                 Write(toPoint, writer);
                 ProtoWriter.EndSubItem(toToken, writer);
             }
-            ProtoWriter.AppendExtensionData(((IExtensible)(obj)), writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
@@ -191,18 +191,18 @@ namespace DorneLix
             int field;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 if (field == 1) {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformPositionEvent created = new PTransformPositionEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     uint easingType = reader.ReadUInt32();
                     obj.easing_type = easingType;
                     obj.easing_typeSpecified = true;
                 } else if (field == 2) {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformPositionEvent created = new PTransformPositionEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     PPosition existing = obj.from_point;
@@ -210,13 +210,13 @@ namespace DorneLix
                     PPosition read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
                     PPosition fromPoint = (read);
-                    if (((object)(fromPoint)) != null) {
+                    if (fromPoint != null) {
                         obj.from_point = fromPoint;
                     }
                 } else if (field == 3) {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformPositionEvent created = new PTransformPositionEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     PPosition existing = obj.to_point;
@@ -224,21 +224,21 @@ namespace DorneLix
                     PPosition read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
                     PPosition toPoint = (read);
-                    if (((object)(toPoint)) != null) {
+                    if (toPoint != null) {
                         obj.to_point = toPoint;
                     }
                 } else {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformPositionEvent created = new PTransformPositionEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData(((IExtensible)(obj)));
+                    reader.AppendExtensionData(obj);
                 }
             }
-            if (((object)(obj)) == null) {
+            if (obj == null) {
                 PTransformPositionEvent created = new PTransformPositionEvent();
-                ProtoReader.NoteObject(((object)(created)), reader);
+                ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             return obj;
@@ -249,28 +249,28 @@ namespace DorneLix
         /// rules match the other events.
         /// </summary>
         private static void Write(PTransformRotationEvent obj, ProtoWriter writer) {
-            if (((object)(((object)(obj)))).GetType() != typeof(PTransformRotationEvent))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PTransformRotationEvent), (((object)(obj))).GetType());
+            if (obj.GetType() != typeof(PTransformRotationEvent))
+                TypeModel.ThrowUnexpectedSubtype(typeof(PTransformRotationEvent), obj.GetType());
             if (obj.easing_typeSpecified) {
                 uint easingType = obj.easing_type;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(easingType, writer);
             }
             PPoint3 fromEuler = obj.from_euler;
-            if (((object)(fromEuler)) != null) {
+            if (fromEuler != null) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken fromToken = ProtoWriter.StartSubItem(((object)(fromEuler)), writer);
+                SubItemToken fromToken = ProtoWriter.StartSubItem(fromEuler, writer);
                 Write(fromEuler, writer);
                 ProtoWriter.EndSubItem(fromToken, writer);
             }
             PPoint3 toEuler = obj.to_euler;
-            if (((object)(toEuler)) != null) {
+            if (toEuler != null) {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                SubItemToken toToken = ProtoWriter.StartSubItem(((object)(toEuler)), writer);
+                SubItemToken toToken = ProtoWriter.StartSubItem(toEuler, writer);
                 Write(toEuler, writer);
                 ProtoWriter.EndSubItem(toToken, writer);
             }
-            ProtoWriter.AppendExtensionData(((IExtensible)(obj)), writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
@@ -281,18 +281,18 @@ namespace DorneLix
             int field;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 if (field == 1) {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformRotationEvent created = new PTransformRotationEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     uint easingType = reader.ReadUInt32();
                     obj.easing_type = easingType;
                     obj.easing_typeSpecified = true;
                 } else if (field == 2) {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformRotationEvent created = new PTransformRotationEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     PPoint3 existing = obj.from_euler;
@@ -300,13 +300,13 @@ namespace DorneLix
                     PPoint3 read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
                     PPoint3 fromEuler = (read);
-                    if (((object)(fromEuler)) != null) {
+                    if (fromEuler != null) {
                         obj.from_euler = fromEuler;
                     }
                 } else if (field == 3) {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformRotationEvent created = new PTransformRotationEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     PPoint3 existing = obj.to_euler;
@@ -314,21 +314,21 @@ namespace DorneLix
                     PPoint3 read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
                     PPoint3 toEuler = (read);
-                    if (((object)(toEuler)) != null) {
+                    if (toEuler != null) {
                         obj.to_euler = toEuler;
                     }
                 } else {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformRotationEvent created = new PTransformRotationEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData(((IExtensible)(obj)));
+                    reader.AppendExtensionData(obj);
                 }
             }
-            if (((object)(obj)) == null) {
+            if (obj == null) {
                 PTransformRotationEvent created = new PTransformRotationEvent();
-                ProtoReader.NoteObject(((object)(created)), reader);
+                ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             return obj;
@@ -339,28 +339,28 @@ namespace DorneLix
         /// message type, not by their layout.
         /// </summary>
         private static void Write(PTransformScaleEvent obj, ProtoWriter writer) {
-            if (((object)(((object)(obj)))).GetType() != typeof(PTransformScaleEvent))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PTransformScaleEvent), (((object)(obj))).GetType());
+            if (obj.GetType() != typeof(PTransformScaleEvent))
+                TypeModel.ThrowUnexpectedSubtype(typeof(PTransformScaleEvent), obj.GetType());
             if (obj.easing_typeSpecified) {
                 uint easingType = obj.easing_type;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(easingType, writer);
             }
             PPoint3 fromScale = obj.from_scale;
-            if (((object)(fromScale)) != null) {
+            if (fromScale != null) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken fromToken = ProtoWriter.StartSubItem(((object)(fromScale)), writer);
+                SubItemToken fromToken = ProtoWriter.StartSubItem(fromScale, writer);
                 Write(fromScale, writer);
                 ProtoWriter.EndSubItem(fromToken, writer);
             }
             PPoint3 toScale = obj.to_scale;
-            if (((object)(toScale)) != null) {
+            if (toScale != null) {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                SubItemToken toToken = ProtoWriter.StartSubItem(((object)(toScale)), writer);
+                SubItemToken toToken = ProtoWriter.StartSubItem(toScale, writer);
                 Write(toScale, writer);
                 ProtoWriter.EndSubItem(toToken, writer);
             }
-            ProtoWriter.AppendExtensionData(((IExtensible)(obj)), writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
@@ -371,18 +371,18 @@ namespace DorneLix
             int field;
             while ((field = reader.ReadFieldHeader()) > 0) {
                 if (field == 1) {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformScaleEvent created = new PTransformScaleEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     uint easingType = reader.ReadUInt32();
                     obj.easing_type = easingType;
                     obj.easing_typeSpecified = true;
                 } else if (field == 2) {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformScaleEvent created = new PTransformScaleEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     PPoint3 existing = obj.from_scale;
@@ -390,13 +390,13 @@ namespace DorneLix
                     PPoint3 read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
                     PPoint3 fromScale = (read);
-                    if (((object)(fromScale)) != null) {
+                    if (fromScale != null) {
                         obj.from_scale = fromScale;
                     }
                 } else if (field == 3) {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformScaleEvent created = new PTransformScaleEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     PPoint3 existing = obj.to_scale;
@@ -404,21 +404,21 @@ namespace DorneLix
                     PPoint3 read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
                     PPoint3 toScale = (read);
-                    if (((object)(toScale)) != null) {
+                    if (toScale != null) {
                         obj.to_scale = toScale;
                     }
                 } else {
-                    if (((object)(obj)) == null) {
+                    if (obj == null) {
                         PTransformScaleEvent created = new PTransformScaleEvent();
-                        ProtoReader.NoteObject(((object)(created)), reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    reader.AppendExtensionData(((IExtensible)(obj)));
+                    reader.AppendExtensionData(obj);
                 }
             }
-            if (((object)(obj)) == null) {
+            if (obj == null) {
                 PTransformScaleEvent created = new PTransformScaleEvent();
-                ProtoReader.NoteObject(((object)(created)), reader);
+                ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             return obj;
