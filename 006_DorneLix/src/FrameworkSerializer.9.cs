@@ -49,8 +49,7 @@ namespace DorneLix
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    bool parentInAnchor = reader.ReadBoolean();
-                    obj.parent_in_anchor = parentInAnchor;
+                    obj.parent_in_anchor = reader.ReadBoolean();
                     obj.parent_in_anchorSpecified = true;
                 } else {
                     // Unknown field numbers are not dropped. They are appended to the object's
@@ -114,8 +113,7 @@ namespace DorneLix
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    uint easingType = reader.ReadUInt32();
-                    obj.easing_type = easingType;
+                    obj.easing_type = reader.ReadUInt32();
                     obj.easing_typeSpecified = true;
                 } else if (field == 2) {
                     if (obj == null) {
@@ -131,11 +129,10 @@ namespace DorneLix
                     // EndSubItem checks that the nested read consumed exactly the declared length
                     // before reading resumes in the outer message.
                     ProtoReader.EndSubItem(token, reader);
-                    PPosition toLook = (read);
                     // Read never returns null, so this guard only keeps obj.to_look from being
                     // cleared if that changes.
-                    if (toLook != null) {
-                        obj.to_look = toLook;
+                    if (read != null) {
+                        obj.to_look = read;
                     }
                 } else {
                     if (obj == null) {
@@ -196,8 +193,7 @@ namespace DorneLix
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    uint easingType = reader.ReadUInt32();
-                    obj.easing_type = easingType;
+                    obj.easing_type = reader.ReadUInt32();
                     obj.easing_typeSpecified = true;
                 } else if (field == 2) {
                     if (obj == null) {
@@ -209,9 +205,8 @@ namespace DorneLix
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     PPosition read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
-                    PPosition fromPoint = (read);
-                    if (fromPoint != null) {
-                        obj.from_point = fromPoint;
+                    if (read != null) {
+                        obj.from_point = read;
                     }
                 } else if (field == 3) {
                     if (obj == null) {
@@ -223,9 +218,8 @@ namespace DorneLix
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     PPosition read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
-                    PPosition toPoint = (read);
-                    if (toPoint != null) {
-                        obj.to_point = toPoint;
+                    if (read != null) {
+                        obj.to_point = read;
                     }
                 } else {
                     if (obj == null) {
@@ -286,8 +280,7 @@ namespace DorneLix
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    uint easingType = reader.ReadUInt32();
-                    obj.easing_type = easingType;
+                    obj.easing_type = reader.ReadUInt32();
                     obj.easing_typeSpecified = true;
                 } else if (field == 2) {
                     if (obj == null) {
@@ -299,9 +292,8 @@ namespace DorneLix
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     PPoint3 read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
-                    PPoint3 fromEuler = (read);
-                    if (fromEuler != null) {
-                        obj.from_euler = fromEuler;
+                    if (read != null) {
+                        obj.from_euler = read;
                     }
                 } else if (field == 3) {
                     if (obj == null) {
@@ -313,9 +305,8 @@ namespace DorneLix
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     PPoint3 read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
-                    PPoint3 toEuler = (read);
-                    if (toEuler != null) {
-                        obj.to_euler = toEuler;
+                    if (read != null) {
+                        obj.to_euler = read;
                     }
                 } else {
                     if (obj == null) {
@@ -376,8 +367,7 @@ namespace DorneLix
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    uint easingType = reader.ReadUInt32();
-                    obj.easing_type = easingType;
+                    obj.easing_type = reader.ReadUInt32();
                     obj.easing_typeSpecified = true;
                 } else if (field == 2) {
                     if (obj == null) {
@@ -389,9 +379,8 @@ namespace DorneLix
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     PPoint3 read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
-                    PPoint3 fromScale = (read);
-                    if (fromScale != null) {
-                        obj.from_scale = fromScale;
+                    if (read != null) {
+                        obj.from_scale = read;
                     }
                 } else if (field == 3) {
                     if (obj == null) {
@@ -403,9 +392,8 @@ namespace DorneLix
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     PPoint3 read = (Read(existing, reader));
                     ProtoReader.EndSubItem(token, reader);
-                    PPoint3 toScale = (read);
-                    if (toScale != null) {
-                        obj.to_scale = toScale;
+                    if (read != null) {
+                        obj.to_scale = read;
                     }
                 } else {
                     if (obj == null) {
