@@ -15,7 +15,7 @@ namespace DorneLix
 			// Only an exact PTrack is accepted. A subtype throws here instead of being written
 			// through this method, because this method knows only PTrack's own fields and would
 			// drop anything a subtype adds.
-			if (((object)ob).GetType() != typeof(global::Flux.PTrack)) { ThrowUnexpectedSubtype(typeof(global::Flux.PTrack), ((object)ob).GetType()); }
+			if (ob.GetType() != typeof(global::Flux.PTrack)) { ThrowUnexpectedSubtype(typeof(global::Flux.PTrack), ob.GetType()); }
 			// Field 1 has no Specified flag and is always written. A zero index still costs two
 			// bytes, the header 0x08 followed by 0x00.
 			uint num = ob.index;
