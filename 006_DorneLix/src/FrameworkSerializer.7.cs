@@ -10,23 +10,23 @@ namespace DorneLix
 		/// Writes one PTrack as fields 1 to 7 in ascending order. Field 1 is always written. Fields
 		/// 2 to 6 depend on their Specified flags. Field 7 repeats once per event.
 		/// </summary>
-		private static void Write(PTrack ob, global::ProtoBuf.ProtoWriter dest)
+		private static void Write(PTrack instance, global::ProtoBuf.ProtoWriter dest)
 		{
 			// Only an exact PTrack is accepted. A subtype throws here instead of being written
 			// through this method, because this method knows only PTrack's own fields and would
 			// drop anything a subtype adds.
-			if (ob.GetType() != typeof(global::Flux.PTrack)) { ThrowUnexpectedSubtype(typeof(global::Flux.PTrack), ob.GetType()); }
+			if (instance.GetType() != typeof(global::Flux.PTrack)) { ThrowUnexpectedSubtype(typeof(global::Flux.PTrack), instance.GetType()); }
 			// Field 1 has no Specified flag and is always written. A zero index still costs two
 			// bytes, the header 0x08 followed by 0x00.
-			uint num = ob.index;
+			uint num = instance.index;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
 			// A string field is written only when its Specified flag is set and the value is
 			// non-null. A Specified but null string produces no bytes, so a reader sees the field
 			// as absent, the same as when it is unspecified.
-			if (ob.nameSpecified)
+			if (instance.nameSpecified)
 			{
-			global::System.String t = ob.name;
+			global::System.String t = instance.name;
 			if(t != null) {
 				// The field 2 header is the single byte 0x12, made from field number 2 with wire
 				// type 2. The UTF-8 length and bytes of the string follow it.
@@ -34,25 +34,25 @@ namespace DorneLix
 				global::ProtoBuf.ProtoWriter.WriteString(t, dest);
 			}
 			}
-			if (ob.track_typeSpecified)
+			if (instance.track_typeSpecified)
 			{
-			global::System.String track_type = ob.track_type;
+			global::System.String track_type = instance.track_type;
 			if(track_type != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(track_type, dest);
 			}
 			}
-			if (ob.event_typeSpecified)
+			if (instance.event_typeSpecified)
 			{
-			global::System.String event_type = ob.event_type;
+			global::System.String event_type = instance.event_type;
 			if(event_type != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(event_type, dest);
 			}
 			}
-			if (ob.relative_bindingSpecified)
+			if (instance.relative_bindingSpecified)
 			{
-				PRelativeBinding value = ob.relative_binding;
+				PRelativeBinding value = instance.relative_binding;
 				// Field 5 is encoded as a varint holding the wire number chosen below, not the
 				// enum's underlying value.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
@@ -412,15 +412,15 @@ namespace DorneLix
 			}
 			// When enableSpecified is set, false is still written as field 6 with the value 0.
 			// Only an unspecified flag leaves the field out.
-			if (ob.enableSpecified)
+			if (instance.enableSpecified)
 			{
-				global::System.Boolean num2 = ob.enable;
+				global::System.Boolean num2 = instance.enable;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteBoolean(num2, dest);
 			}
 			// A null list and an empty list both produce no field 7 entries, so a reader cannot
 			// tell them apart.
-			global::System.Collections.Generic.List<global::Flux.PEvent> events = ob.events;
+			global::System.Collections.Generic.List<global::Flux.PEvent> events = instance.events;
 			if (events != null)
 			{
 				// This is a List enumerator. If the list is changed while the events are being
@@ -452,7 +452,7 @@ namespace DorneLix
 			}
 			// Extension data is appended after all mapped fields 1 to 7. Those fields therefore
 			// keep their ascending order ahead of any extension bytes.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData(ob, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	}
 }
