@@ -18,20 +18,20 @@ namespace DorneLix
 			if (instance.GetType() != typeof(global::Flux.PTrack)) { ThrowUnexpectedSubtype(typeof(global::Flux.PTrack), instance.GetType()); }
 			// Field 1 has no Specified flag and is always written. A zero index still costs two
 			// bytes, the header 0x08 followed by 0x00.
-			uint num = instance.index;
+			uint index = instance.index;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(index, dest);
 			// A string field is written only when its Specified flag is set and the value is
 			// non-null. A Specified but null string produces no bytes, so a reader sees the field
 			// as absent, the same as when it is unspecified.
 			if (instance.nameSpecified)
 			{
-			global::System.String t = instance.name;
-			if(t != null) {
+			global::System.String name = instance.name;
+			if(name != null) {
 				// The field 2 header is the single byte 0x12, made from field number 2 with wire
 				// type 2. The UTF-8 length and bytes of the string follow it.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.ProtoWriter.WriteString(t, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(name, dest);
 			}
 			}
 			if (instance.track_typeSpecified)
@@ -414,9 +414,9 @@ namespace DorneLix
 			// Only an unspecified flag leaves the field out.
 			if (instance.enableSpecified)
 			{
-				global::System.Boolean num2 = instance.enable;
+				global::System.Boolean enable = instance.enable;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(num2, dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(enable, dest);
 			}
 			// A null list and an empty list both produce no field 7 entries, so a reader cannot
 			// tell them apart.
