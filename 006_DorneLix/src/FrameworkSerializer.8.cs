@@ -143,7 +143,7 @@ namespace DorneLix
                     }
                     // Unrecognised fields are stored as extension data so a later re-save writes
                     // them back.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
                 }
             }
