@@ -8,7 +8,6 @@ namespace DorneLix
         {
             Flux.PRelativeBinding binding = default(Flux.PRelativeBinding);
             int field;
-            uint indexValue;
             string text;
             // ReadFieldHeader returns 0 at the end of this message, so the loop stops there and
             // never reads into the enclosing data.
@@ -23,8 +22,7 @@ namespace DorneLix
                     {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new Flux.PTrack(), source);
                     }
-                    indexValue = source.ReadUInt32();
-                    instance.index = indexValue;
+                    instance.index = source.ReadUInt32();
                     continue;
                 }
                 if (field == 2)
