@@ -278,8 +278,7 @@ namespace DorneLix {
         switch (fieldNumber) {
           case 1:
             if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGhostEvent(), source);
-            float intensity = source.ReadSingle();
-            instance.intensity = intensity;
+            instance.intensity = source.ReadSingle();
             instance.intensitySpecified = true;
             continue;
           case 2:
@@ -294,8 +293,7 @@ namespace DorneLix {
           case 3:
             if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGhostEvent(), source);
             // The flag is set even when the value read is false, so false is written back out.
-            bool auto_disappear = source.ReadBoolean();
-            instance.auto_disappear = auto_disappear;
+            instance.auto_disappear = source.ReadBoolean();
             instance.auto_disappearSpecified = true;
             continue;
           default:
@@ -340,14 +338,12 @@ namespace DorneLix {
             if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PHitEvent(), source);
             // ReadUInt32 matches the WriteUInt32 used for field 1. The Specified flag is set even
             // for 0.
-            uint weight = source.ReadUInt32();
-            instance.weight = weight;
+            instance.weight = source.ReadUInt32();
             instance.weightSpecified = true;
             continue;
           case 2:
             if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PHitEvent(), source);
-            uint dmg = source.ReadUInt32();
-            instance.dmg = dmg;
+            instance.dmg = source.ReadUInt32();
             instance.dmgSpecified = true;
             continue;
           default:
