@@ -284,9 +284,9 @@ namespace DorneLix {
           case 2:
             if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Flux.PGhostEvent(), source);
             // The current colour is passed in so that a repeated field 2 merges into it.
-            global::Flux.PColour vector = instance.colour;
+            global::Flux.PColour existingColour = instance.colour;
             global::ProtoBuf.SubItemToken colourSubItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::Flux.PColour colour = global::DorneLix.FrameworkSerializer.Read(vector, source);
+            global::Flux.PColour colour = global::DorneLix.FrameworkSerializer.Read(existingColour, source);
             global::ProtoBuf.ProtoReader.EndSubItem(colourSubItemToken, source);
             if (colour != null) instance.colour = colour;
             continue;
