@@ -18,7 +18,7 @@ namespace DorneLix
         /// </summary>
         private static void Write(proto.ObjSelectConditionType value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, 0, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (value == proto.ObjSelectConditionType.OBJ_SEL_COND_NONE) { ProtoWriter.WriteInt32(0, dest); return; }
             if (value == proto.ObjSelectConditionType.OBJ_SEL_COND_THEM_BUFF) { ProtoWriter.WriteInt32(1, dest); return; }
             if (value == proto.ObjSelectConditionType.OBJ_SEL_COND_US_BUFF) { ProtoWriter.WriteInt32(2, dest); return; }
@@ -54,7 +54,7 @@ namespace DorneLix
         /// </summary>
         private static void Write(proto.ObjSelectSubType value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, 0, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (value == proto.ObjSelectSubType.OBJ_SEL_SUB_NONE) { ProtoWriter.WriteInt32(0, dest); return; }
             if (value == proto.ObjSelectSubType.OBJ_SEL_HP_GREATER) { ProtoWriter.WriteInt32(1, dest); return; }
             if (value == proto.ObjSelectSubType.OBJ_SEL_HP_LESS) { ProtoWriter.WriteInt32(2, dest); return; }
@@ -93,7 +93,7 @@ namespace DorneLix
         /// </summary>
         private static void Write(proto.ObjSelectType value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, 0, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (value == proto.ObjSelectType.OBJ_SEL_THEM_NUMBER) { ProtoWriter.WriteInt32(0, dest); return; }
             if (value == proto.ObjSelectType.OBJ_SEL_THEM_ALL) { ProtoWriter.WriteInt32(1, dest); return; }
             if (value == proto.ObjSelectType.OBJ_SEL_ME) { ProtoWriter.WriteInt32(2, dest); return; }
@@ -133,7 +133,7 @@ namespace DorneLix
         /// </summary>
         private static void Write(proto.OsType value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, 0, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (((int)value) == (int)proto.OsType.OT_INVALID) { ProtoWriter.WriteInt32(-1, dest); return; }
             if (value == proto.OsType.OT_IOS) { ProtoWriter.WriteInt32(0, dest); return; }
             if (value == proto.OsType.OT_ANDROID) { ProtoWriter.WriteInt32(1, dest); return; }
@@ -366,7 +366,7 @@ namespace DorneLix
         /// </summary>
         private static void Write(proto.PartStatus value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, 0, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (((int)value) == (int)proto.PartStatus.PS_PART_INVALID) { ProtoWriter.WriteInt32(-1, dest); return; }
             if (value == proto.PartStatus.PS_PART_WELL) { ProtoWriter.WriteInt32(0, dest); return; }
             if (value == proto.PartStatus.PS_PART_HOT) { ProtoWriter.WriteInt32(1, dest); return; }
@@ -398,7 +398,7 @@ namespace DorneLix
         /// </summary>
         private static void Write(proto.PayType value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, 0, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (((int)value) == (int)proto.PayType.PT_INVALID) { ProtoWriter.WriteInt32(-1, dest); return; }
             if (value == proto.PayType.PT_IAP) { ProtoWriter.WriteInt32(0, dest); return; }
             if (value == proto.PayType.PT_QQ) { ProtoWriter.WriteInt32(1, dest); return; }
@@ -494,7 +494,7 @@ namespace DorneLix
         /// </summary>
         private static void Write(proto.PetDropRetCode value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, 0, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (((int)value) == (int)proto.PetDropRetCode.PET_DROP_RET_CODE_UNKNOWN) { ProtoWriter.WriteInt32(-1, dest); return; }
             if (value == proto.PetDropRetCode.PET_DROP_RET_CODE_SUCCESS) { ProtoWriter.WriteInt32(0, dest); return; }
             if (value == proto.PetDropRetCode.PET_DROP_RET_CODE_NOT_REST) { ProtoWriter.WriteInt32(1, dest); return; }
