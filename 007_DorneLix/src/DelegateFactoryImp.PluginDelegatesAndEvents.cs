@@ -3,7 +3,7 @@ using LuaInterface;
 
 /// <summary>
 /// The rest of the delegate factory: the shared instance, the creators for the types that
-/// DelegateFactoryImp.2.cs does not hold, and the Lua-calling target behind each delegate type.
+/// DelegateFactoryImp.EngineDelegates.cs does not hold, and the Lua-calling target behind each delegate type.
 /// </summary>
 [ToLuaDelegatRegister]
 public partial class DelegateFactoryImp
