@@ -44,7 +44,7 @@ public class UpdateTests : IDisposable
         File.Delete(persistent + "/" + ResOper.ConfigFileName);
 
         // The shipped StreamingAssets, with the build config pointed at this server.
-        string shipped = Path.Combine(RepoRoot(), "007_DorneLix", "StreamingAssets");
+        string shipped = Path.Combine(RepoRoot(), "StreamingAssets");
         foreach (string file in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
         {
             string target = Path.Combine(Application.streamingAssetsPath, Path.GetRelativePath(shipped, file));
