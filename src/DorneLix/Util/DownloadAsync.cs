@@ -247,11 +247,6 @@ namespace DorneLix.Util
                 // If no response arrives within WebRequest_Timeout (100000 ms), TimeoutCallback
                 // aborts the request. The wait fires at most once.
                 ThreadPool.RegisterWaitForSingleObject(iar.AsyncWaitHandle, TimeoutCallback, hwq, WebRequest_Timeout, true);
-                // The read chain owns the response until it has ended.
-                if (state.httpResponse != null && download_state == (int)eDownloadState.Cancel)
-                {
-                    state.httpResponse.Close();
-                }
             }
             catch (System.InvalidOperationException e)
             {
@@ -375,7 +370,6 @@ namespace DorneLix.Util
                         // Reports the current download_state value, which may not be Finish.
                         mDownLoadDelegate.delegate_finish((eDownloadState)download_state, info, this);
                     }
-                    state.stream.Close();
                 }
             }
             catch (Exception e)
