@@ -428,7 +428,7 @@ namespace proto
             set { _upRefinNumSuccessLevel = value; }
         }
         int _upRefinNumAllLevel = 0;
-        [global::ProtoBuf.ProtoMember(86, IsRequired = true, Name = @"upRefinNumAllLevel", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::ProtoBuf.ProtoMember(87, IsRequired = true, Name = @"upRefinNumAllLevel", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public int upRefinNumAllLevel
         {
             get { return _upRefinNumAllLevel; }
@@ -484,7 +484,7 @@ namespace proto
         /// <![CDATA[武器spacilStength]]>
         /// </summary>
         int _spacilIncreLevel1 = 0;
-        [global::ProtoBuf.ProtoMember(68, IsRequired = true, Name = @"spacilIncreLevel1", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::ProtoBuf.ProtoMember(75, IsRequired = true, Name = @"spacilIncreLevel1", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public int spacilIncreLevel1
         {
             get { return _spacilIncreLevel1; }
@@ -495,7 +495,7 @@ namespace proto
         /// <![CDATA[武器spacilStength]]>
         /// </summary>
         int _spacilIncreLevel2 = 0;
-        [global::ProtoBuf.ProtoMember(69, IsRequired = true, Name = @"spacilIncreLevel2", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::ProtoBuf.ProtoMember(76, IsRequired = true, Name = @"spacilIncreLevel2", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public int spacilIncreLevel2
         {
             get { return _spacilIncreLevel2; }

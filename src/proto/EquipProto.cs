@@ -200,7 +200,7 @@ namespace proto
         /// <summary>
         /// <![CDATA[主英雄骑宠装备]]>
         /// </summary>
-        [global::ProtoBuf.ProtoMember(8, Name = @"MainHeroQICHONGInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(9, Name = @"MainHeroQICHONGInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<proto.EquipInfo> MainHeroQICHONGInfo
         {
             get { return _MainHeroQICHONGInfo; }
@@ -209,7 +209,7 @@ namespace proto
         /// <summary>
         /// <![CDATA[副英雄骑宠装备]]>
         /// </summary>
-        [global::ProtoBuf.ProtoMember(8, Name = @"DeputyHeroQICHONGInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::ProtoBuf.ProtoMember(10, Name = @"DeputyHeroQICHONGInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<proto.EquipInfo> DeputyHeroQICHONGInfo
         {
             get { return _DeputyHeroQICHONGInfo; }

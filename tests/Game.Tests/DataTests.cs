@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using DorneLix;
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -73,6 +74,14 @@ namespace Game.Tests
 			Assert.Equal(2, batchBack.batch_type);
 			Assert.Equal(new[] { 1, 2 }, batchBack.batch_list.ConvertAll(b => b.number));
 			Assert.Equal(new uint[] { 20, 21 }, batchBack.batch_list[1].role_info_list.ConvertAll(r => r.role_id));
+
+			// MSG_SC_EquipInfo keeps each hero's equipment list under a tag of its own.
+			var equip = new proto.MSG_SC_EquipInfo();
+			equip.deputyHeroInfo.Add(new proto.EquipInfo { id = 1 });
+			equip.MainHeroQICHONGInfo.Add(new proto.EquipInfo { id = 2 });
+			equip.DeputyHeroQICHONGInfo.Add(new proto.EquipInfo { id = 3 });
+			var equipBack = RoundTrip<proto.MSG_SC_EquipInfo>(model, equip);
+			Assert.Equal((1, 2, 3), (equipBack.deputyHeroInfo.Single().id, equipBack.MainHeroQICHONGInfo.Single().id, equipBack.DeputyHeroQICHONGInfo.Single().id));
 		}
 
 		[Fact]
