@@ -152,7 +152,10 @@ namespace Flux
             }
             else if(_offsetNormalizeType == POffsetNormalizeType.USE_SOURCE_ABSOLUTE)
             {
-                direction = bridge.GetAbsolute(PAbsoluteBinding.SOURCE_ABSOLUTE).localPosition - relativeTransform.localPosition;
+                Transform transform = bridge.GetAbsolute(PAbsoluteBinding.SOURCE_ABSOLUTE);
+                if (transform == null)
+                    return _offset;
+                direction = transform.localPosition - relativeTransform.localPosition;
             }
             else if(_offsetNormalizeType == POffsetNormalizeType.USE_SOURCE_RELATIVE)
             {
@@ -160,7 +163,10 @@ namespace Flux
             }
             else if(_offsetNormalizeType == POffsetNormalizeType.USE_TARGET_ABSOLUTE)
             {
-                direction = bridge.GetAbsolute(PAbsoluteBinding.TARGET_ABSOLUTE).localPosition - relativeTransform.localPosition;
+                Transform transform = bridge.GetAbsolute(PAbsoluteBinding.TARGET_ABSOLUTE);
+                if (transform == null)
+                    return _offset;
+                direction = transform.localPosition - relativeTransform.localPosition;
             }
             else if(_offsetNormalizeType == POffsetNormalizeType.USE_TARGET_RELATIVE)
             {
@@ -168,7 +174,10 @@ namespace Flux
             }
             else if (_offsetNormalizeType == POffsetNormalizeType.USE_POINT_ABSOLUTE)
             {
-                direction = bridge.GetAbsolute(PAbsoluteBinding.POINT_ABSOLUTE).localPosition - relativeTransform.localPosition;
+                Transform transform = bridge.GetAbsolute(PAbsoluteBinding.POINT_ABSOLUTE);
+                if (transform == null)
+                    return _offset;
+                direction = transform.localPosition - relativeTransform.localPosition;
             }
 
             // Aims the offset along the line from this transform toward the other binding, keeping

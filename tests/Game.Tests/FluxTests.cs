@@ -140,6 +140,18 @@ end";
 		}
 
 		[Fact]
+		public void AnOffsetAimedAtAnAbsoluteBindingNobodySetIsTheRawOffset()
+		{
+			PSequence skill = Skill();
+			skill.timelines[0].tracks[0].events[0].transform_position_event.to_point.offset_normalize_type = POffsetNormalizeType.USE_TARGET_ABSOLUTE;
+			Write("skill", skill);
+			Play(0);
+			for (int frame = 1; frame <= 12; frame++)
+				EngineLoop.RunFrame(1f / 30f);
+			Assert.Equal(10f, target.localPosition.x, 3);
+		}
+
+		[Fact]
 		public void AMissingDatFileGivesNoSequenceAndTheGameGoesOn()
 		{
 			Transform parent = new GameObject("Battle").transform;
