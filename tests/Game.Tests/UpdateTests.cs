@@ -232,6 +232,44 @@ public class UpdateTests : IDisposable
         Assert.Equal(NetworkFailed, panel.ConfirmDes.text);
     }
 
+    class Launcher : MonoBehaviour { }
+
+    // The worker StartDownload picks for a type-2 file when sync downloads are on.
+    [Fact]
+    public void SyncDownloadWorkerHoldsWhileSuspendedAndStartsOverAfterCancel()
+    {
+        string body = new string('x', 65536);
+        Serve("res/big.bin", body);
+        string path = persistent + "/files/big.bin";
+        DownloadBase.downloadLauncher = new GameObject("Launcher").AddComponent<Launcher>();
+        DownloadBase.downloadType = DownloadBase.eDownLoadType.tThread;
+        DownloadBase.useSyncDownload = true;
+        int threads = DownloadBase.downloadThreadCount;
+        var ends = new List<DownloadBase.eDownloadState>();
+        DownloadBase worker = DownloadBase.StartDownload(new DownloadBase.DownloadInfo(server.Url + "/res/big.bin", path, body.Length, 0, false, 2),
+            new DownloadBase.DownLoadDelegate(null, (state, info, w) => { lock (ends) ends.Add(state); }));
+        DownloadBase.useSyncDownload = false;
+        Assert.IsType<DownloadAsync>(worker);
+        worker.Suspend();
+
+        Assert.True(RunUntil(() => worker.downloadedSize > 0));
+        int held = worker.downloadedSize;
+        Thread.Sleep(300);
+        Assert.Equal(held, worker.downloadedSize);
+        Assert.True(held < body.Length);
+
+        worker.Start();
+        Assert.True(RunUntil(() => { lock (ends) return ends.Count == 1; }));
+        worker.Cancel();
+        worker.Start();
+        Assert.True(RunUntil(() => { lock (ends) return ends.Count == 2; }));
+        Assert.Equal(new[] { DownloadBase.eDownloadState.Finish, DownloadBase.eDownloadState.Finish }, ends);
+        Assert.Equal(body.Length, worker.downloadedSize);
+        Assert.Equal(body, File.ReadAllText(path));
+        worker.Stop();
+        Assert.Equal(threads, DownloadBase.downloadThreadCount);
+    }
+
     [Fact]
     public void UnreachableServerGivesNetworkError()
     {

@@ -88,7 +88,7 @@ namespace DorneLix.Util
             SetSpeed(info.speed);
             DebugLog("DoStart");
             // Only the first start creates a thread and bumps the shared thread count. Later
-            // starts reuse the existing thread and rely on control-state changes.
+            // starts rely on control-state changes; after a cancel, StartWork starts the next thread.
             if (mThread == null)
             {
                 mControlState = (int)eControlState.Start;
@@ -132,6 +132,8 @@ namespace DorneLix.Util
                 if (mControlState == (int)eControlState.Suspend)
                 {//恢复下载
                     Interlocked.Exchange(ref mControlState, (int)eControlState.Start);
+                    threadLoadEvent.Reset();
+                    threadLoadEvent.Set();
                 }
                 else if (mControlState == (int)eControlState.Cancel)
                 {//重新开始下载
@@ -140,6 +142,8 @@ namespace DorneLix.Util
                         yield return null;
                     }
                     Interlocked.Exchange(ref mControlState, (int)eControlState.Start);
+                    mThread = new Thread(DownloadFile);
+                    mThread.Start();
                 }
             }
             while (work_state != (int)eWorkState.Running && work_state != (int)eWorkState.Complete)
@@ -181,6 +185,8 @@ namespace DorneLix.Util
             if (mControlState == (int)eControlState.Suspend)
             {
                 Interlocked.Exchange(ref mControlState, (int)eControlState.Cancel);
+                threadLoadEvent.Reset();
+                threadLoadEvent.Set();
             }
             else
             {
@@ -202,6 +208,13 @@ namespace DorneLix.Util
                 mStartWaitCoroutine = null;
             }
             Interlocked.Exchange(ref mControlState, (int)eControlState.Stop);
+            threadLoadEvent.Reset();
+            threadLoadEvent.Set();
+            if (mThread != null)
+            {
+                Interlocked.Decrement(ref download_thread_count);
+                mThread = null;
+            }
             mCurrentResult = null;
         }
 
@@ -217,6 +230,8 @@ namespace DorneLix.Util
             DebugLog("DownloadFile()");
             try
             {
+                Interlocked.Exchange(ref work_state, (int)eWorkState.Running);
+                Interlocked.Exchange(ref downloaded_size, 0);
                 AsyncDownloadState state = new AsyncDownloadState();
                 FileSystem.CheckTargetPath(info.path, false);
                 // Create truncates an existing file, and writing starts at offset 0.
@@ -325,6 +340,10 @@ namespace DorneLix.Util
 
                     if (mControlState == (int)eControlState.Suspend)
                     {//线程暂停
+                        Interlocked.Exchange(ref work_state, (int)eWorkState.Waiting);
+                        threadLoadEvent.WaitOne();
+                        threadLoadEvent.Reset();
+                        Interlocked.Exchange(ref work_state, (int)eWorkState.Running);
                     }
                     // Stop and Cancel both end the read chain after the current chunk is saved.
                     // They record Cancel and skip the finish delegate.
@@ -365,9 +384,11 @@ namespace DorneLix.Util
                 {
                     DebugLog(" finish read file : DoawnLoadAsync()");
                     CloseState(state);
+                    Interlocked.CompareExchange(ref download_state, (int)eDownloadState.Finish, (int)eDownloadState.Downloading);
                     if (mDownLoadDelegate.delegate_finish != null)
                     {
-                        // Reports the current download_state value, which may not be Finish.
+                        // A body read to its end is Finish, also when the reads completed before
+                        // ResponseAsyncCallBack returned.
                         mDownLoadDelegate.delegate_finish((eDownloadState)download_state, info, this);
                     }
                 }
@@ -385,11 +406,13 @@ namespace DorneLix.Util
             if (state.stream != null) state.stream.Close();
             if (state.httpResponse != null) state.httpResponse.Close();
             if (state.fileStream != null) state.fileStream.Close();
+            Interlocked.Exchange(ref work_state, (int)eWorkState.Complete);
         }
 
         private void NotifyFailed()
         {
             Interlocked.Exchange(ref download_state, (int)eDownloadState.Failed);
+            Interlocked.Exchange(ref work_state, (int)eWorkState.Complete);
             if (mDownLoadDelegate.delegate_finish != null)
             {
                 mDownLoadDelegate.delegate_finish(eDownloadState.Failed, info, this);
